@@ -6,7 +6,6 @@ using System.Drawing.Printing;
 using System.Threading;
 using System.Data;
 using System.ComponentModel;
-using cipeinet;
 using Newtonsoft.Json;
 
 namespace ConsignmentTill

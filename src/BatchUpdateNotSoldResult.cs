@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Threading;
 using System.Data;
-using cipeinet;
 using Newtonsoft.Json;
 
 namespace ConsignmentTill

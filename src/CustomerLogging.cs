@@ -6,8 +6,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
-using ConsignmentTill.Report_Forms;
-using Consignment_Till;
 using Label = System.Windows.Forms.Label;
 
 

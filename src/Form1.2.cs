@@ -6,7 +6,6 @@ using System.Data;
 using System.Security.Cryptography;
 using Microsoft.Win32;
 using System.Security.Principal;
-using BarcodeNET;
 
 namespace ConsignmentTill
 {

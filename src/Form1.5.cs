@@ -6,16 +6,7 @@ using System.Net.Http;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Drawing.Drawing2D;
-using Helper;
 
-using cipString = Helper.StringHelper;
-using cipInteger = Helper.IntegerHelper;
-using cipDateTime = Helper.DateTimeHelper;
-using cipDouble = Helper.DoubleHelper;
-using cipMessageAlert = Helper.MessageAlertHelper;
-using cipMessageBox = Helper.MessageBoxHelper;
-using cipMath = Helper.MathHelper;
-using cipCommand = Helper.CommandHelper;
 
 namespace ConsignmentTill
 {

@@ -9,7 +9,6 @@ using System.Data;
 using System.IO;
 using System.Security.Permissions;
 using Newtonsoft.Json.Linq;
-using cipeinet;
 
 
 

@@ -6,7 +6,6 @@ using System.IO;
 using Microsoft.Reporting.WinForms;
 using Microsoft.Win32;
 using RichTextBoxPrintCtrl;
-using SX;
 using System.Collections.Generic;
 
 namespace ConsignmentTill

@@ -434,17 +434,5 @@ namespace ConsignmentTill
             dataGridView1.Sort(dataGridView1.Columns["dgv_ItemSKU_Long"], ListSortDirection.Ascending);
 
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                if (components != null)
-                {
-                    components.Dispose();
-                }
-            }
-            base.Dispose(disposing);
-        }
     }
 }

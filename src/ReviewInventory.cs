@@ -85,7 +85,6 @@ namespace ConsignmentTill
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_ChangeStoreLocation;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
         private System.Windows.Forms.ToolStripMenuItem sortSKUNumericalyifPossibleToolStripMenuItem;
-        private System.ComponentModel.IContainer components = null;
 
         public ReviewInventory(Form1 form1)
         {

@@ -6,7 +6,6 @@ using System;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Net.Http;
-using SX;
 using System.Net.NetworkInformation;
 using System.Net.Mail;
 using System.Collections.Generic;

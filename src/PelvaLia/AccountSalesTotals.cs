@@ -1,4 +1,4 @@
-namespace PelvaLia
+namespace ConsignmentTill
 {
     using System;
     using System.Data;
