@@ -6,15 +6,16 @@ using System.Data.SqlClient;
 
 namespace ConsignmentTill
 {
-    public class LayawayNotesEdit : Form
+    public class NotesEdit : Form
     {
         private Button button_Save;
         private IContainer components = null;
-        private TextBox textBox_Notes;
+        public TextBox textBox_Notes;
         /// <summary>
         /// Must be set before the form is shown, since Load reads it for the title and the query.
         /// </summary>
         public long layawayID = new long();
+        public long unsoldItemsID = new long();
 
         protected override void Dispose(bool disposing)
         {
@@ -24,7 +25,7 @@ namespace ConsignmentTill
 
         private void InitializeComponent()
         {
-            ComponentResourceManager resources = new ComponentResourceManager(typeof(LayawayNotesEdit));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(NotesEdit));
             textBox_Notes = new TextBox();
             button_Save = new Button();
             SuspendLayout();
@@ -53,7 +54,7 @@ namespace ConsignmentTill
             FormBorderStyle = FormBorderStyle.Fixed3D;
             Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             MaximizeBox = false;
-            Name = "LayawayNotesEdit";
+            Name = "NotesEdit";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Layaway Notes";
             Load += new System.EventHandler(this.LayawayNotesEdit_Load);
@@ -61,7 +62,7 @@ namespace ConsignmentTill
             PerformLayout();
         }
 
-        public LayawayNotesEdit()
+        public NotesEdit()
         {
             InitializeComponent();
             this.BackColor = Form1.formBackColor;
@@ -69,7 +70,7 @@ namespace ConsignmentTill
 
         private void LayawayNotesEdit_Load(object sender, EventArgs e)
         {
-            this.Text = ("Layaway ID:" + layawayID.ToString()) + " Notes";
+            this.Text = (unsoldItemsID != 0 ? "Item ID:" + unsoldItemsID.ToString() : "Layaway ID:" + layawayID.ToString()) + " Notes";
             this.Cursor = Cursors.WaitCursor;
             try
             {
@@ -77,7 +78,8 @@ namespace ConsignmentTill
                 {
                     cn.Open();
                     SqlCommand cmd = new SqlCommand("SELECT LayawayNotes FROM Layaways WHERE LayawayID=@LayawayID", cn);
-                    cmd.Parameters.Add("@LayawayID", SqlDbType.BigInt).Value = layawayID;
+                    if (unsoldItemsID != 0) cmd.CommandText = "SELECT UnsoldItemNote AS LayawayNotes FROM UnsoldItems WHERE UnsoldItemID=@LayawayID";
+                    cmd.Parameters.Add("@LayawayID", SqlDbType.BigInt).Value = unsoldItemsID != 0 ? unsoldItemsID : layawayID;
                     using (SqlDataReader dr = cmd.ExecuteReader())
                     {
                         dr.Read();
@@ -108,13 +110,14 @@ namespace ConsignmentTill
                 {
                     cn.Open();
                     SqlCommand cmdSave = new SqlCommand("UPDATE Layaways SET LayawayNotes=@LayawayNotes WHERE LayawayID=@LayawayID", cn);
+                    if (unsoldItemsID != 0) cmdSave.CommandText = "UPDATE UnsoldItems SET UnsoldItemNote=@LayawayNotes WHERE UnsoldItemID=@LayawayID";
                     cmdSave.Parameters.Add("@LayawayNotes", SqlDbType.VarChar).Value = textBox_Notes.Text;
-                    cmdSave.Parameters.Add("@LayawayID", SqlDbType.BigInt).Value = layawayID;
+                    cmdSave.Parameters.Add("@LayawayID", SqlDbType.BigInt).Value = unsoldItemsID != 0 ? unsoldItemsID : layawayID;
                     cmdSave.ExecuteNonQuery();
                 }
-                // Close only runs after the update succeeds, so a failed save leaves the window
+                // Yes (which closes the dialog) only after the update succeeds, so a failed save leaves the window
                 // open with the edits intact.
-                this.Close();
+                this.DialogResult = DialogResult.Yes;
             }
             catch (Exception except)
             {
