@@ -1,0 +1,2 @@
+USE [ConsignmentTill];
+CREATE ASSEMBLY [CSharp_DBFunctions] FROM 'CSharp_DBFunctions.dll' WITH PERMISSION_SET = SAFE;
