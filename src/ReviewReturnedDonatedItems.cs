@@ -556,7 +556,7 @@ namespace ConsignmentTill
                             + "  ItemCost, ItemPrice, ItemQuantity,"
                             + "  ItemReorderPoint, ItemReorderDate, ItemQtyReordered, SupplierItemSKU, LastQuantityAdded, ItemNotSoldResult,"
                             + "  ConsignorSharePercent, ConsignorShareCurrency, StoreBuyerFeePercent, IsSupplierItem,"
-                            + "  IncludeInWebCatalog, ShowExtraInfoWebCatalog, SellWithSKUList, PriceTagPrinted,"
+                            + "  ShowInWebCatalog, ShowExtraInfoWebCatalog, SellWithSKUList, PriceTagPrinted,"
                             + "  StockCheckQuantity, ImageUploaded, ItemWeight, ItemInStorage, StoreID, ConsignorSupplierID"
                             + ")"
                             + " VALUES"
@@ -566,7 +566,7 @@ namespace ConsignmentTill
                             + "  @ItemCost,@ItemPrice,@ItemQuantity,"
                             + "  @ItemReorderPoint,@ItemReorderDate,@ItemQtyReordered,@SupplierItemSKU,@LastQuantityAdded,@ItemNotSoldResult,"
                             + "  @ConsignorSharePercent,@ConsignorShareCurrency,@StoreBuyerFeePercent,@IsSupplierItem,"
-                            + "  @IncludeInWebCatalog,@ShowExtraInfoWebCatalog,@SellWithSKUList,@PriceTagPrinted,"
+                            + "  @ShowInWebCatalog,@ShowExtraInfoWebCatalog,@SellWithSKUList,@PriceTagPrinted,"
                             + "  @StockCheckQuantity,@ImageUploaded,@ItemWeight,@ItemInStorage,@StoreID,@ConsignorSupplierID"
                             + ")", cn);
                         //----
@@ -600,7 +600,7 @@ namespace ConsignmentTill
                         sqlCommand.Parameters.Add("@ConsignorShareCurrency", SqlDbType.Decimal).Value = dr["ConsignorShareCurrency"];
                         sqlCommand.Parameters.Add("@StoreBuyerFeePercent", SqlDbType.Int).Value = dr["StoreBuyerFeePercent"];
                         sqlCommand.Parameters.Add("@IsSupplierItem", SqlDbType.Bit).Value = dr["IsSupplierItem"];
-                        sqlCommand.Parameters.Add("@IncludeInWebCatalog", SqlDbType.Bit).Value = dr["IncludeInWebCatalog"];
+                        sqlCommand.Parameters.Add("@ShowInWebCatalog", SqlDbType.Bit).Value = dr["ShowInWebCatalog"];
                         sqlCommand.Parameters.Add("@ShowExtraInfoWebCatalog", SqlDbType.Bit).Value = dr["ShowExtraInfoWebCatalog"];
                         sqlCommand.Parameters.Add("@SellWithSKUList", SqlDbType.VarChar).Value = dr["SellWithSKUList"];
                         sqlCommand.Parameters.Add("@PriceTagPrinted", SqlDbType.Bit).Value = dr["PriceTagPrinted"];

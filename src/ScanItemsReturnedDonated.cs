@@ -154,7 +154,7 @@ namespace ConsignmentTill
                                 dr["ConsignorShareCurrency"] = sqlReader["ConsignorShareCurrency"];
                                 dr["StoreBuyerFeePercent"] = sqlReader["StoreBuyerFeePercent"];
                                 dr["IsSupplierItem"] = sqlReader["IsSupplierItem"];
-                                dr["IncludeInWebCatalog"] = sqlReader["IncludeInWebCatalog"];
+                                dr["ShowInWebCatalog"] = sqlReader["ShowInWebCatalog"];
                                 dr["ShowExtraInfoWebCatalog"] = sqlReader["ShowExtraInfoWebCatalog"];
                                 dr["SellWithSKUList"] = sqlReader["SellWithSKUList"];
                                 dr["PriceTagPrinted"] = sqlReader["PriceTagPrinted"];
@@ -201,7 +201,7 @@ namespace ConsignmentTill
                         dr["ConsignorShareCurrency"] = 0;
                         dr["StoreBuyerFeePercent"] = 0;
                         dr["IsSupplierItem"] = false;
-                        dr["IncludeInWebCatalog"] = false;
+                        dr["ShowInWebCatalog"] = false;
                         dr["ShowExtraInfoWebCatalog"] = false;
                         dr["PriceTagPrinted"] = true;
                         dr["StockCheckQuantity"] = 0;
@@ -391,14 +391,14 @@ namespace ConsignmentTill
                         @"ItemSKU, ItemName, DiscountTimetableID, Category1ID, Category2ID, Category3ID, ItemExtraInfo, ItemShowExtraInfo, ItemHyperlink, ItemShowHyperlink, ItemTaxable, " +
                         @"ItemCost, ItemPrice, ItemQuantity, ItemReorderPoint, ItemReorderDate, ItemQtyReordered, SupplierItemSKU, " +
                         @"LastQuantityAdded, ItemNotSoldResult, ConsignorSharePercent, ConsignorShareCurrency, StoreBuyerFeePercent, " +
-                        @"IsSupplierItem, IncludeInWebCatalog, ShowExtraInfoWebCatalog, SellWithSKUList, PriceTagPrinted, " +
+                        @"IsSupplierItem, ShowInWebCatalog, ShowExtraInfoWebCatalog, SellWithSKUList, PriceTagPrinted, " +
                         @"StockCheckQuantity, ImageUploaded, ItemWeight, ItemInStorage, StoreID, ConsignorSupplierID) " +
                           @"  VALUES " +
                         @"(@ItemLeftDate,@Outcome,@ItemDonatedTo,@ItemPermanent,@ItemNonDiscountable,@ItemAddedDate,@ItemFinalizeDate," +
                         @"@ItemSKU,@ItemName,@DiscountTimetableID,@Category1ID,@Category2ID,@Category3ID,@ItemExtraInfo,@ItemShowExtraInfo,@ItemHyperlink,@ItemShowHyperlink,@ItemTaxable," +
                         @"@ItemCost,@ItemPrice,@ItemQuantity,@ItemReorderPoint,@ItemReorderDate,@ItemQtyReordered,@SupplierItemSKU," +
                         @"@LastQuantityAdded,@ItemNotSoldResult,@ConsignorSharePercent,@ConsignorShareCurrency,@StoreBuyerFeePercent," +
-                        @"@IsSupplierItem,@IncludeInWebCatalog,@ShowExtraInfoWebCatalog,@SellWithSKUList,@PriceTagPrinted," +
+                        @"@IsSupplierItem,@ShowInWebCatalog,@ShowExtraInfoWebCatalog,@SellWithSKUList,@PriceTagPrinted," +
                         @"@StockCheckQuantity,@ImageUploaded,@ItemWeight,@ItemInStorage,@StoreID,@ConsignorSupplierID)", cn);
 
                         // DateTime.Today carries no time of day, so every item left on the same
@@ -435,7 +435,7 @@ namespace ConsignmentTill
                         cmd.Parameters.Add("@ConsignorShareCurrency", SqlDbType.Decimal).Value = dr["ConsignorShareCurrency"];
                         cmd.Parameters.Add("@StoreBuyerFeePercent", SqlDbType.Int).Value = dr["StoreBuyerFeePercent"];
                         cmd.Parameters.Add("@IsSupplierItem", SqlDbType.Bit).Value = dr["IsSupplierItem"];
-                        cmd.Parameters.Add("@IncludeInWebCatalog", SqlDbType.Bit).Value = dr["IncludeInWebCatalog"];
+                        cmd.Parameters.Add("@ShowInWebCatalog", SqlDbType.Bit).Value = dr["ShowInWebCatalog"];
                         cmd.Parameters.Add("@ShowExtraInfoWebCatalog", SqlDbType.Bit).Value = dr["ShowExtraInfoWebCatalog"];
                         cmd.Parameters.Add("@SellWithSKUList", SqlDbType.VarChar).Value = dr["SellWithSKUList"];
                         cmd.Parameters.Add("@PriceTagPrinted", SqlDbType.Bit).Value = dr["PriceTagPrinted"];
