@@ -5,10 +5,14 @@ using System.Windows.Forms;
 
 namespace ConsignmentTill
 {
-    // Editor for the letter template (RTF in Documents.AccountToolsLetter) that AccountCommunications prints;
-    // the tags are the placeholders that AccountCommunications replaces per account.
+    // Editor for a letter template (RTF in the Documents column documentColumn; Documents.AccountToolsLetter is the
+    // one AccountCommunications prints); the tags are the placeholders that the printing form replaces per account.
     public partial class AccountToolsLetter : Form
     {
+        public string documentColumn = "AccountToolsLetter";
+        public string[] tags = { "<name>", "<consignor#>", "<company>", "<address-line>", "<address-block>", "<phone#>", "<cell#>",
+                "<email>", "<regdate>", "<commission%>", "<discount%>", "<loyaltypoints>" };
+
         public AccountToolsLetter()
         {
             InitializeComponent();
@@ -17,14 +21,13 @@ namespace ConsignmentTill
 
         private void AccountToolsLetter_Load(object sender, EventArgs e)
         {
-            comboBox_Tags.Items.AddRange(new object[] { "<name>", "<consignor#>", "<company>", "<address-line>", "<address-block>", "<phone#>", "<cell#>",
-                "<email>", "<regdate>", "<commission%>", "<discount%>", "<loyaltypoints>" });
+            comboBox_Tags.Items.AddRange(tags);
             try
             {
                 using (SqlConnection conn = new SqlConnection(Form1.dbConnectionString))
                 {
                     conn.Open();
-                    SqlCommand cmd = new SqlCommand("SELECT AccountToolsLetter FROM Documents", conn);
+                    SqlCommand cmd = new SqlCommand("SELECT " + documentColumn + " FROM Documents", conn);
                     using (SqlDataReader reader = cmd.ExecuteReader())
                     {
                         if (reader.Read() && !reader.IsDBNull(0))
@@ -70,8 +73,8 @@ namespace ConsignmentTill
                     conn.Open();
                     SqlCommand cmd = new SqlCommand("SELECT COUNT(*) FROM Documents", conn);
                     cmd.CommandText = Convert.ToInt32(cmd.ExecuteScalar()) == 0 ?
-                        "INSERT INTO Documents (AccountToolsLetter) VALUES (@AccountToolsLetter)" : "UPDATE Documents SET AccountToolsLetter=@AccountToolsLetter";
-                    cmd.Parameters.Add("@AccountToolsLetter", SqlDbType.VarBinary).Value = System.Text.Encoding.Default.GetBytes(richTextBox_Letter.Rtf);
+                        "INSERT INTO Documents (" + documentColumn + ") VALUES (@Doc)" : "UPDATE Documents SET " + documentColumn + "=@Doc";
+                    cmd.Parameters.Add("@Doc", SqlDbType.VarBinary).Value = System.Text.Encoding.Default.GetBytes(richTextBox_Letter.Rtf);
                     cmd.ExecuteNonQuery();
                 }
                 Close();
