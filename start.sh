@@ -4,7 +4,7 @@
 # scripts when it is missing, then runs the program from its build folder, which is its working folder.
 set -e
 cd "$(dirname "$0")"
-export MONO_IOMAP=all
+export MONO_IOMAP=all LANG=en_US.UTF-8
 OUT=bin/Release/net48
 [ -f $OUT/ConsignmentTill.exe ] || dotnet build ConsignmentTill.csproj -c Release -nologo -v:q
 scripts/services.sh all
