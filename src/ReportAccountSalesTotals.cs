@@ -1,0 +1,76 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Microsoft.Reporting.WinForms;
+
+namespace ConsignmentTill
+{
+    public partial class ReportAccountSalesTotals : Form
+    {
+        public DataTable myDT_Accounts;
+        public string accountType;
+        public string startDate;
+        public string endDate;
+        public string category;
+
+        public ReportAccountSalesTotals()
+        {
+            InitializeComponent();
+            this.BackColor = Form1.formBackColor;
+        }
+
+        /// <summary>
+        /// Hands the report its data and parameters (for printing and for the viewer alike).
+        /// </summary>
+        private void LoadReport(LocalReport report)
+        {
+            report.DataSources.Add(new ReportDataSource("Accounts", myDT_Accounts));
+            report.SetParameters(new ReportParameter[]
+            {
+                new ReportParameter("CompanyName", Form1.companyName),
+                new ReportParameter("AccountType", accountType),
+                new ReportParameter("StartDate", startDate),
+                new ReportParameter("EndDate", endDate),
+                new ReportParameter("Category", category)
+            });
+        }
+
+        private void btn_PrintReport_Click(object sender, EventArgs e)
+        {
+            this.Cursor = Cursors.WaitCursor;
+            try
+            {
+                LocalReport report = new LocalReport();
+                report.ReportEmbeddedResource = "ConsignmentTill.Reports.ReportAccountSalesTotals.rdlc";
+                LoadReport(report);
+                Class_ReportPrinting.Print(report, numericUpDown_NumberOfCopies.Value, false);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+            this.Cursor = Cursors.Default;
+            // The form closes after a print attempt, as the other report screens do.
+            this.Close();
+        }
+
+        private void btn_ViewExport_Click(object sender, EventArgs e)
+        {
+            this.Cursor = Cursors.WaitCursor;
+            reportViewer1.BringToFront();
+            reportViewer1.Visible = true;
+            this.WindowState = FormWindowState.Maximized;
+            try
+            {
+                reportViewer1.LocalReport.DataSources.Clear();
+                LoadReport(reportViewer1.LocalReport);
+                reportViewer1.RefreshReport();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+            this.Cursor = Cursors.Default;
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.Windows.Forms;
+using Microsoft.Reporting.WinForms;
+
+namespace ConsignmentTill
+{
+    public partial class ReportSalesByDayOfWeek : Form
+    {
+        public ReportSalesByDayOfWeek()
+        {
+            InitializeComponent();
+            this.BackColor = Form1.formBackColor;
+        }
+
+        /// <summary>
+        /// Hands the report its data and parameters (for printing and for the viewer alike).
+        /// </summary>
+        private void LoadReport(LocalReport report)
+        {
+            DataTable sales = ReportSalesByMonth.SalesByPeriod(dateTimePicker_StartDate.Value, dateTimePicker_EndDate.Value, date => (int)date.DayOfWeek,
+                key => CultureInfo.CurrentCulture.DateTimeFormat.DayNames[key], new int[] { 0, 1, 2, 3, 4, 5, 6 });
+            report.DataSources.Add(new ReportDataSource("Sales", sales));
+            report.SetParameters(new ReportParameter[]
+            {
+                new ReportParameter("CompanyName", Form1.companyName),
+                new ReportParameter("StartDate", dateTimePicker_StartDate.Value.ToShortDateString()),
+                new ReportParameter("EndDate", dateTimePicker_EndDate.Value.ToShortDateString()),
+                new ReportParameter("Tax1Name", Form1.myDT_Options.Rows[0]["Tax1Name"].ToString()),
+                new ReportParameter("Tax2Name", Form1.myDT_Options.Rows[0]["Tax2Name"].ToString())
+            });
+        }
+
+        private void btn_PrintReport_Click(object sender, EventArgs e)
+        {
+            this.Cursor = Cursors.WaitCursor;
+            try
+            {
+                LocalReport report = new LocalReport();
+                report.ReportEmbeddedResource = "ConsignmentTill.Reports.ReportSalesByDayOfWeek.rdlc";
+                LoadReport(report);
+                Class_ReportPrinting.Print(report, numericUpDown_NumberOfCopies.Value, false);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+            this.Cursor = Cursors.Default;
+            // The form closes after a print attempt, as the other report screens do.
+            this.Close();
+        }
+
+        private void btn_ViewExport_Click(object sender, EventArgs e)
+        {
+            this.Cursor = Cursors.WaitCursor;
+            reportViewer1.BringToFront();
+            reportViewer1.Visible = true;
+            this.WindowState = FormWindowState.Maximized;
+            try
+            {
+                reportViewer1.LocalReport.DataSources.Clear();
+                LoadReport(reportViewer1.LocalReport);
+                reportViewer1.RefreshReport();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+            this.Cursor = Cursors.Default;
+        }
+    }
+}
