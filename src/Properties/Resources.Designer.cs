@@ -56,7 +56,7 @@ namespace ConsignmentTill.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to CREATE DATABASE [ConsignmentTill].
+        ///   Looks up a localized string similar to CREATE DATABASE [ConsignmentTill];.
         /// </summary>
         internal static string CreateDB {
             get {
@@ -65,7 +65,8 @@ namespace ConsignmentTill.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to the CREATE ASSEMBLY of CSharp_DBFunctions.
+        ///   Looks up a localized string similar to USE [ConsignmentTill];
+        ///CREATE ASSEMBLY [CSharp_DBFunctions] FROM &apos;CSharp_DBFunctions.dll&apos; WITH PERMISSION_SET = SAFE;.
         /// </summary>
         internal static string CreateDBAssembly {
             get {
@@ -74,7 +75,10 @@ namespace ConsignmentTill.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to the CREATE TABLE script of the database.
+        ///   Looks up a localized string similar to USE [ConsignmentTill];
+        ///
+        ///CREATE TABLE [dbo].[Options](
+        ///	[OptionsID] [int] IDENTITY(1,1) NOT NULL PRIMARY KEY, [rest of string was truncated]&quot;;.
         /// </summary>
         internal static string CreateDBTables {
             get {
@@ -83,7 +87,8 @@ namespace ConsignmentTill.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to the SQL Server Express licence terms (RTF).
+        ///   Looks up a localized string similar to {\rtf1\ansi\deff0{\fonttbl{\f0 Microsoft Sans Serif;}}
+        ///\f0\fs18\b Microsoft SQL Server Express\b0\par [rest of string was truncated]&quot;;.
         /// </summary>
         internal static string ms_sql_eula {
             get {

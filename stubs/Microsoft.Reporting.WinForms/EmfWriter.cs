@@ -1,12 +1,15 @@
 // Stand-in for Microsoft.Reporting.WinForms, written for this project: writes one report page as an
 // enhanced metafile. Mono's libgdiplus plays back only the vector records of an EMF (no text or
 // bitmap records), so text is written as glyph outlines and images as filled runs of dark pixels,
-// all as EMR_POLYGON16 records. Coordinates passed in are 1/100 inch; the file uses 1/1000 inch.
+// all as EMR_POLYPOLYGON16 records. Coordinates passed in are 1/100 inch; the file uses 1/1000 inch.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
 
 namespace Microsoft.Reporting.WinForms
 {
@@ -94,8 +97,7 @@ namespace Microsoft.Reporting.WinForms
         /// </summary>
         static List<PointF[]> Glyphs(List<PointF[]> contours)
         {
-            List<PointF[]> result = new List<PointF[]>();
-            List<PointF> current = null;
+            List<List<PointF>> groups = new List<List<PointF>>();
             PointF[] outer = null;
             foreach (PointF[] c in contours)
             {
@@ -105,18 +107,21 @@ namespace Microsoft.Reporting.WinForms
                     for (int i = 1; i < c.Length; i++)
                         if (Distance(c[i], outer[0]) < Distance(c[nearest], outer[0]))
                             nearest = i;
+                    List<PointF> group = groups[groups.Count - 1];
                     for (int i = 0; i <= c.Length; i++)
-                        current.Add(c[(nearest + i) % c.Length]);
-                    current.Add(outer[0]);
+                        group.Add(c[(nearest + i) % c.Length]);
+                    group.Add(outer[0]);
                     continue;
                 }
                 outer = c;
-                current = new List<PointF>(c) { c[0] };
-                result.Add(null);
-                result[result.Count - 1] = null;
-                resultLists.Add(current);
+                groups.Add(new List<PointF>(c) { c[0] });
             }
-            return result;
+            return groups.Select(g => g.ToArray()).ToList();
+        }
+
+        static float Distance(PointF a, PointF b)
+        {
+            return (a.X - b.X) * (a.X - b.X) + (a.Y - b.Y) * (a.Y - b.Y);
         }
 
         static PointF[] Box(float x, float y, float cx, float cy)
@@ -129,7 +134,7 @@ namespace Microsoft.Reporting.WinForms
             Fill(new List<PointF[]> { Box(r.X * Scale, r.Y * Scale, r.Width * Scale, r.Height * Scale) }, color);
         }
 
-        /// <summary>Writes text laid out in the box (wrapped, whole lines only) as glyph outlines.</summary>
+        /// <summary>Writes text laid out (wrapped) in the box as glyph outlines.</summary>
         public void Text(string text, RectangleF box, FontFamily family, FontStyle style, float sizeInPoints, Color color, StringFormat format)
         {
             if (string.IsNullOrEmpty(text))
@@ -153,51 +158,64 @@ namespace Microsoft.Reporting.WinForms
                         outlines.Add(outline);
                         start = i;
                     }
-                Fill(outlines, color);
+                Fill(Glyphs(outlines), color);
             }
         }
 
         /// <summary>Draws the image in the box: each run of dark pixels becomes a filled rectangle.</summary>
         public void Image(Image image, RectangleF box)
         {
-            using (Bitmap bmp = new Bitmap(image))
+            int width = image.Width, height = image.Height;
+            int[] pixels = new int[width * height];
+            using (Bitmap bmp = new Bitmap(width, height, PixelFormat.Format32bppArgb))
             {
-                float sx = box.Width * Scale / bmp.Width, sy = box.Height * Scale / bmp.Height;
-                List<PointF[]> runs = new List<PointF[]>();
-                // a run (keyed by its first and last column) that repeats on the next row grows downwards
-                Dictionary<long, int> firstRow = new Dictionary<long, int>();
-                for (int y = 0; y <= bmp.Height; y++)
-                {
-                    HashSet<long> rowRuns = new HashSet<long>();
-                    if (y < bmp.Height)
-                        for (int x = 0; x < bmp.Width; x++)
-                        {
-                            if (!Dark(bmp.GetPixel(x, y)))
-                                continue;
-                            int x0 = x;
-                            while (x + 1 < bmp.Width && Dark(bmp.GetPixel(x + 1, y)))
-                                x++;
-                            rowRuns.Add(((long)x0 << 32) | (uint)x);
-                        }
-                    foreach (long key in new List<long>(firstRow.Keys))
-                        if (!rowRuns.Contains(key))
-                        {
-                            int x0 = (int)(key >> 32), x1 = (int)(key & 0xffffffff), y0 = firstRow[key];
-                            runs.Add(Box(box.X * Scale + x0 * sx, box.Y * Scale + y0 * sy, (x1 - x0 + 1) * sx, (y - y0) * sy));
-                            firstRow.Remove(key);
-                        }
-                    foreach (long key in rowRuns)
-                        if (!firstRow.ContainsKey(key))
-                            firstRow[key] = y;
-                }
-                Fill(runs, Color.Black);
+                using (Graphics g = Graphics.FromImage(bmp))
+                    g.DrawImage(image, 0, 0, width, height);
+                BitmapData bits = bmp.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+                for (int y = 0; y < height; y++)
+                    Marshal.Copy(bits.Scan0 + y * bits.Stride, pixels, y * width, width);
+                bmp.UnlockBits(bits);
             }
+            Func<int, int, bool> dark = (x, y) =>
+            {
+                int c = pixels[y * width + x];
+                return (c >> 24 & 255) >= 128 && (c >> 16 & 255) + (c >> 8 & 255) + (c & 255) < 384;
+            };
+            float sx = box.Width * Scale / width, sy = box.Height * Scale / height;
+            List<PointF[]> runs = new List<PointF[]>();
+            // a run (keyed by its first and last column) that repeats on the next row grows downwards
+            Dictionary<long, int> firstRow = new Dictionary<long, int>();
+            for (int y = 0; y <= height; y++)
+            {
+                HashSet<long> rowRuns = new HashSet<long>();
+                if (y < height)
+                    for (int x = 0; x < width; x++)
+                    {
+                        if (!dark(x, y))
+                            continue;
+                        int x0 = x;
+                        while (x + 1 < width && dark(x + 1, y))
+                            x++;
+                        rowRuns.Add(((long)x0 << 32) | (uint)x);
+                    }
+                foreach (long key in new List<long>(firstRow.Keys))
+                    if (!rowRuns.Contains(key))
+                    {
+                        int x0 = (int)(key >> 32), x1 = (int)(key & 0xffffffff), y0 = firstRow[key];
+                        runs.Add(Box(box.X * Scale + x0 * sx, box.Y * Scale + y0 * sy, (x1 - x0 + 1) * sx, (y - y0) * sy));
+                        firstRow.Remove(key);
+                    }
+                foreach (long key in rowRuns)
+                    if (!firstRow.ContainsKey(key))
+                        firstRow[key] = y;
+            }
+            Fill(runs, Color.Black);
         }
 
-        static bool Dark(Color c) { return c.A >= 128 && c.R + c.G + c.B < 384; }
-
         /// <summary>Writes the header, the records and the end record to the stream.</summary>
-        public void WriteTo(Stream stream)
+        /// <param name="contentScale">Declares the reference device with that many times the real units per
+        /// inch, which draws the content 1/contentScale times as large within the page's frame.</param>
+        public void WriteTo(Stream stream, float contentScale)
         {
             Record(14, 0, 16, 20);                                      // EMR_EOF
             BinaryWriter o = new BinaryWriter(stream);
@@ -208,7 +226,7 @@ namespace Microsoft.Reporting.WinForms
             o.Write(88 + (int)body.Length); o.Write(records + 1);
             o.Write((short)3); o.Write((short)0);
             o.Write(0); o.Write(0); o.Write(0);
-            o.Write(width); o.Write(height);
+            o.Write((int)Math.Round(width * contentScale)); o.Write((int)Math.Round(height * contentScale));
             o.Write((int)Math.Round(width * 0.0254)); o.Write((int)Math.Round(height * 0.0254));
             body.WriteTo(stream);
             o.Flush();

@@ -73,6 +73,12 @@ namespace Microsoft.Reporting.WinForms
 
     public class LocalReport : IDisposable
     {
+        // The callers draw each rendered page with Graphics.DrawImage(new Metafile(stream), pageRect) on the
+        // printer's page. Mono's libgdiplus then scales the metafile's content once more by the page unit
+        // (Display, 1/100 inch) in device units of its 72-dpi printer surface, i.e. by 0.72. The pages that
+        // Render hands out therefore declare a reference device of 0.72 times their real resolution, which
+        // draws their content 1/0.72 times as large and cancels that. The viewer draws unscaled pages.
+        const float PrinterContentScale = 0.72f;
         string resource;
         Assembly owner;
         XElement definition;
@@ -127,7 +133,7 @@ namespace Microsoft.Reporting.WinForms
                 }
             }
             List<string> notes = new List<string>();
-            List<byte[]> pages = RenderPages(margins, notes);
+            List<byte[]> pages = RenderPages(margins, notes, PrinterContentScale);
             string name = Path.GetFileNameWithoutExtension(resource ?? "Report");
             for (int i = 0; i < pages.Count; i++)
             {
@@ -138,7 +144,7 @@ namespace Microsoft.Reporting.WinForms
         }
 
         /// <summary>The pages as EMF files; margins (1/100 inch), when given, replace the report's own.</summary>
-        internal List<byte[]> RenderPages(Margins margins, List<string> warnings)
+        internal List<byte[]> RenderPages(Margins margins, List<string> warnings, float contentScale)
         {
             XElement report = Definition();
             Dictionary<string, ReportData> data = new Dictionary<string, ReportData>(StringComparer.OrdinalIgnoreCase);
@@ -170,7 +176,7 @@ namespace Microsoft.Reporting.WinForms
             }
             try
             {
-                return new ReportLayout(report, data, values, margins, EnableExternalImages, warnings).Render();
+                return new ReportLayout(report, data, values, margins, EnableExternalImages, warnings).Render(contentScale);
             }
             catch (Exception ex)
             {

@@ -25,6 +25,7 @@ namespace Microsoft.Reporting.WinForms
             ExpressionContext c = (ExpressionContext)MemberwiseClone();
             c.Rows = rows;
             c.Row = row;
+            c.UsedRowField = false;
             return c;
         }
     }
@@ -54,18 +55,23 @@ namespace Microsoft.Reporting.WinForms
 
         public static string ToText(object value, string format)
         {
-            if (value == null || value == DBNull.Value)
-                return "";
-            if (value is byte[])
+            if (value == null || value == DBNull.Value || value is byte[])
                 return "";
             if (!string.IsNullOrEmpty(format))
-            {
-                if (value is DateTime)
-                    return ((DateTime)value).ToString(format);
-                decimal d;
-                if (IsNumber(value) || (value is string && TryNumber((string)value, out d)))
-                    return ToDecimal(value).ToString(format);
-            }
+                try
+                {
+                    decimal d;
+                    DateTime t;
+                    if (value is DateTime)
+                        return ((DateTime)value).ToString(format);
+                    if (IsNumber(value) || (value is string && TryNumber((string)value, out d)))
+                        return ToDecimal(value).ToString(format);
+                    if (value is string && DateTime.TryParse((string)value, out t))
+                        return t.ToString(format);
+                }
+                catch (FormatException)
+                {
+                }
             return Convert.ToString(value);
         }
 
@@ -278,6 +284,9 @@ namespace Microsoft.Reporting.WinForms
                         return v;
                     };
                 }
+                if (pos + 1 < tokens.Count && tokens[pos] == "(" && tokens[pos + 1] == ")"
+                    && (t.Equals("Today", StringComparison.OrdinalIgnoreCase) || t.Equals("Now", StringComparison.OrdinalIgnoreCase)))
+                    pos += 2;
                 switch (t.ToLowerInvariant())
                 {
                     case "globals!pagenumber": return c => (decimal)c.PageNumber;

@@ -99,7 +99,7 @@ namespace Microsoft.Reporting.WinForms
             return s == null ? fallback : Size(s);
         }
 
-        public List<byte[]> Render()
+        public List<byte[]> Render(float contentScale)
         {
             float width = PageSize("PageWidth", 850), height = PageSize("PageHeight", 1100);
             float left = margins != null ? margins.Left : PageSize("LeftMargin", 0);
@@ -110,7 +110,7 @@ namespace Microsoft.Reporting.WinForms
             XElement footer = page.Element("PageFooter") ?? report.Element("PageFooter");
             float headerHeight = header == null ? 0 : Size(Text(header, "Height"));
             float footerHeight = footer == null ? 0 : Size(Text(footer, "Height"));
-            int columns = Math.Max(1, (int)PageSize("Columns", 100) / 100);
+            int columns = Math.Max(1, int.Parse(Text(page, "Columns") ?? Text(report, "Columns") ?? "1"));
             float spacing = PageSize("ColumnSpacing", 50);
             float columnWidth = (width - left - right - (columns - 1) * spacing) / columns;
             float bodyHeight = Math.Max(1, height - top - bottom - headerHeight - footerHeight);
@@ -164,7 +164,7 @@ namespace Microsoft.Reporting.WinForms
                 }
                 using (MemoryStream stream = new MemoryStream())
                 {
-                    writer.WriteTo(stream);
+                    writer.WriteTo(stream, contentScale);
                     result.Add(stream.ToArray());
                 }
             }
@@ -353,8 +353,10 @@ namespace Microsoft.Reporting.WinForms
             if (Text(item, "CanGrow") == "true" && text.Length > 0)
                 using (Font font = new Font(op.Family, Math.Max(1, op.Size), op.Style, GraphicsUnit.Point))
                 {
-                    SizeF needed = measure.MeasureString(text, font, new SizeF(Math.Max(1, (box.Width - padLeft - padRight) * measure.DpiX / 100), 100000), op.Format);
-                    height = Math.Max(height, needed.Height * 100 / measure.DpiY + padTop + padBottom);
+                    int chars, lines;
+                    measure.MeasureString(text, font, new SizeF(Math.Max(1, (box.Width - padLeft - padRight) * measure.DpiX / 100), 100000), op.Format, out chars, out lines);
+                    float lineHeight = op.Size * 100 / 72 * op.Family.GetLineSpacing(op.Style) / op.Family.GetEmHeight(op.Style);
+                    height = Math.Max(height, lines * lineHeight + padTop + padBottom);
                 }
             Block b = new Block { Y = box.Y, Height = height };
             RectangleF outer = new RectangleF(box.X, box.Y, box.Width, height);

@@ -20,6 +20,7 @@ namespace Microsoft.Reporting.WinForms
         readonly ToolStripButton previous = new ToolStripButton("< Previous");
         readonly ToolStripButton next = new ToolStripButton("Next >");
         readonly ToolStripLabel pageLabel = new ToolStripLabel();
+        readonly ToolStripButton print = new ToolStripButton("Print...");
         List<byte[]> pages = new List<byte[]>();
         Margins margins;
         DisplayMode mode = DisplayMode.Normal;
@@ -29,7 +30,8 @@ namespace Microsoft.Reporting.WinForms
         {
             LocalReport = new LocalReport();
             ToolStrip bar = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
-            bar.Items.AddRange(new ToolStripItem[] { previous, pageLabel, next });
+            bar.Items.AddRange(new ToolStripItem[] { previous, pageLabel, next, new ToolStripSeparator(), print });
+            print.Click += (s, e) => PrintPages();
             previous.Click += (s, e) => ShowPage(current - 1);
             next.Click += (s, e) => ShowPage(current + 1);
             area.Controls.Add(picture);
@@ -47,7 +49,7 @@ namespace Microsoft.Reporting.WinForms
             message.Visible = false;
             try
             {
-                pages = LocalReport.RenderPages(margins, new List<string>());
+                pages = LocalReport.RenderPages(margins, new List<string>(), 1);
             }
             catch (Exception ex)
             {
@@ -110,6 +112,29 @@ namespace Microsoft.Reporting.WinForms
             pageLabel.Text = pages.Count == 0 ? "" : (current + 1) + " of " + pages.Count;
             previous.Enabled = current > 0;
             next.Enabled = current < pages.Count - 1;
+            print.Enabled = pages.Count > 0;
+        }
+
+        /// <summary>Prints the shown pages on the printer chosen in the print dialog.</summary>
+        void PrintPages()
+        {
+            using (PrintDocument document = new PrintDocument())
+            using (PrintDialog dialog = new PrintDialog { Document = document, UseEXDialog = true })
+            {
+                if (dialog.ShowDialog(this) != DialogResult.OK)
+                    return;
+                int index = 0;
+                document.BeginPrint += (s, e) => index = 0;
+                document.PrintPage += (s, e) =>
+                {
+                    using (Metafile page = new Metafile(new MemoryStream(pages[index++])))
+                        e.Graphics.DrawImage(page, new Rectangle(
+                            e.PageBounds.Left - (int)e.PageSettings.HardMarginX, e.PageBounds.Top - (int)e.PageSettings.HardMarginY,
+                            e.PageBounds.Width, e.PageBounds.Height));
+                    e.HasMorePages = index < pages.Count;
+                };
+                document.Print();
+            }
         }
     }
 }

@@ -84,12 +84,25 @@ static class Ddl
         {
             Exec(conn, DbInfo.Ddl(name, cols));
             SaveCols(conn, name, cols);
+            DateTriggers(conn, name, cols);
             foreach (var c in cols.Where(c => c.Ident && c.Seed != 1)) Exec(conn, "INSERT INTO sqlite_sequence (name, seq) VALUES (@t, @s)", ("@t", name), ("@s", c.Seed - 1));
             for (int i = 0; i < uniques.Count; i++) Exec(conn, $"CREATE UNIQUE INDEX [{name}__UQ{i}] ON [{name}] ({string.Join(", ", uniques[i].Select(u => $"[{u}]"))})");
             Exec(conn, "RELEASE ddl");
         }
         catch { Exec(conn, "ROLLBACK TO ddl"); Exec(conn, "RELEASE ddl"); throw; }
         s.Db.Load(conn);
+    }
+
+    // SQL Server keeps only the date of a value stored in a date column, and reads any date string into a datetime:
+    // triggers bring stored values to that form, so comparisons and grouping match.
+    static void DateTriggers(SqliteConnection c, string table, List<Col> cols)
+    {
+        Exec(c, $"DROP TRIGGER IF EXISTS [{table}__dates_i]"); Exec(c, $"DROP TRIGGER IF EXISTS [{table}__dates_u]");
+        var dates = cols.Where(x => x.Type.Name is "date" or "datetime").ToList();
+        if (dates.Count == 0) return;
+        string sets = string.Join(", ", dates.Select(x => $"[{x.Name}] = {(x.Type.Name == "date" ? "tdate" : "tdatetime")}([{x.Name}])"));
+        Exec(c, $"CREATE TRIGGER [{table}__dates_i] AFTER INSERT ON [{table}] BEGIN UPDATE [{table}] SET {sets} WHERE rowid = NEW.rowid; END");
+        Exec(c, $"CREATE TRIGGER [{table}__dates_u] AFTER UPDATE OF {string.Join(", ", dates.Select(x => $"[{x.Name}]"))} ON [{table}] BEGIN UPDATE [{table}] SET {sets} WHERE rowid = NEW.rowid; END");
     }
 
     static void SaveCols(SqliteConnection c, string table, List<Col> cols)
@@ -122,6 +135,7 @@ static class Ddl
             Exec(c, $"ALTER TABLE [{tmp}] RENAME TO [{table}]");
             foreach (var i in idx) Exec(c, i);
             SaveCols(c, table, cols);
+            DateTriggers(c, table, cols);
             Exec(c, "RELEASE ddl");
         }
         catch { Exec(c, "ROLLBACK TO ddl"); Exec(c, "RELEASE ddl"); throw; }
@@ -151,11 +165,13 @@ static class Ddl
                 Exec(conn, $"ALTER TABLE [{table}] ADD COLUMN {def}");
             }
             SaveCols(conn, table, cols);
+            DateTriggers(conn, table, cols);
         }
         else if (t[3].Is("DROP") && t[4].Is("COLUMN"))
         {
-            Exec(conn, $"ALTER TABLE [{table}] DROP COLUMN [{t[5].T}]");
             cols.RemoveAll(c => Sql.Eq(c.Name, t[5].T));
+            DateTriggers(conn, table, cols);
+            Exec(conn, $"ALTER TABLE [{table}] DROP COLUMN [{t[5].T}]");
             SaveCols(conn, table, cols);
         }
         s.Db.Load(conn);
@@ -195,7 +211,7 @@ static class Ddl
         if (bytes == null)
         {
             string p = Conv.ToText(src), fn = Path.GetFileName(p.Replace('\\', '/'));
-            var file = new[] { p.Replace('\\', '/'), Server.AsmDir == null ? null : Path.Combine(Server.AsmDir, fn), Path.Combine(Server.DataDir, fn), Path.Combine(Environment.CurrentDirectory, fn) }
+            var file = new[] { Server.AsmDir == null ? null : Path.Combine(Server.AsmDir, fn), p.Replace('\\', '/'), Path.Combine(Server.DataDir, fn) }
                 .FirstOrDefault(x => x != null && File.Exists(x))
                 ?? throw new SqlError(6501, $"CREATE ASSEMBLY failed because it could not open the physical file '{p}': 2(The system cannot find the file specified.).");
             bytes = File.ReadAllBytes(file);

@@ -1,6 +1,7 @@
 // A stand-in for SQL Server, written for this project: listens for TDS on 127.0.0.1:1433 and answers SQL Browser (SSRP) on UDP 1434.
 // Usage: SqlServer [data-folder]   (or env SQLSERVER_STANDIN_DATA; default: "data" beside the program)
-// Env SQLSERVER_STANDIN_ASSEMBLIES: a folder where CREATE ASSEMBLY also looks for the named DLL.
+// Env SQLSERVER_STANDIN_ASSEMBLIES: the folder where CREATE ASSEMBLY looks first for the named DLL.
+// Env SQLSERVER_STANDIN_DEBUG=1: logs result columns whose type had to be taken from the data.
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -47,7 +48,8 @@ async Task Browser(UdpClient u)
 {
     while (true)
     {
-        var r = await u.ReceiveAsync();
+        UdpReceiveResult r;
+        try { r = await u.ReceiveAsync(); } catch (SocketException) { continue; }
         var b = r.Buffer;
         if (b.Length == 0) continue;
         bool ok = b[0] is 2 or 3 || (b[0] == 4 && Encoding.ASCII.GetString(b, 1, b.Length - 1).TrimEnd('\0').Equals(Server.Instance, StringComparison.OrdinalIgnoreCase));
@@ -56,6 +58,6 @@ async Task Browser(UdpClient u)
         var resp = new byte[3 + text.Length];
         resp[0] = 5; resp[1] = (byte)text.Length; resp[2] = (byte)(text.Length >> 8);
         text.CopyTo(resp, 3);
-        await u.SendAsync(resp, resp.Length, r.RemoteEndPoint);
+        try { await u.SendAsync(resp, resp.Length, r.RemoteEndPoint); } catch (SocketException) { }
     }
 }

@@ -38,7 +38,8 @@ sealed class Session
                 io.Send(0x04, w.ToArray());
             }
         }
-        catch (IOException) { }
+        catch (Exception e) when (e is IOException or ObjectDisposedException) { }
+        catch (Exception e) { Console.Error.WriteLine("session ended: " + e); }
         finally { foreach (var (c, _) in conns.Values) c.Dispose(); }
     }
 
@@ -82,7 +83,7 @@ sealed class Session
         ack.U8(1); ack.U8((int)(ver >> 24)); ack.U8((int)(ver >> 16)); ack.U8((int)(ver >> 8)); ack.U8((int)ver);
         ack.BVarchar("Microsoft SQL Server"); ack.Bytes(new byte[] { 15, 0, 0x07, 0xD0 });
         var a = ack.ToArray(); w.U8(0xAD); w.U16(a.Length); w.Bytes(a);
-        if ((d[27] & 0x10) != 0 && ver >= 0x74000004) w.U8(0xAE); if ((d[27] & 0x10) != 0 && ver >= 0x74000004) w.U8(0xFF);
+        if ((d[27] & 0x10) != 0 && ver >= 0x74000004) { w.U8(0xAE); w.U8(0xFF); } // FEATUREEXTACK: no features
         w.Done(0xFD, 0, 0, 0);
         if (packet >= 512 && packet <= 32767) io.PacketSize = packet;
     }
@@ -190,9 +191,11 @@ sealed class Session
                 w.Bytes(sw.ToArray());
             }
         }
-        catch (Exception e) when (e is SqlError or SqliteException or InvalidCastException or FormatException or OverflowException or ArgumentException or InvalidOperationException)
+        catch (Exception e)
         {
-            var (n, m) = e is SqlError se ? (se.Number, se.Message) : e is SqliteException qe ? Map(qe) : (245, "Conversion failed: " + e.Message);
+            var (n, m) = e is SqlError se ? (se.Number, se.Message) : e is SqliteException qe ? Map(qe)
+                : e is FormatException or InvalidCastException or OverflowException ? (8114, "Error converting data type: " + e.Message)
+                : (102, "Incorrect syntax, or a form this stand-in does not handle: " + e.Message);
             w.Error(n, m, ServerName);
             w.Done(done, TokenWriter.DoneError | (rpc ? 0 : TokenWriter.DoneMore), 0, 0);
             failed = true;
@@ -250,6 +253,8 @@ sealed class Session
         Query(st, w, done);
     }
 
+    static readonly bool Debug = Environment.GetEnvironmentVariable("SQLSERVER_STANDIN_DEBUG") == "1";
+
     static void Done(TokenWriter w, int done) => w.Done(done, TokenWriter.DoneMore, 0, 0);
 
     public Dictionary<string, SqlType> ParamTypes => prms.ToDictionary(p => p.Key, p => p.Value.type, StringComparer.OrdinalIgnoreCase);
@@ -276,7 +281,7 @@ sealed class Session
         if (!select)
         {
             int n = cmd.ExecuteNonQuery();
-            w.Done(done, TokenWriter.DoneMore | TokenWriter.DoneCount, k0Cmd(t[0].U), n);
+            w.Done(done, TokenWriter.DoneMore | TokenWriter.DoneCount, CurCmd(t[0].U), n);
             return;
         }
         List<(string name, SqlType type)> cols = null;
@@ -294,6 +299,7 @@ sealed class Session
             SqlType ty = mapped ? cols[i].type : null;
             if (ty == null)
             {
+                if (Debug) Console.Error.WriteLine($"column {i} '{name}' typed from {(mapped ? "data" : "SQLite")}: {sql}");
                 schema ??= r.GetSchemaTable();
                 var bt = schema.Rows[i]["BaseTableName"] as string; var bc = schema.Rows[i]["BaseColumnName"] as string;
                 if (bt != null && bc != null) ty = info.Col(bt, bc)?.Type;
@@ -311,7 +317,7 @@ sealed class Session
         w.Done(done, TokenWriter.DoneMore | TokenWriter.DoneCount, 0xC1, rows.Count);
     }
 
-    static int k0Cmd(string k) => k switch { "INSERT" => 0xC3, "DELETE" => 0xC4, "UPDATE" => 0xC5, _ => 0xC1 };
+    static int CurCmd(string k) => k switch { "INSERT" => 0xC3, "DELETE" => 0xC4, "UPDATE" => 0xC5, _ => 0xC1 };
 
     void Backup(List<Tok> st)
     {

@@ -134,9 +134,12 @@ sealed class TokenWriter
             case 0x6A:
                 {
                     if (isNull) { U8(0); break; }
-                    decimal d = Math.Round(Conv.ToDecimal(v), Math.Min((int)t.S, 28), MidpointRounding.AwayFromZero);
-                    var bi = new BigInteger(decimal.Truncate(Math.Abs(d) * Pow10(t.S)));
-                    int len = DecLen(t.P); U8(len); U8(d < 0 ? 0 : 1);
+                    var bits = decimal.GetBits(Conv.ToDecimal(v));
+                    var bi = new BigInteger((uint)bits[0]) | (new BigInteger((uint)bits[1]) << 32) | (new BigInteger((uint)bits[2]) << 64);
+                    int sc = (bits[3] >> 16) & 0xFF;
+                    if (sc <= t.S) bi *= BigInteger.Pow(10, t.S - sc);
+                    else { var div = BigInteger.Pow(10, sc - t.S); bi = (bi + div / 2) / div; }
+                    int len = DecLen(t.P); U8(len); U8(bits[3] < 0 && !bi.IsZero ? 0 : 1);
                     var mag = bi.ToByteArray(isUnsigned: true, isBigEndian: false);
                     for (int i = 0; i < len - 1; i++) U8(i < mag.Length ? mag[i] : 0);
                     break;
@@ -191,7 +194,6 @@ sealed class TokenWriter
         U32(0);
     }
 
-    static decimal Pow10(int n) { decimal r = 1; for (int i = 0; i < n; i++) r *= 10; return r; }
 }
 
 // Reads request payloads.
@@ -211,6 +213,7 @@ sealed class TdsReader
     public void SkipAllHeaders() { Pos += (int)BinaryPrimitives.ReadUInt32LittleEndian(b.AsSpan(Pos)); }
 
     static readonly DateTime Base1900 = new(1900, 1, 1);
+    static readonly Encoding Cp1252 = CodePagesEncodingProvider.Instance.GetEncoding(1252); // the collation's code page, sent for varchar
 
     // One RPC parameter: name, declared type and value.
     public (string name, SqlType type, object value) Param()
@@ -263,7 +266,7 @@ sealed class TdsReader
                     byte[] data;
                     if (ml == 0xFFFF) data = PlpRead();
                     else { int l = U16(); data = l == 0xFFFF ? null : Bytes(l); }
-                    v = data == null ? null : bin ? data : (tt == 0xE7 || tt == 0xEF) ? Encoding.Unicode.GetString(data) : Encoding.Latin1.GetString(data);
+                    v = data == null ? null : bin ? data : (tt == 0xE7 || tt == 0xEF) ? Encoding.Unicode.GetString(data) : Cp1252.GetString(data);
                     break;
                 }
             case 0x23: case 0x63: case 0x22:
@@ -272,7 +275,7 @@ sealed class TdsReader
                     int l = (int)U32();
                     t = SqlType.Of(tt == 0x22 ? "varbinary" : tt == 0x63 ? "nvarchar" : "varchar");
                     var data = l == -1 ? null : Bytes(l);
-                    v = data == null ? null : tt == 0x22 ? data : tt == 0x63 ? Encoding.Unicode.GetString(data) : Encoding.Latin1.GetString(data);
+                    v = data == null ? null : tt == 0x22 ? data : tt == 0x63 ? Encoding.Unicode.GetString(data) : Cp1252.GetString(data);
                     break;
                 }
             default: throw new SqlError(8016, $"The incoming tabular data stream (TDS) remote procedure call (RPC) protocol stream is incorrect. Parameter \"{name}\": data type 0x{tt:X2} is unknown.");

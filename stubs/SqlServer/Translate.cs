@@ -98,10 +98,51 @@ static class Translate
         return j + 1;
     }
 
+    // SQL Server sorts strings without regard to case; SQLite does so only for columns declared NOCASE.
+    static List<Tok> OrderNoCase(List<Tok> t, Infer inf)
+    {
+        t = new List<Tok>(t);
+        for (int i = t.Count - 2; i >= 0; i--)
+        {
+            if (!t[i].Is("ORDER") || !t[i + 1].Is("BY")) continue;
+            int s = -1, d = 0;
+            for (int j = i - 1; j >= 0; j--)
+            {
+                if (t[j].Op(")")) d++;
+                else if (t[j].Op("(")) { if (d == 0) break; d--; }
+                else if (d == 0 && t[j].Is("SELECT")) { s = j; break; }
+            }
+            int end = i + 2; d = 0;
+            for (; end < t.Count; end++)
+            {
+                if (t[end].Op("(")) d++;
+                else if (t[end].Op(")") && --d < 0) break;
+                else if (d == 0 && (t[end].Is("LIMIT") || t[end].Is("OPTION") || t[end].Is("FOR"))) break;
+            }
+            var sc = s >= 0 ? Sql.ScopeOf(t, s, null) : new Sql.Scope();
+            var items = s >= 0 ? Sql.Items(t, s) : new List<Sql.Item>();
+            var terms = Sql.Commas(t, i + 2, end);
+            for (int k = terms.Count - 1; k >= 0; k--)
+            {
+                var (a, b) = terms[k];
+                if (b - a > 1 && (t[b - 1].Is("ASC") || t[b - 1].Is("DESC"))) b--;
+                try
+                {
+                    var it = b - a == 1 ? items.FirstOrDefault(x => Sql.Eq(x.Name, t[a].T) && t[a].K == K.Id) : null;
+                    var ty = it != null ? inf.Type(t, it.A, it.B, sc) : inf.Type(t, a, b, sc);
+                    if (ty?.IsString == true) t.InsertRange(b, new[] { new Tok(K.Id, "COLLATE"), new Tok(K.Id, "NOCASE") });
+                }
+                catch (SqlError) { }
+            }
+        }
+        return t;
+    }
+
     // Emits SQLite text for prepared tokens.
     public static string ToSqlite(List<Tok> t, Infer inf, Dictionary<string, string> paramNames, string dbName)
     {
         var concat = inf == null ? new HashSet<Tok>() : Concats(t, inf);
+        if (inf != null) t = OrderNoCase(t, inf);
         var o = new List<Tok>();
         var at = new Dictionary<int, (int next, string emit)>();
         for (int i = 0; i < t.Count; i++)

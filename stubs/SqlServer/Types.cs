@@ -64,7 +64,14 @@ sealed class SqlType
     // Precision and scale of an exact numeric type, as SQL Server uses in arithmetic.
     (int p, int s) Exact => Name switch { "tinyint" => (3, 0), "smallint" => (5, 0), "int" => (10, 0), "bigint" => (19, 0), "bit" => (1, 0), "money" => (19, 4), _ => (P, S) };
 
-    public static SqlType Higher(SqlType a, SqlType b) => a == null ? b : b == null ? a : a.Rank <= b.Rank ? a : b;
+    public static SqlType Higher(SqlType a, SqlType b)
+    {
+        if (a == null || b == null) return a ?? b;
+        if (a.Name == "decimal" && b.Name == "decimal") return new SqlType("decimal", Math.Min(38, Math.Max(a.P - a.S, b.P - b.S) + Math.Max(a.S, b.S)), Math.Max(a.S, b.S));
+        var h = a.Rank <= b.Rank ? a : b;
+        if (a.IsString && b.IsString) return new SqlType(h.Name, 0, 0, a.Len < 0 || b.Len < 0 ? -1 : Math.Max(a.Len, b.Len));
+        return h;
+    }
 
     public static SqlType Arith(SqlType a, string op, SqlType b)
     {
@@ -105,7 +112,7 @@ sealed class SqlType
 static class Conv
 {
     public const string DateFormat = "yyyy-MM-dd HH:mm:ss.fff";
-    static readonly string[] DateFormats = { DateFormat, "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd HH:mm", "yyyy-MM-dd", "yyyy-MM-ddTHH:mm:ss", "yyyy-MM-ddTHH:mm:ss.fff", "yyyy-MM-dd HH:mm:ss.fffffff", "yyyyMMdd" };
+    static readonly string[] DateFormats = { DateFormat, "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd HH:mm", "yyyy-MM-dd", "yyyy-MM-ddTHH:mm:ss", "yyyy-MM-ddTHH:mm:ss.fff", "yyyy-MM-dd HH:mm:ss.fffffff", "yyyyMMdd", "yyyy-M-d", "yyyy-M-d HH:mm:ss" };
     static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
 
     public static long ToLong(object v) => v switch
