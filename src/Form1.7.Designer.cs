@@ -328,11 +328,13 @@ namespace ConsignmentTill
             // 
             this.FORCEToolStripMenuItem.Name = "FORCEToolStripMenuItem";
             this.FORCEToolStripMenuItem.Text = "FORCE";
+            this.FORCEToolStripMenuItem.Click += new System.EventHandler(this.FORCEToolStripMenuItem_Click);
             // 
             // VOIDToolStripMenuItem
             // 
             this.VOIDToolStripMenuItem.Name = "VOIDToolStripMenuItem";
             this.VOIDToolStripMenuItem.Text = "VOID";
+            this.VOIDToolStripMenuItem.Click += new System.EventHandler(this.VOIDToolStripMenuItem_Click);
             // 
             // layawayToolStripMenuItem
             // 
@@ -668,31 +670,37 @@ namespace ConsignmentTill
             // 
             this.importCategoriesToolStripMenuItem.Name = "importCategoriesToolStripMenuItem";
             this.importCategoriesToolStripMenuItem.Text = "Categories";
+            this.importCategoriesToolStripMenuItem.Click += new System.EventHandler(this.importDataItemToolStripMenuItem_Click);
             // 
             // importConsignorsToolStripMenuItem
             // 
             this.importConsignorsToolStripMenuItem.Name = "importConsignorsToolStripMenuItem";
             this.importConsignorsToolStripMenuItem.Text = "Consignors";
+            this.importConsignorsToolStripMenuItem.Click += new System.EventHandler(this.importDataItemToolStripMenuItem_Click);
             // 
             // importSuppliersToolStripMenuItem
             // 
             this.importSuppliersToolStripMenuItem.Name = "importSuppliersToolStripMenuItem";
             this.importSuppliersToolStripMenuItem.Text = "Suppliers";
+            this.importSuppliersToolStripMenuItem.Click += new System.EventHandler(this.importDataItemToolStripMenuItem_Click);
             // 
             // importCustomersToolStripMenuItem
             // 
             this.importCustomersToolStripMenuItem.Name = "importCustomersToolStripMenuItem";
             this.importCustomersToolStripMenuItem.Text = "Customers";
+            this.importCustomersToolStripMenuItem.Click += new System.EventHandler(this.importDataItemToolStripMenuItem_Click);
             // 
             // importConsignorInventoryToolStripMenuItem
             // 
             this.importConsignorInventoryToolStripMenuItem.Name = "importConsignorInventoryToolStripMenuItem";
             this.importConsignorInventoryToolStripMenuItem.Text = "Consignor Inventory";
+            this.importConsignorInventoryToolStripMenuItem.Click += new System.EventHandler(this.importDataItemToolStripMenuItem_Click);
             // 
             // supplierInventoryToolStripMenuItem
             // 
             this.supplierInventoryToolStripMenuItem.Name = "supplierInventoryToolStripMenuItem";
             this.supplierInventoryToolStripMenuItem.Text = "Supplier Inventory";
+            this.supplierInventoryToolStripMenuItem.Click += new System.EventHandler(this.importDataItemToolStripMenuItem_Click);
             // 
             // toolStripSeparator4
             // 
