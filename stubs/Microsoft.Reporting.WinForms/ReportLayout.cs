@@ -389,7 +389,7 @@ namespace Microsoft.Reporting.WinForms
                     case "External":
                         string path = Convert.ToString(value);
                         if (externalImages && path.StartsWith("file:", StringComparison.OrdinalIgnoreCase))
-                            path = new Uri(path).LocalPath;
+                            path = path.StartsWith("file://", StringComparison.OrdinalIgnoreCase) ? new Uri(path).LocalPath : path.Substring(5);
                         if (externalImages && File.Exists(path))
                             image = Image.FromFile(path);
                         break;
