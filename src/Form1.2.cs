@@ -74,10 +74,6 @@ namespace ConsignmentTill
             LoadProgrammableButtonGroups();
 
             dataGridView_TilledItems.AutoGenerateColumns = false;
-            // The grid is bound before the table has any columns. Because AutoGenerateColumns is
-            // off, only designer columns whose DataPropertyName matches a column name added below
-            // will show data.
-            dataGridView_TilledItems.DataSource = myDataTableTill;
 
             PoleDisplay("", "");
 
@@ -138,6 +134,10 @@ namespace ConsignmentTill
             myDataTableTill.Columns.Add("CreditAdjustCustomerName", typeof(string));
             myDataTableTill.Columns.Add("CreditAdjustClerk", typeof(string));
             myDataTableTill.Columns.Add("CreditAdjustPrintCreditBalance", typeof(bool));
+
+            // The grid is bound once the table has its columns: AutoGenerateColumns is off, and
+            // the designer columns find theirs by DataPropertyName when the source is set.
+            dataGridView_TilledItems.DataSource = myDataTableTill;
 
             dataGridView_TilledItems.Columns["dgv_OriginalItemPrice"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
             dataGridView_TilledItems.Columns["dgv_ItemPrice"].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
