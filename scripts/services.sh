@@ -22,16 +22,16 @@ fi
 [ "${1:-all}" = sql ] && exit 0
 
 # Mail: the program's EmailServer option names 127.0.0.1; received mail is kept in data/mail (a Maildir).
-if ! port_open 25 && python3 -c "import aiosmtpd" 2>/dev/null; then
+if ! port_open 25 && /usr/bin/python3 -c "import aiosmtpd" 2>/dev/null; then
   mkdir -p "$DATA/mail"
-  nohup python3 -m aiosmtpd -n -l 127.0.0.1:25 -c aiosmtpd.handlers.Mailbox "$DATA/mail" > "$DATA/log/smtp.log" 2>&1 &
+  nohup /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:25 -c aiosmtpd.handlers.Mailbox "$DATA/mail" > "$DATA/log/smtp.log" 2>&1 &
   wait_port 25 "SMTP server" || true
 fi
 
 # FTP remote backups: user ct / password ct, files in data/ftp.
-if ! port_open 21 && python3 -c "import pyftpdlib" 2>/dev/null; then
+if ! port_open 21 && /usr/bin/python3 -c "import pyftpdlib" 2>/dev/null; then
   mkdir -p "$DATA/ftp"
-  nohup python3 -c "
+  nohup /usr/bin/python3 -c "
 from pyftpdlib.authorizers import DummyAuthorizer
 from pyftpdlib.handlers import FTPHandler
 from pyftpdlib.servers import FTPServer
