@@ -136,7 +136,7 @@ static class Conv
         if (v is string s)
         {
             if (DateTime.TryParseExact(s.Trim(), DateFormats, Inv, DateTimeStyles.None, out d)) return d;
-            if (DateTime.TryParse(s, CultureInfo.GetCultureInfo("en-US"), DateTimeStyles.None, out d)) return d;
+            if (DateTime.TryParse(s, Inv, DateTimeStyles.None, out d)) return d;
             throw new SqlError(241, "Conversion failed when converting date and/or time from character string.");
         }
         if (v is long or double) return new DateTime(1900, 1, 1).AddDays(Convert.ToDouble(v));

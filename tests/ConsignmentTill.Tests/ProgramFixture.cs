@@ -44,9 +44,13 @@ namespace ConsignmentTill.Tests
             return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(target);
         }
 
-        /// <summary>Form1 created and shown as Main does, so that its Load runs.</summary>
+        /// <summary>
+        /// Form1 created and shown as Main does, so that its Load runs. Its Load adds the columns of the static
+        /// till table, so each start gets a new table, as a newly started program has.
+        /// </summary>
         public static Form1 StartForm1()
         {
+            Form1.myDataTableTill = new DataTable("SoldItems");
             Form1 form = new Form1();
             form.Show();
             Application.DoEvents();

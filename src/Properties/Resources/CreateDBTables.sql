@@ -187,6 +187,8 @@ CREATE TABLE [dbo].[Items](
 	[ConsignorSupplierID] [bigint] NULL
 );
 
+CREATE UNIQUE INDEX [IX_ItemSKU] ON [dbo].[Items] ([ItemSKU] ASC);
+
 CREATE TABLE [dbo].[UnsoldItems](
 	[UnsoldItemID] [bigint] IDENTITY(1,1) NOT NULL PRIMARY KEY,
 	[ItemLeftDate] [datetime] NULL,
@@ -416,15 +418,21 @@ CREATE TABLE [dbo].[Categories1](
 	[Category1NoTax2] [bit] NULL DEFAULT ((0))
 );
 
+CREATE UNIQUE INDEX [IX_Category1Name] ON [dbo].[Categories1] ([Category1Name] ASC);
+
 CREATE TABLE [dbo].[Categories2](
 	[Category2ID] [bigint] IDENTITY(1,1) NOT NULL PRIMARY KEY,
 	[Category2Name] [varchar](100) NULL
 );
 
+CREATE UNIQUE INDEX [IX_Category2Name] ON [dbo].[Categories2] ([Category2Name] ASC);
+
 CREATE TABLE [dbo].[Categories3](
 	[Category3ID] [bigint] IDENTITY(1,1) NOT NULL PRIMARY KEY,
 	[Category3Name] [varchar](100) NULL
 );
+
+CREATE UNIQUE INDEX [IX_Category3Name] ON [dbo].[Categories3] ([Category3Name] ASC);
 
 CREATE TABLE [dbo].[DiscountTimetables](
 	[DiscountTimetableID] [bigint] IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -475,10 +483,14 @@ CREATE TABLE [dbo].[AccountProfiles](
 	[AccountProfileName] [varchar](100) NULL
 );
 
+CREATE UNIQUE NONCLUSTERED INDEX [IX_AccountProfileName] ON [dbo].[AccountProfiles] ([AccountProfileName] ASC);
+
 CREATE TABLE [dbo].[DonationRecipients](
 	[DonationRecipientID] [bigint] IDENTITY(1,1) NOT NULL PRIMARY KEY,
 	[DonationRecipientName] [varchar](100) NULL
 );
+
+CREATE UNIQUE INDEX [IX_DonationRecipientName] ON [dbo].[DonationRecipients] ([DonationRecipientName] ASC);
 
 CREATE TABLE [dbo].[Clerks](
 	[ClerkID] [bigint] IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -486,10 +498,14 @@ CREATE TABLE [dbo].[Clerks](
 	[ClerkCode] [varchar](50) NULL
 );
 
+CREATE UNIQUE INDEX [IX_ClerkCode] ON [dbo].[Clerks] ([ClerkCode] ASC);
+
 CREATE TABLE [dbo].[BtnGroups](
 	[BtnGroupID] [bigint] IDENTITY(1,1) NOT NULL PRIMARY KEY,
 	[BtnGroupName] [varchar](50) NULL
 );
+
+CREATE UNIQUE INDEX [IX_BtnGroupName] ON [dbo].[BtnGroups] ([BtnGroupName] ASC);
 
 CREATE TABLE [dbo].[Buttons](
 	[ButtonID] [bigint] IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -513,11 +529,15 @@ CREATE TABLE [dbo].[SavedItemNames](
 	[SavedItemName] [varchar](200) NULL
 );
 
+CREATE UNIQUE INDEX [IX_SavedItemName] ON [dbo].[SavedItemNames] ([SavedItemName] ASC);
+
 CREATE TABLE [dbo].[ItemTemplates](
 	[ItemTemplateID] [bigint] IDENTITY(1,1) NOT NULL PRIMARY KEY,
 	[ItemTemplateName] [varchar](100) NULL,
 	[ItemTemplateSKU] [varchar](50) NULL
 );
+
+CREATE UNIQUE INDEX [IX_ItemTemplateName] ON [dbo].[ItemTemplates] ([ItemTemplateName] ASC);
 
 CREATE TABLE [dbo].[LoyaltyPoints](
 	[LoyaltyPointID] [bigint] IDENTITY(1,1) NOT NULL PRIMARY KEY,
