@@ -1034,7 +1034,8 @@ namespace ConsignmentTill
             {
                 using (SqlConnection connection = new SqlConnection(Form1.dbConnectionString))
                 {
-                    SqlCommand selectCommand = new SqlCommand("SELECT SoldItemID, ItemSKU, ItemName, ItemSoldDate, ItemQuantitySold, " + Form1.priceLessBothBuyersFees + " AS PriceLessBuyerFee, " + Form1.priceLessBothBuyersFeesSubtotal + " AS ConsignmentSales," + Form1.consignorSalesProfit + " AS ConsignorSalesProfit    FROM SoldItems       WHERE SoldItems.ConsignorSupplierID=@ConsignorSupplierID AND SoldItems.ItemSoldDate<=@SoldUpToDate AND SoldItems.SettleID IS NULL      ORDER BY ItemSoldDate", connection);
+                    SqlCommand selectCommand = new SqlCommand("SELECT SoldItemID, ItemSKU, ItemName, ItemSoldDate, ItemQuantitySold, " + Form1.priceLessBothBuyersFees + " AS PriceLessBuyerFee, " + Form1.priceLessBothBuyersFeesSubtotal + " AS ConsignmentSales," + Form1.consignorSalesProfit + " AS ConsignorSalesProfit    FROM SoldItems       WHERE SoldItems.ConsignorSupplierID=@ConsignorSupplierID AND SoldItems.ItemSoldDate<=@SoldUpToDate AND SoldItems.SettleID IS NULL" + (this.checkBox_FinalizedItemsOnly.Checked ? " AND @DateToday>=ItemFinalizeDate" : "") + "      ORDER BY ItemSoldDate", connection);
+                    selectCommand.Parameters.Add("@DateToday", SqlDbType.DateTime).Value = DateTime.Today;
                     selectCommand.Parameters.Add("@ConsignorSupplierID", SqlDbType.BigInt).Value = consignorID;
                     // This reuses the date captured when the list was built, so the breakdown
                     // covers the same sales as the listed total.
