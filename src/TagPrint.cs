@@ -253,7 +253,7 @@ namespace ConsignmentTill
             DataTable singleTable = myDT_SelectedItems.Clone();
 
             //kick this ass of a printer to life
-            Class_RawPrinterHelper.SendStringToPrinter(printerName, "\x1BEPL2\r\nI8,A,001\r\nN\r\n" + "q" + continuousMediaHeight.ToString() + "\r\n");
+            Class_RawPrinterHelper.SendStringToPrinter(printerName, "\x1B" + "EPL2\r\nI8,A,001\r\nN\r\n" + "q" + continuousMediaHeight.ToString() + "\r\n");
 
             // rowCounter starts at the total number of copies and drops by one per row, so it
             // reaches zero only on the last row.
