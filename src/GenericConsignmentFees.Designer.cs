@@ -84,55 +84,55 @@ namespace ConsignmentTill
                     {
                         if (loopCount == 1)
                         {
-                            this.numericUpDown_Row1_PriceEqOv.Text = consignFeeRow.Split(',')[0];
-                            this.numericUpDown_Row1_ConsignorPercent.Text = consignFeeRow.Split(',')[1];
-                            this.numericUpDown_Row1_ConsignorCurrency.Text = consignFeeRow.Split(',')[2];
-                            this.numericUpDown_Row1_BuyerFeePercent.Text = consignFeeRow.Split(',')[3];
+                            this.numericUpDown_Row1_PriceEqOv.Value = Convert.ToDecimal(consignFeeRow.Split(',')[0]);
+                            this.numericUpDown_Row1_ConsignorPercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[1]);
+                            this.numericUpDown_Row1_ConsignorCurrency.Value = Convert.ToDecimal(consignFeeRow.Split(',')[2]);
+                            this.numericUpDown_Row1_BuyerFeePercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[3]);
                         }
                         if (loopCount == 2)
                         {
                             this.checkBox_Row2.Checked = true;
 
-                            this.numericUpDown_Row2_PriceEqOv.Text = consignFeeRow.Split(',')[0];
-                            this.numericUpDown_Row2_ConsignorPercent.Text = consignFeeRow.Split(',')[1];
-                            this.numericUpDown_Row2_ConsignorCurrency.Text = consignFeeRow.Split(',')[2];
-                            this.numericUpDown_Row2_BuyerFeePercent.Text = consignFeeRow.Split(',')[3];
+                            this.numericUpDown_Row2_PriceEqOv.Value = Convert.ToDecimal(consignFeeRow.Split(',')[0]);
+                            this.numericUpDown_Row2_ConsignorPercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[1]);
+                            this.numericUpDown_Row2_ConsignorCurrency.Value = Convert.ToDecimal(consignFeeRow.Split(',')[2]);
+                            this.numericUpDown_Row2_BuyerFeePercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[3]);
                         }
                         if (loopCount == 3)
                         {
                             this.checkBox_Row3.Checked = true;
 
-                            this.numericUpDown_Row3_PriceEqOv.Text = consignFeeRow.Split(',')[0];
-                            this.numericUpDown_Row3_ConsignorPercent.Text = consignFeeRow.Split(',')[1];
-                            this.numericUpDown_Row3_ConsignorCurrency.Text = consignFeeRow.Split(',')[2];
-                            this.numericUpDown_Row3_BuyerFeePercent.Text = consignFeeRow.Split(',')[3];
+                            this.numericUpDown_Row3_PriceEqOv.Value = Convert.ToDecimal(consignFeeRow.Split(',')[0]);
+                            this.numericUpDown_Row3_ConsignorPercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[1]);
+                            this.numericUpDown_Row3_ConsignorCurrency.Value = Convert.ToDecimal(consignFeeRow.Split(',')[2]);
+                            this.numericUpDown_Row3_BuyerFeePercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[3]);
                         }
                         if (loopCount == 4)
                         {
                             this.checkBox_Row4.Checked = true;
 
-                            this.numericUpDown_Row4_PriceEqOv.Text = consignFeeRow.Split(',')[0];
-                            this.numericUpDown_Row4_ConsignorPercent.Text = consignFeeRow.Split(',')[1];
-                            this.numericUpDown_Row4_ConsignorCurrency.Text = consignFeeRow.Split(',')[2];
-                            this.numericUpDown_Row4_BuyerFeePercent.Text = consignFeeRow.Split(',')[3];
+                            this.numericUpDown_Row4_PriceEqOv.Value = Convert.ToDecimal(consignFeeRow.Split(',')[0]);
+                            this.numericUpDown_Row4_ConsignorPercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[1]);
+                            this.numericUpDown_Row4_ConsignorCurrency.Value = Convert.ToDecimal(consignFeeRow.Split(',')[2]);
+                            this.numericUpDown_Row4_BuyerFeePercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[3]);
                         }
                         if (loopCount == 5)
                         {
                             this.checkBox_Row5.Checked = true;
 
-                            this.numericUpDown_Row5_PriceEqOv.Text = consignFeeRow.Split(',')[0];
-                            this.numericUpDown_Row5_ConsignorPercent.Text = consignFeeRow.Split(',')[1];
-                            this.numericUpDown_Row5_ConsignorCurrency.Text = consignFeeRow.Split(',')[2];
-                            this.numericUpDown_Row5_BuyerFeePercent.Text = consignFeeRow.Split(',')[3];
+                            this.numericUpDown_Row5_PriceEqOv.Value = Convert.ToDecimal(consignFeeRow.Split(',')[0]);
+                            this.numericUpDown_Row5_ConsignorPercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[1]);
+                            this.numericUpDown_Row5_ConsignorCurrency.Value = Convert.ToDecimal(consignFeeRow.Split(',')[2]);
+                            this.numericUpDown_Row5_BuyerFeePercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[3]);
                         }
                         if (loopCount == 6)
                         {
                             this.checkBox_Row6.Checked = true;
 
-                            this.numericUpDown_Row6_PriceEqOv.Text = consignFeeRow.Split(',')[0];
-                            this.numericUpDown_Row6_ConsignorPercent.Text = consignFeeRow.Split(',')[1];
-                            this.numericUpDown_Row6_ConsignorCurrency.Text = consignFeeRow.Split(',')[2];
-                            this.numericUpDown_Row6_BuyerFeePercent.Text = consignFeeRow.Split(',')[3];
+                            this.numericUpDown_Row6_PriceEqOv.Value = Convert.ToDecimal(consignFeeRow.Split(',')[0]);
+                            this.numericUpDown_Row6_ConsignorPercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[1]);
+                            this.numericUpDown_Row6_ConsignorCurrency.Value = Convert.ToDecimal(consignFeeRow.Split(',')[2]);
+                            this.numericUpDown_Row6_BuyerFeePercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[3]);
                         }
         
                         loopCount++;
