@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace ConsignmentTill
 {
     // Scanning a SKU adds the chosen quantity to (Scan In) or takes it from (Scan Out) the item's stock;
-    // each scan is recorded in ScanInOutStock, where ScanInOutQuantityReview lists and reverses it.
+    // the item's scans are added up in its ScanInOutStock record, where ScanInOutQuantityReview lists and reverses them.
     public partial class ScanInOutQuantity : Form
     {
         private DataTable myDT_Scans = new DataTable();
@@ -49,9 +49,11 @@ namespace ConsignmentTill
                     }
                     DataRow item = dt.Rows[0];
 
+                    // One record per item, as the review reverses an item's record whole.
                     cmd.CommandText = "UPDATE Items SET ItemQuantity=ItemQuantity+@Quantity WHERE ItemID=@ItemID; " +
+                        "UPDATE ScanInOutStock SET ScanItemQuantity=ScanItemQuantity+@Quantity, ScanDate=@ScanDate WHERE ScanItemID=@ItemID; " +
                         "INSERT INTO ScanInOutStock (ScanDate, ScanItemID, ScanItemSKU, ScanItemName, ScanItemQuantity, ScanConsignorSupplierID) " +
-                        "VALUES (@ScanDate, @ItemID, @ItemSKU, @ItemName, @Quantity, @ConsignorSupplierID); " +
+                        "SELECT @ScanDate, @ItemID, @ItemSKU, @ItemName, @Quantity, @ConsignorSupplierID WHERE NOT EXISTS (SELECT ScanID FROM ScanInOutStock WHERE ScanItemID=@ItemID); " +
                         "SELECT ItemQuantity FROM Items WHERE ItemID=@ItemID";
                     cmd.Parameters["@ItemSKU"].Value = item["ItemSKU"];
                     cmd.Parameters.Add("@Quantity", SqlDbType.Int).Value = quantity;
