@@ -84,7 +84,7 @@ static class Ddl
         {
             Exec(conn, DbInfo.Ddl(name, cols));
             SaveCols(conn, name, cols);
-            DateTriggers(conn, name, cols);
+            TypeTriggers(conn, name, cols);
             foreach (var c in cols.Where(c => c.Ident && c.Seed != 1)) Exec(conn, "INSERT INTO sqlite_sequence (name, seq) VALUES (@t, @s)", ("@t", name), ("@s", c.Seed - 1));
             for (int i = 0; i < uniques.Count; i++) Exec(conn, $"CREATE UNIQUE INDEX [{name}__UQ{i}] ON [{name}] ({string.Join(", ", uniques[i].Select(u => $"[{u}]"))})");
             Exec(conn, "RELEASE ddl");
@@ -93,16 +93,16 @@ static class Ddl
         s.Db.Load(conn);
     }
 
-    // SQL Server keeps only the date of a value stored in a date column, and reads any date string into a datetime:
-    // triggers bring stored values to that form, so comparisons and grouping match.
-    static void DateTriggers(SqliteConnection c, string table, List<Col> cols)
+    // SQL Server converts a value written to a typed column to that type ('' to 0 in an int, a date string to a datetime,
+    // keeping only the date in a date column) or fails: triggers bring stored values to that form, so reads and comparisons match.
+    static void TypeTriggers(SqliteConnection c, string table, List<Col> cols)
     {
-        Exec(c, $"DROP TRIGGER IF EXISTS [{table}__dates_i]"); Exec(c, $"DROP TRIGGER IF EXISTS [{table}__dates_u]");
-        var dates = cols.Where(x => x.Type.Name is "date" or "datetime").ToList();
-        if (dates.Count == 0) return;
-        string sets = string.Join(", ", dates.Select(x => $"[{x.Name}] = {(x.Type.Name == "date" ? "tdate" : "tdatetime")}([{x.Name}])"));
-        Exec(c, $"CREATE TRIGGER [{table}__dates_i] AFTER INSERT ON [{table}] BEGIN UPDATE [{table}] SET {sets} WHERE rowid = NEW.rowid; END");
-        Exec(c, $"CREATE TRIGGER [{table}__dates_u] AFTER UPDATE OF {string.Join(", ", dates.Select(x => $"[{x.Name}]"))} ON [{table}] BEGIN UPDATE [{table}] SET {sets} WHERE rowid = NEW.rowid; END");
+        Exec(c, $"DROP TRIGGER IF EXISTS [{table}__types_i]"); Exec(c, $"DROP TRIGGER IF EXISTS [{table}__types_u]");
+        var typed = cols.Where(x => !x.Ident && (x.Type.Name is "date" or "datetime" or "decimal" or "money" or "float" || x.Type.IsInt)).ToList();
+        if (typed.Count == 0) return;
+        string sets = string.Join(", ", typed.Select(x => $"[{x.Name}] = " + (x.Type.Name is "date" or "datetime" ? $"t{x.Type.Name}([{x.Name}])" : $"tconv([{x.Name}], '{x.Type.Name}')")));
+        Exec(c, $"CREATE TRIGGER [{table}__types_i] AFTER INSERT ON [{table}] BEGIN UPDATE [{table}] SET {sets} WHERE rowid = NEW.rowid; END");
+        Exec(c, $"CREATE TRIGGER [{table}__types_u] AFTER UPDATE OF {string.Join(", ", typed.Select(x => $"[{x.Name}]"))} ON [{table}] BEGIN UPDATE [{table}] SET {sets} WHERE rowid = NEW.rowid; END");
     }
 
     static void SaveCols(SqliteConnection c, string table, List<Col> cols)
@@ -130,12 +130,15 @@ static class Ddl
         try
         {
             Exec(c, DbInfo.Ddl(tmp, cols));
-            Exec(c, $"INSERT INTO [{tmp}] ({names}) SELECT {names} FROM [{table}]");
+            // The values are converted to the new types as they are copied, failing as SQL Server does (error 245).
+            string values = string.Join(", ", cols.Select(x => x.Ident ? $"[{x.Name}]" : x.Type.Name is "date" or "datetime" ? $"t{x.Type.Name}([{x.Name}])"
+                : x.Type.Name is "decimal" or "money" or "float" || x.Type.IsInt ? $"tconv([{x.Name}], '{x.Type.Name}')" : $"[{x.Name}]"));
+            Exec(c, $"INSERT INTO [{tmp}] ({names}) SELECT {values} FROM [{table}]");
             Exec(c, $"DROP TABLE [{table}]");
             Exec(c, $"ALTER TABLE [{tmp}] RENAME TO [{table}]");
             foreach (var i in idx) Exec(c, i);
             SaveCols(c, table, cols);
-            DateTriggers(c, table, cols);
+            TypeTriggers(c, table, cols);
             Exec(c, "RELEASE ddl");
         }
         catch { Exec(c, "ROLLBACK TO ddl"); Exec(c, "RELEASE ddl"); throw; }
@@ -165,12 +168,12 @@ static class Ddl
                 Exec(conn, $"ALTER TABLE [{table}] ADD COLUMN {def}");
             }
             SaveCols(conn, table, cols);
-            DateTriggers(conn, table, cols);
+            TypeTriggers(conn, table, cols);
         }
         else if (t[3].Is("DROP") && t[4].Is("COLUMN"))
         {
             cols.RemoveAll(c => Sql.Eq(c.Name, t[5].T));
-            DateTriggers(conn, table, cols);
+            TypeTriggers(conn, table, cols);
             Exec(conn, $"ALTER TABLE [{table}] DROP COLUMN [{t[5].T}]");
             SaveCols(conn, table, cols);
         }

@@ -207,6 +207,7 @@ sealed class Session
     (int, string) Map(SqliteException e)
     {
         var m = e.Message; int q = m.IndexOf('\''); if (q >= 0 && m.EndsWith("'.")) m = m[(q + 1)..^2];
+        if (SqlError.Last is { } le && m == le.Message) return (le.Number, m);
         string Tail(string p) => m[(m.IndexOf(p) + p.Length)..].Trim();
         if (m.Contains("UNIQUE constraint failed"))
         {
@@ -355,6 +356,7 @@ static class Functions
         c.CreateFunction("month", (object d) => N(d) ? null : (object)(long)Conv.ToDateTime(d).Month);
         c.CreateFunction("day", (object d) => N(d) ? null : (object)(long)Conv.ToDateTime(d).Day);
         c.CreateFunction("tdate", (object d) => N(d) ? null : Conv.ToDateTime(d).Date.ToString(Conv.DateFormat, Inv));
+        c.CreateFunction("tconv", (object v, string type) => N(v) ? null : Conv.Store(v, type));
         c.CreateFunction("tdatetime", (object d) => N(d) ? null : Conv.ToDateTime(d).ToString(Conv.DateFormat, Inv));
         c.CreateFunction("dateadd", (object p, object n, object d) => N(p) || N(n) || N(d) ? null : DateAdd(Conv.ToText(p), Conv.ToLong(n), Conv.ToDateTime(d)).ToString(Conv.DateFormat, Inv));
         c.CreateFunction("datediff", (object p, object a, object b) => N(p) || N(a) || N(b) ? null : (object)DateDiff(Conv.ToText(p), Conv.ToDateTime(a), Conv.ToDateTime(b)));

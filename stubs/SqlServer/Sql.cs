@@ -33,10 +33,10 @@ static class Sql
             if (c == '/' && i + 1 < n && s[i + 1] == '*') { int e = s.IndexOf("*/", i + 2); i = e < 0 ? n : e + 2; continue; }
             if (c == '\'' || ((c == 'N' || c == 'n') && i + 1 < n && s[i + 1] == '\''))
             {
-                if (c != '\'') i++;
+                bool nl = c != '\''; if (nl) i++;
                 var sb = new StringBuilder("'"); i++;
                 while (i < n) { if (s[i] == '\'') { if (i + 1 < n && s[i + 1] == '\'') { sb.Append("''"); i += 2; continue; } i++; break; } sb.Append(s[i++]); }
-                r.Add(new Tok(K.Str, sb.Append('\'').ToString())); continue;
+                r.Add(new Tok(K.Str, sb.Append('\'').ToString(), nl)); continue; // Br marks an N'' literal
             }
             if (c == '[' || c == '"')
             {
@@ -319,7 +319,7 @@ sealed class Infer
                     if (!x.T.Contains('.') && !x.T.Contains('e') && !x.T.Contains('E')) return SqlType.Of(long.TryParse(x.T, out var l) && l <= int.MaxValue ? "int" : "bigint");
                     if (x.T.Contains('e') || x.T.Contains('E')) return SqlType.Of("float");
                     { int s = x.T.Length - x.T.IndexOf('.') - 1, p = Math.Max(x.T.Count(char.IsDigit), s); return new SqlType("decimal", Math.Max(p, 1), s); }
-                case K.Str: return new SqlType("varchar", 0, 0, Math.Max(1, x.T.Length - 2));
+                case K.Str: return new SqlType(x.Br ? "nvarchar" : "varchar", 0, 0, Math.Max(1, x.T.Length - 2));
                 case K.Var:
                     if (x.T.StartsWith("@@")) return x.U == "@@IDENTITY" ? new SqlType("decimal", 38, 0) : SqlType.Of("int");
                     return prm.TryGetValue(x.T, out var pt) ? pt : null;
@@ -397,8 +397,8 @@ sealed class Infer
             case "SCOPE_IDENTITY": case "IDENT_CURRENT": return new SqlType("decimal", 38, 0);
             case "DB_ID": case "OBJECT_ID": return SqlType.Of("int");
             case "DB_NAME": return new SqlType("nvarchar", 0, 0, 128);
-            case "CAST": { int i = LastAs(t, a, b); return i < 0 ? null : TypeAt(t, i + 1, b); }
-            case "CONVERT": return args.Count > 0 ? TypeAt(t, args[0].a, args[0].b) : null;
+            case "CAST": { int i = LastAs(t, a, b); return i < 0 ? null : TypeAt(t, i + 1, b, true); }
+            case "CONVERT": return args.Count > 0 ? TypeAt(t, args[0].a, args[0].b, true) : null;
         }
         return Db.Func(name)?.Ret;
     }
@@ -410,11 +410,12 @@ sealed class Infer
         return r;
     }
 
-    // A type written in T-SQL, e.g. [decimal](18, 2) or VARCHAR(max).
-    public static SqlType TypeAt(List<Tok> t, int a, int b)
+    // A type written in T-SQL, e.g. [decimal](18, 2) or VARCHAR(max). A string type without a length is 1 long, or 30 in CAST/CONVERT.
+    public static SqlType TypeAt(List<Tok> t, int a, int b, bool cast = false)
     {
         var args = new List<string>();
         if (a + 1 < b && t[a + 1].Op("(")) for (int i = a + 2; i < b && !t[i].Op(")"); i++) if (!t[i].Op(",")) args.Add(t[i].T);
-        return SqlType.Parse(t[a].T, args);
+        var ty = SqlType.Parse(t[a].T, args);
+        return cast && args.Count == 0 && ty.Len == 1 ? new SqlType(ty.Name, 0, 0, 30) : ty;
     }
 }

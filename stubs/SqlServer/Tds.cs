@@ -109,6 +109,7 @@ sealed class TokenWriter
             case 0x6F: U8(0x6F); U8(8); break;
             case 0x28: U8(0x28); break;
             case 0xA5: U8(0xA5); U16(t.Len > 0 && t.Len <= 8000 ? t.Len : 0xFFFF); break;
+            case 0xA7: U8(0xA7); U16(t.Len > 0 && t.Len <= 8000 ? t.Len : 0xFFFF); Bytes(Collation); break;
             default: U8(0xE7); U16(t.Len > 0 && t.Len <= 4000 ? t.Len * 2 : 0xFFFF); Bytes(Collation); break;
         }
     }
@@ -174,10 +175,11 @@ sealed class TokenWriter
                 }
             default:
                 {
-                    byte[] b = isNull ? null : Encoding.Unicode.GetBytes(Conv.ToText(v));
-                    if (t.Len > 0 && t.Len <= 4000)
+                    bool wide = t.Wire == 0xE7; int max = wide ? 4000 : 8000, cb = wide ? 2 : 1;
+                    byte[] b = isNull ? null : (wide ? Encoding.Unicode : TdsReader.Cp1252).GetBytes(Conv.ToText(v));
+                    if (t.Len > 0 && t.Len <= max)
                     {
-                        if (b != null && b.Length > t.Len * 2) Array.Resize(ref b, t.Len * 2);
+                        if (b != null && b.Length > t.Len * cb) Array.Resize(ref b, t.Len * cb);
                         if (b == null) U16(0xFFFF); else { U16(b.Length); Bytes(b); }
                     }
                     else Plp(b);
@@ -213,7 +215,7 @@ sealed class TdsReader
     public void SkipAllHeaders() { Pos += (int)BinaryPrimitives.ReadUInt32LittleEndian(b.AsSpan(Pos)); }
 
     static readonly DateTime Base1900 = new(1900, 1, 1);
-    static readonly Encoding Cp1252 = CodePagesEncodingProvider.Instance.GetEncoding(1252); // the collation's code page, sent for varchar
+    public static readonly Encoding Cp1252 = CodePagesEncodingProvider.Instance.GetEncoding(1252); // the collation's code page, of varchar values both ways
 
     // One RPC parameter: name, declared type and value.
     public (string name, SqlType type, object value) Param()
@@ -299,5 +301,6 @@ sealed class TdsReader
 sealed class SqlError : Exception
 {
     public readonly int Number;
-    public SqlError(int number, string msg) : base(msg) { Number = number; }
+    [ThreadStatic] public static SqlError Last; // the latest raised on this thread, e.g. inside a SQLite function
+    public SqlError(int number, string msg) : base(msg) { Number = number; Last = this; }
 }

@@ -51,6 +51,7 @@ sealed class SqlType
         "bit" => 0x68, "decimal" => 0x6A, "money" => 0x6E, "float" => 0x6D,
         "datetime" => 0x6F, "date" => 0x28,
         "varbinary" or "binary" or "image" => 0xA5,
+        "varchar" or "char" or "text" => 0xA7,
         _ => 0xE7,
     };
 
@@ -135,12 +136,33 @@ static class Conv
         if (v is DateTime d) return d;
         if (v is string s)
         {
+            if (s.Trim() == "") return new DateTime(1900, 1, 1);
             if (DateTime.TryParseExact(s.Trim(), DateFormats, Inv, DateTimeStyles.None, out d)) return d;
             if (DateTime.TryParse(s, Inv, DateTimeStyles.None, out d)) return d;
             throw new SqlError(241, "Conversion failed when converting date and/or time from character string.");
         }
         if (v is long or double) return new DateTime(1900, 1, 1).AddDays(Convert.ToDouble(v));
         return Convert.ToDateTime(v, Inv);
+    }
+
+    // A value written to a column of an integer, bit or numeric type, converted as SQL Server does on INSERT/UPDATE.
+    public static object Store(object v, string type)
+    {
+        bool isInt = SqlType.Of(type).IsInt;
+        if (v is string s)
+        {
+            const NumberStyles Ws = NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign;
+            if (type == "bit" && bool.TryParse(s, out var b)) v = b ? 1L : 0L;
+            else if (s.Trim() == "" && type != "decimal") v = 0L;
+            else if (isInt) v = long.TryParse(s, Ws, Inv, out var l) ? l : throw new SqlError(245, $"Conversion failed when converting the varchar value '{s}' to data type {type}.");
+            else if (double.TryParse(s, type == "float" ? NumberStyles.Float : type == "money" ? NumberStyles.Number : Ws | NumberStyles.AllowDecimalPoint, Inv, out var d)) v = d;
+            else throw type == "money" ? new SqlError(235, "Cannot convert a char value to money. The char value has incorrect syntax.")
+                : new SqlError(8114, $"Error converting data type varchar to {(type == "float" ? "float" : "numeric")}.");
+        }
+        if (!isInt || v is not (long or double)) return v;
+        long n = type == "bit" ? (Convert.ToDouble(v) != 0 ? 1 : 0) : v is double x ? (long)Math.Truncate(x) : (long)v;
+        var (lo, hi) = type switch { "tinyint" => (0L, 255L), "smallint" => (short.MinValue, short.MaxValue), "int" => (int.MinValue, int.MaxValue), _ => (long.MinValue, long.MaxValue) };
+        return n >= lo && n <= hi ? n : throw new SqlError(220, $"Arithmetic overflow error for data type {type}, value = {n}.");
     }
 
     public static string ToText(object v) => v switch

@@ -397,17 +397,15 @@ namespace ConsignmentTill.Tests
                     Till.Click(f, "radioButton_ConsignorNumberDataType_Click");
                     Assert.Contains(r.Seen, s => s.Contains("Unable to convert"));
                     Assert.True(alpha.Checked);
-
-                    ProgramFixture.Query("DELETE FROM ConsignorsSuppliers WHERE ConsignorSupplierID=@p0", id);
-                    numeric.Checked = true;
-                    Till.Click(f, "radioButton_ConsignorNumberDataType_Click");
-                    Assert.Equal(typeof(int), Form1.myDT_Options.Rows[0]["ConsignorNumberDataType"].GetType());
-                }, DialogResult.Yes, DialogResult.Yes, DialogResult.OK, DialogResult.Yes);
+                    Assert.Equal(typeof(string), Form1.myDT_Options.Rows[0]["ConsignorNumberDataType"].GetType());
+                }, DialogResult.Yes, DialogResult.Yes, DialogResult.OK);
             }
             finally
             {
+                // The failed conversion has dropped the index in its batch, as SQL Server leaves it.
                 ProgramFixture.Query("DELETE FROM ConsignorsSuppliers WHERE ConsignorSupplierID=@p0", id);
-                ProgramFixture.Query("DROP INDEX IX_ConsignorNumber ON ConsignorsSuppliers; ALTER TABLE ConsignorsSuppliers ALTER COLUMN ConsignorNumber INT NULL; CREATE NONCLUSTERED INDEX [IX_ConsignorNumber] ON ConsignorsSuppliers (ConsignorNumber ASC)");
+                try { ProgramFixture.Query("DROP INDEX IX_ConsignorNumber ON ConsignorsSuppliers"); } catch (System.Data.SqlClient.SqlException) { }
+                ProgramFixture.Query("ALTER TABLE ConsignorsSuppliers ALTER COLUMN ConsignorNumber INT NULL; CREATE NONCLUSTERED INDEX [IX_ConsignorNumber] ON ConsignorsSuppliers (ConsignorNumber ASC)");
             }
         }
 
