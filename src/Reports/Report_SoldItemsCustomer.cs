@@ -20,29 +20,5 @@ namespace ConsignmentTill.Reports
                 // do nothing
             }
         }
-        
-        public override bool NewGenerator
-        {
-            get
-            {
-                return true;
-            }
-            set
-            {
-                // do nothing
-            }
-        }
-        
-        public override string FullResourceName
-        {
-            get
-            {
-                return "ConsignmentTill.Reports.Report_SoldItemsCustomer.rpt";
-            }
-            set
-            {
-                // do nothing
-            }
-        }
     }
 }
