@@ -100,6 +100,8 @@ namespace ConsignmentTill
                 btn_ConsignorAccount.Enabled = Convert.ToBoolean(r["ConsignorPayButtonEnabled"]);
                 btn_CustomPT.Enabled = Convert.ToBoolean(r["CustomPayButtonEnabled"]);
 
+                dataGridView_TilledItems.Columns["dgv_OriginalItemPrice"].Visible = Convert.ToBoolean(r["DisplayOriginalPriceAtPOS"]);
+
                 lockSalesMenu = Convert.ToBoolean(r["LockSalesMenu"]);
                 posReceiptCopies = Convert.ToInt16(r["POSReceiptCopies"]);
 

@@ -10,7 +10,7 @@ namespace ConsignmentTill.Tests
         [Fact]
         public void MainWindowLoadsItsOptionsAndRunsInDemoMode()
         {
-            ProgramFixture.Query("UPDATE Options SET Tax1Name=@p0, Tax1Percent=@p1", "GST", 7.5m);
+            ProgramFixture.Query("UPDATE Options SET Tax1Name=@p0, Tax1Percent=@p1, DisplayOriginalPriceAtPOS=1", "GST", 7.5m);
             using (Dialogs.Answer())
             {
                 Form1 form = ProgramFixture.StartForm1();
@@ -26,8 +26,9 @@ namespace ConsignmentTill.Tests
                     Assert.Equal(new[] { "Data Entry", "Inventory", "Tools", "Layaway", "Sales", "Admin", "Help" }, menu.Items.Cast<ToolStripItem>().Select(i => i.Text.Trim()));
                     ComboBox groups = ProgramFixture.Field<ComboBox>(form, "comboBox_ButtonGroups");
                     Assert.True(groups.Items.Count > 0);
+                    Assert.True(ProgramFixture.Field<DataGridView>(form, "dataGridView_TilledItems").Columns["dgv_OriginalItemPrice"].Visible);
                 }
-                finally { form.Dispose(); }
+                finally { form.Dispose(); ProgramFixture.Query("UPDATE Options SET DisplayOriginalPriceAtPOS=0"); }
             }
         }
     }
