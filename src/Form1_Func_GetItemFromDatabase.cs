@@ -103,10 +103,14 @@ namespace ConsignmentTill
                 return false;
             }
 
-            CreateNewRowInOrdersTable();
-            if (orderID == 0)
+            // A layaway being created or edited (layawayDueDate set) reserves no order, as its cancel deletes none.
+            if (layawayDueDate == null)
             {
-                return false;
+                CreateNewRowInOrdersTable();
+                if (orderID == 0)
+                {
+                    return false;
+                }
             }
 
             DataRow myRow = myDataTableTill.NewRow();

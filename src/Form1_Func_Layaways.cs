@@ -66,10 +66,14 @@ namespace ConsignmentTill
                 return;
             }
 
-            CreateNewRowInOrdersTable();
-            if (orderID == 0)
+            // Only a layaway being finalized becomes an order; one being edited reserves none, as its cancel deletes none.
+            if (finalize)
             {
-                return;
+                CreateNewRowInOrdersTable();
+                if (orderID == 0)
+                {
+                    return;
+                }
             }
 
             // layawayID goes first: with it set, checking No Tax asks for no note.
@@ -197,11 +201,6 @@ namespace ConsignmentTill
                         myCommand.ExecuteNonQuery();
                         myCommand.Parameters.Clear();
                     }
-
-                    // The order number reserved while the items were scanned is not used.
-                    myCommand.CommandText = "DELETE FROM Orders WHERE OrderID=@OrderID";
-                    myCommand.Parameters.Add("@OrderID", SqlDbType.BigInt).Value = orderID;
-                    myCommand.ExecuteNonQuery();
 
                     transaction.Commit();
                 }

@@ -85,7 +85,7 @@ namespace ConsignmentTill.Tests
         }
 
         [Fact] // L2
-        public void L2_SaveLayawayStoresItsItemsAndGivesBackTheOrderNumber()
+        public void L2_SaveLayawayStoresItsItems()
         {
             long customer = Customer();
             string sku = Item(40m);
@@ -93,7 +93,6 @@ namespace ConsignmentTill.Tests
             {
                 Create(s, customer);
                 Scan(s.Form, sku);
-                long order = Form1.orderID;
                 DateTime due = Convert.ToDateTime(Form1.layawayDueDate);
                 ProgramFixture.Call(s.Form, "button_SaveUpdateLayaway_Click", null, EventArgs.Empty);
                 DataTable saved = ProgramFixture.Query("SELECT LayawayDueDate, ItemSKU, ItemPrice FROM Layaways JOIN LayawayItems ON Layaways.LayawayID=LayawayItems.LayawayID WHERE CustomerID=@p0", customer);
@@ -101,7 +100,6 @@ namespace ConsignmentTill.Tests
                 Assert.Equal(sku, saved.Rows[0]["ItemSKU"]);
                 Assert.Equal(40m, Convert.ToDecimal(saved.Rows[0]["ItemPrice"]));
                 Assert.Equal(due, Convert.ToDateTime(saved.Rows[0]["LayawayDueDate"]));
-                Assert.Equal(0, ProgramFixture.Query("SELECT * FROM Orders WHERE OrderID=@p0", order).Rows.Count);
                 Assert.Equal(0, Form1.myDataTableTill.Rows.Count);
                 Assert.Null(Form1.layawayID);
             }
@@ -111,11 +109,13 @@ namespace ConsignmentTill.Tests
         public void L3_CancelLayawayCreateClearsTheTillAndSavesNothing()
         {
             long customer = Customer();
+            int orders = ProgramFixture.Query("SELECT OrderID FROM Orders").Rows.Count;
             using (TillRun s = new TillRun())
             {
                 Create(s, customer);
                 Scan(s.Form, Item(7m));
                 ProgramFixture.Call(s.Form, "button_CancelCreateEditLayaway_Click", null, EventArgs.Empty);
+                Assert.Equal(orders, ProgramFixture.Query("SELECT OrderID FROM Orders").Rows.Count);
                 Assert.Equal(0, Form1.myDataTableTill.Rows.Count);
                 Assert.Equal(0, Form1.customerID);
                 Assert.Null(Form1.layawayDueDate);
