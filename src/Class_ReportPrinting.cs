@@ -5,6 +5,7 @@ using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.IO;
 using System.Text;
+using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 
 namespace ConsignmentTill
@@ -21,6 +22,73 @@ namespace ConsignmentTill
         public static void Print(LocalReport report, decimal copies, bool landscape)
         {
             new Class_ReportPrinting().PrintReport(report, copies, landscape);
+        }
+
+        /// <summary>
+        /// Print button of a report screen: loads Reports/reportName.rdlc through load, prints it, and closes the
+        /// screen after the attempt, as the report screens do.
+        /// </summary>
+        public static void PrintAndClose(Form form, string reportName, Action<LocalReport> load, decimal copies, bool landscape)
+        {
+            form.Cursor = Cursors.WaitCursor;
+            try
+            {
+                LocalReport report = new LocalReport();
+                report.ReportEmbeddedResource = "ConsignmentTill.Reports." + reportName + ".rdlc";
+                load(report);
+                Print(report, copies, landscape);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+            form.Cursor = Cursors.Default;
+            form.Close();
+        }
+
+        /// <summary>
+        /// View/Export button of a report screen: shows the report in the screen's viewer, maximized.
+        /// </summary>
+        public static void View(Form form, ReportViewer viewer, Action<LocalReport> load)
+        {
+            form.Cursor = Cursors.WaitCursor;
+            viewer.BringToFront();
+            viewer.Visible = true;
+            form.WindowState = FormWindowState.Maximized;
+            try
+            {
+                viewer.LocalReport.DataSources.Clear();
+                load(viewer.LocalReport);
+                viewer.RefreshReport();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
+            form.Cursor = Cursors.Default;
+        }
+
+        /// <summary>
+        /// Print button of a text screen: one page drawn by printPage on the report printer of the options.
+        /// </summary>
+        public static void PrintText(PrintPageEventHandler printPage)
+        {
+            if (Form1.myDT_Options.Rows[0]["ReportPrinter"].ToString() == ">Select Printer")
+            {
+                MessageBox.Show("No printer is assigned for Reports in Options (This Till).  ", "Print Report", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            try
+            {
+                PrintDocument printDoc = new PrintDocument();
+                printDoc.PrinterSettings.PrinterName = Form1.myDT_Options.Rows[0]["ReportPrinter"].ToString();
+                printDoc.PrintPage += printPage;
+                printDoc.Print();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString());
+            }
         }
 
         private void PrintReport(LocalReport report, decimal copies, bool landscape)

@@ -79,22 +79,7 @@ namespace ConsignmentTill
 
         private void button_Print_Click(object sender, EventArgs e)
         {
-            if (Form1.myDT_Options.Rows[0]["ReportPrinter"].ToString() == ">Select Printer")
-            {
-                MessageBox.Show("No printer is assigned for Reports in Options (This Till).  ", "Print Report", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                return;
-            }
-            try
-            {
-                PrintDocument printDoc = new PrintDocument();
-                printDoc.PrinterSettings.PrinterName = Form1.myDT_Options.Rows[0]["ReportPrinter"].ToString();
-                printDoc.PrintPage += new PrintPageEventHandler(printDoc_PrintPage);
-                printDoc.Print();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString());
-            }
+            Class_ReportPrinting.PrintText(printDoc_PrintPage);
         }
 
         private void printDoc_PrintPage(object sender, PrintPageEventArgs e)

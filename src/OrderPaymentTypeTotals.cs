@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
@@ -27,29 +26,22 @@ namespace ConsignmentTill
             myDT_Totals.Clear();
             try
             {
-                using (SqlConnection cnn = new SqlConnection(Form1.dbConnectionString))
-                {
-                    SqlCommand cmd = new SqlCommand("SELECT COUNT(OrderID) AS OrderCount, IsNull(Sum(OrderCash),0) AS OrderCash, IsNull(Sum(OrderDebit),0) AS OrderDebit, " +
-                        "IsNull(Sum(OrderCredit),0) AS OrderCredit, IsNull(Sum(OrderCustomPT),0) AS OrderCustomPT, IsNull(Sum(OrderGift),0) AS OrderGift, " +
-                        "IsNull(Sum(OrderCoupon),0) AS OrderCoupon, IsNull(Sum(OrderConsignorAccount),0) AS OrderConsignorAccount, " +
-                        "IsNull(Sum(OrderCustomerAccount),0) AS OrderCustomerAccount, IsNull(Sum(OrderFinalTotal),0) AS OrderFinalTotal " +
-                        "FROM Orders WHERE OrderDate>=@StartDate AND OrderDate<=@EndDate", cnn);
-                    cmd.Parameters.Add("@StartDate", SqlDbType.DateTime).Value = dateTimePicker_StartDate.Value.Date;
-                    cmd.Parameters.Add("@EndDate", SqlDbType.DateTime).Value = dateTimePicker_EndDate.Value.Date.AddDays(1).AddSeconds(-1);
-                    DataTable dt = new DataTable();
-                    new SqlDataAdapter(cmd).Fill(dt);
-                    DataRow r = dt.Rows[0];
-                    myDT_Totals.Rows.Add("Cash", r["OrderCash"]);
-                    myDT_Totals.Rows.Add("Debit", r["OrderDebit"]);
-                    myDT_Totals.Rows.Add("Credit", r["OrderCredit"]);
-                    myDT_Totals.Rows.Add(Form1.customPaymentTypeName, r["OrderCustomPT"]);
-                    myDT_Totals.Rows.Add("Gift Card/Cert.", r["OrderGift"]);
-                    myDT_Totals.Rows.Add("Coupon", r["OrderCoupon"]);
-                    myDT_Totals.Rows.Add("Consignor Account", r["OrderConsignorAccount"]);
-                    myDT_Totals.Rows.Add("Customer Account", r["OrderCustomerAccount"]);
-                    myDT_Totals.Rows.Add("Orders Total", r["OrderFinalTotal"]);
-                    label_OrderCount.Text = "Orders: " + r["OrderCount"].ToString();
-                }
+                DataTable dt = ReportSalesByMonth.FillPeriod("SELECT COUNT(OrderID) AS OrderCount, IsNull(Sum(OrderCash),0) AS OrderCash, IsNull(Sum(OrderDebit),0) AS OrderDebit, " +
+                    "IsNull(Sum(OrderCredit),0) AS OrderCredit, IsNull(Sum(OrderCustomPT),0) AS OrderCustomPT, IsNull(Sum(OrderGift),0) AS OrderGift, " +
+                    "IsNull(Sum(OrderCoupon),0) AS OrderCoupon, IsNull(Sum(OrderConsignorAccount),0) AS OrderConsignorAccount, " +
+                    "IsNull(Sum(OrderCustomerAccount),0) AS OrderCustomerAccount, IsNull(Sum(OrderFinalTotal),0) AS OrderFinalTotal " +
+                    "FROM Orders WHERE OrderDate>=@StartDate AND OrderDate<=@EndDate", dateTimePicker_StartDate.Value, dateTimePicker_EndDate.Value);
+                DataRow r = dt.Rows[0];
+                myDT_Totals.Rows.Add("Cash", r["OrderCash"]);
+                myDT_Totals.Rows.Add("Debit", r["OrderDebit"]);
+                myDT_Totals.Rows.Add("Credit", r["OrderCredit"]);
+                myDT_Totals.Rows.Add(Form1.customPaymentTypeName, r["OrderCustomPT"]);
+                myDT_Totals.Rows.Add("Gift Card/Cert.", r["OrderGift"]);
+                myDT_Totals.Rows.Add("Coupon", r["OrderCoupon"]);
+                myDT_Totals.Rows.Add("Consignor Account", r["OrderConsignorAccount"]);
+                myDT_Totals.Rows.Add("Customer Account", r["OrderCustomerAccount"]);
+                myDT_Totals.Rows.Add("Orders Total", r["OrderFinalTotal"]);
+                label_OrderCount.Text = "Orders: " + r["OrderCount"].ToString();
             }
             catch (Exception ex)
             {
@@ -60,22 +52,7 @@ namespace ConsignmentTill
 
         private void button_Print_Click(object sender, EventArgs e)
         {
-            if (Form1.myDT_Options.Rows[0]["ReportPrinter"].ToString() == ">Select Printer")
-            {
-                MessageBox.Show("No printer is assigned for Reports in Options (This Till).  ", "Print Report", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                return;
-            }
-            try
-            {
-                PrintDocument printDoc = new PrintDocument();
-                printDoc.PrinterSettings.PrinterName = Form1.myDT_Options.Rows[0]["ReportPrinter"].ToString();
-                printDoc.PrintPage += new PrintPageEventHandler(printDoc_PrintPage);
-                printDoc.Print();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString());
-            }
+            Class_ReportPrinting.PrintText(printDoc_PrintPage);
         }
 
         private void printDoc_PrintPage(object sender, PrintPageEventArgs e)

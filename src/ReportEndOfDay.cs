@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 
@@ -15,20 +14,11 @@ namespace ConsignmentTill
         }
 
         /// <summary>
-        /// Runs the query with the chosen period as @StartDate and @EndDate (the end day included up to
-        /// 23:59:59, as in ReportSales).
+        /// Runs the query with the chosen period as @StartDate and @EndDate.
         /// </summary>
         private DataTable Fill(string sql)
         {
-            DataTable dt = new DataTable();
-            using (SqlConnection cnn = new SqlConnection(Form1.dbConnectionString))
-            {
-                SqlCommand cmd = new SqlCommand(sql, cnn);
-                cmd.Parameters.Add("@StartDate", SqlDbType.DateTime).Value = dateTimePicker_Date.Value.Date;
-                cmd.Parameters.Add("@EndDate", SqlDbType.DateTime).Value = dateTimePicker_Date.Value.Date.AddDays(1).AddSeconds(-1);
-                new SqlDataAdapter(cmd).Fill(dt);
-            }
-            return dt;
+            return ReportSalesByMonth.FillPeriod(sql, dateTimePicker_Date.Value, dateTimePicker_Date.Value);
         }
 
         /// <summary>
@@ -61,40 +51,12 @@ namespace ConsignmentTill
 
         private void btn_PrintReport_Click(object sender, EventArgs e)
         {
-            this.Cursor = Cursors.WaitCursor;
-            try
-            {
-                LocalReport report = new LocalReport();
-                report.ReportEmbeddedResource = "ConsignmentTill.Reports.ReportEndOfDay.rdlc";
-                LoadReport(report);
-                Class_ReportPrinting.Print(report, numericUpDown_NumberOfCopies.Value, true);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString());
-            }
-            this.Cursor = Cursors.Default;
-            // The form closes after a print attempt, as the other report screens do.
-            this.Close();
+            Class_ReportPrinting.PrintAndClose(this, "ReportEndOfDay", LoadReport, numericUpDown_NumberOfCopies.Value, true);
         }
 
         private void btn_ViewExport_Click(object sender, EventArgs e)
         {
-            this.Cursor = Cursors.WaitCursor;
-            reportViewer1.BringToFront();
-            reportViewer1.Visible = true;
-            this.WindowState = FormWindowState.Maximized;
-            try
-            {
-                reportViewer1.LocalReport.DataSources.Clear();
-                LoadReport(reportViewer1.LocalReport);
-                reportViewer1.RefreshReport();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString());
-            }
-            this.Cursor = Cursors.Default;
+            Class_ReportPrinting.View(this, reportViewer1, LoadReport);
         }
     }
 }

@@ -35,40 +35,29 @@ namespace ConsignmentTill
 
         private void btn_PrintReport_Click(object sender, EventArgs e)
         {
-            this.Cursor = Cursors.WaitCursor;
-            try
-            {
-                LocalReport report = new LocalReport();
-                report.ReportEmbeddedResource = "ConsignmentTill.Reports.ReportSalesByMonth.rdlc";
-                LoadReport(report);
-                Class_ReportPrinting.Print(report, numericUpDown_NumberOfCopies.Value, false);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString());
-            }
-            this.Cursor = Cursors.Default;
-            // The form closes after a print attempt, as the other report screens do.
-            this.Close();
+            Class_ReportPrinting.PrintAndClose(this, "ReportSalesByMonth", LoadReport, numericUpDown_NumberOfCopies.Value, false);
         }
 
         private void btn_ViewExport_Click(object sender, EventArgs e)
         {
-            this.Cursor = Cursors.WaitCursor;
-            reportViewer1.BringToFront();
-            reportViewer1.Visible = true;
-            this.WindowState = FormWindowState.Maximized;
-            try
+            Class_ReportPrinting.View(this, reportViewer1, LoadReport);
+        }
+
+        /// <summary>
+        /// Runs the query with the period as @StartDate and @EndDate (the end day included up to
+        /// 23:59:59, as in ReportSales). Also used by the other period report screens.
+        /// </summary>
+        internal static DataTable FillPeriod(string sql, DateTime start, DateTime end)
+        {
+            DataTable dt = new DataTable();
+            using (SqlConnection cnn = new SqlConnection(Form1.dbConnectionString))
             {
-                reportViewer1.LocalReport.DataSources.Clear();
-                LoadReport(reportViewer1.LocalReport);
-                reportViewer1.RefreshReport();
+                SqlCommand cmd = new SqlCommand(sql, cnn);
+                cmd.Parameters.Add("@StartDate", SqlDbType.DateTime).Value = start.Date;
+                cmd.Parameters.Add("@EndDate", SqlDbType.DateTime).Value = end.Date.AddDays(1).AddSeconds(-1);
+                new SqlDataAdapter(cmd).Fill(dt);
             }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString());
-            }
-            this.Cursor = Cursors.Default;
+            return dt;
         }
 
         /// <summary>
@@ -78,14 +67,7 @@ namespace ConsignmentTill
         /// </summary>
         internal static DataTable SalesByPeriod(DateTime start, DateTime end, Func<DateTime, int> key, Func<int, string> name, int[] allKeys)
         {
-            DataTable orders = new DataTable();
-            using (SqlConnection cnn = new SqlConnection(Form1.dbConnectionString))
-            {
-                SqlCommand cmd = new SqlCommand("SELECT OrderDate, OrderSubtotal, OrderTax1, OrderTax2, OrderFinalTotal FROM Orders WHERE OrderDate>=@StartDate AND OrderDate<=@EndDate", cnn);
-                cmd.Parameters.Add("@StartDate", SqlDbType.DateTime).Value = start.Date;
-                cmd.Parameters.Add("@EndDate", SqlDbType.DateTime).Value = end.Date.AddDays(1).AddSeconds(-1);
-                new SqlDataAdapter(cmd).Fill(orders);
-            }
+            DataTable orders = FillPeriod("SELECT OrderDate, OrderSubtotal, OrderTax1, OrderTax2, OrderFinalTotal FROM Orders WHERE OrderDate>=@StartDate AND OrderDate<=@EndDate", start, end);
             DataTable sales = new DataTable("Sales");
             sales.Columns.Add("Period", typeof(string));
             sales.Columns.Add("OrderCount", typeof(int));

@@ -29,40 +29,12 @@ namespace ConsignmentTill
 
         private void btn_PrintReport_Click(object sender, EventArgs e)
         {
-            this.Cursor = Cursors.WaitCursor;
-            try
-            {
-                LocalReport report = new LocalReport();
-                report.ReportEmbeddedResource = "ConsignmentTill.Reports.ReportStockCheck.rdlc";
-                LoadReport(report);
-                Class_ReportPrinting.Print(report, numericUpDown_NumberOfCopies.Value, false);
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString());
-            }
-            this.Cursor = Cursors.Default;
-            // The form closes after a print attempt, as the other report screens do.
-            this.Close();
+            Class_ReportPrinting.PrintAndClose(this, "ReportStockCheck", LoadReport, numericUpDown_NumberOfCopies.Value, false);
         }
 
         private void btn_ViewExport_Click(object sender, EventArgs e)
         {
-            this.Cursor = Cursors.WaitCursor;
-            reportViewer1.BringToFront();
-            reportViewer1.Visible = true;
-            this.WindowState = FormWindowState.Maximized;
-            try
-            {
-                reportViewer1.LocalReport.DataSources.Clear();
-                LoadReport(reportViewer1.LocalReport);
-                reportViewer1.RefreshReport();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString());
-            }
-            this.Cursor = Cursors.Default;
+            Class_ReportPrinting.View(this, reportViewer1, LoadReport);
         }
     }
 }
