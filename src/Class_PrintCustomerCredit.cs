@@ -6,24 +6,27 @@ namespace ConsignmentTill
     // The roll-printer slip that shows a customer's credit balance, e.g. after a gift card/cert. purchase.
     class Class_PrintCustomerCredit
     {
-        public string PrintCreditBalance(long customerID, string customerName, string title, decimal amount, string clerk)
+        // The customer's credit: the sum of the customer's CustomerCredit adjustments.
+        public static decimal CreditBalance(long customerID)
         {
-            decimal creditBalance = 0M;
-
             using (SqlConnection conn = new SqlConnection(Form1.dbConnectionString))
             {
                 SqlCommand cmd = new SqlCommand("SELECT IsNull(SUM(CreditAdjustAmount),0) FROM CustomerCredit WHERE CustomerID=@CustomerID", conn);
                 cmd.Parameters.AddWithValue("@CustomerID", customerID);
                 conn.Open();
-                creditBalance = Convert.ToDecimal(cmd.ExecuteScalar());
+                return Convert.ToDecimal(cmd.ExecuteScalar());
             }
+        }
+
+        public string PrintCreditBalance(long customerID, string customerName, string title, decimal amount, string clerk)
+        {
+            decimal creditBalance = CreditBalance(customerID);
 
             string ESC = ((char)27).ToString();
             string alignLeft = ESC + "a" + (char)0;
             string alignCenter = ESC + "a" + (char)1;
             string boldOn = ESC + "E" + (char)1;
             string boldOff = ESC + "E" + (char)0;
-            string cutRoll = "\n\n\n\n\n\n\n\n" + (char)29 + "V" + (char)1;
 
             return ESC + "@" + alignCenter
                 + boldOn + Form1.companyName + "\n" + Form1.companyAddress + boldOff + "\n\n"
@@ -35,7 +38,7 @@ namespace ConsignmentTill
                 + "Amount: " + amount.ToString("#,0.00") + "\n"
                 + boldOn + "Credit Balance: " + creditBalance.ToString("#,0.00") + boldOff + "\n"
                 + "Clerk: " + clerk + "\n"
-                + cutRoll;
+                + Class_RawPrinterHelper.CutRoll;
         }
     }
 }

@@ -8,6 +8,9 @@ namespace ConsignmentTill
     // untouched. Printers are CUPS queues, so the bytes go to the named queue as a raw job.
     public class Class_RawPrinterHelper
     {
+        // ESC/POS: feeds the receipt past the cutter, then cuts the roll.
+        public const string CutRoll = "\n\n\n\n\n\n\n\n\u001DV\u0001";
+
         public static bool SendStringToPrinter(string printerName, string text)
         {
             try

@@ -203,25 +203,7 @@ namespace ConsignmentTill
             CreateNewRowInOrdersTable();
             if (orderID == 0) return;
 
-            DataRow myRow = myDataTableTill.NewRow();
-            myRow["ItemSKU"] = "Cash to Consignor";
-            myRow["ItemName"] = "Cash paid from consignor account";
-            myRow["ItemAddedDate"] = DateTime.Today;
-            myRow["ItemFinalizeDate"] = DateTime.Today;
-            myRow["ItemCost"] = 0M;
-            myRow["OriginalItemPrice"] = 0M;
-            myRow["ItemPrice"] = 0M;
-            myRow["ItemReorderPoint"] = -1;
-            myRow["ItemQuantitySold"] = 1;
-            myRow["OriginalItemTaxable"] = "";
-            myRow["ItemTaxable"] = "";
-            myRow["StoreBuyerFeePercent"] = 0;
-            myRow["ConsignorSharePercent"] = 0;
-            myRow["ConsignorShareCurrency"] = 0M;
-            myRow["IsSupplierItem"] = true;
-            myRow["ItemNonDiscountable"] = true;
-            myRow["ConsignorSupplierID"] = comboBox_ConsignorList.SelectedValue;
-            myDataTableTill.Rows.Add(myRow);
+            AddNonInventoryRow("Cash to Consignor", "Cash paid from consignor account", 0M, 1, "")["ConsignorSupplierID"] = comboBox_ConsignorList.SelectedValue;
 
             cash = -payout;
             allPaymentsTotal = -payout;

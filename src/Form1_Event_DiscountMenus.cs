@@ -116,14 +116,7 @@ namespace ConsignmentTill
             }
             if (amount <= 0 || discountable <= 0) return;
 
-            decimal percent = Math.Min(amount / discountable, 1M) * 100;
-            foreach (DataRow row in myDataTableTill.Rows)
-            {
-                if (!Convert.ToBoolean(row["ItemNonDiscountable"]))
-                    row["ItemPrice"] = Convert.ToDecimal(row["ItemPrice"]) - Math.Round(Convert.ToDecimal(row["ItemPrice"]) * percent / 100, 2, MidpointRounding.AwayFromZero);
-            }
-            calculateOrderTotals();
-            txb_SKUTendered.Focus();
+            DiscountTillRows(AllTillRows(), Math.Min(amount / discountable, 1M) * 100, true);
         }
 
         private void selectedSamePriceToolStripMenuItem_Click(object sender, EventArgs e)

@@ -1,6 +1,4 @@
 using System;
-using System.Data;
-using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace ConsignmentTill
@@ -187,13 +185,7 @@ namespace ConsignmentTill
             decimal available = 0M;
             try
             {
-                using (SqlConnection myConnection = new SqlConnection(dbConnectionString))
-                {
-                    myConnection.Open();
-                    SqlCommand myCommand = new SqlCommand("SELECT ISNULL(SUM(CreditAdjustAmount),0) FROM CustomerCredit WHERE CustomerID=@CustomerID", myConnection);
-                    myCommand.Parameters.Add("@CustomerID", SqlDbType.BigInt).Value = customerID;
-                    available = Convert.ToDecimal(myCommand.ExecuteScalar()) - customerAccount;
-                }
+                available = Class_PrintCustomerCredit.CreditBalance(customerID) - customerAccount;
             }
             catch (Exception ex)
             {

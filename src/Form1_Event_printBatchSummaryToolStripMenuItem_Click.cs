@@ -69,7 +69,7 @@ namespace ConsignmentTill
 
                 if (Convert.ToBoolean(myDT_Options.Rows[0]["POSIsRollPrinter"]))
                 {
-                    Class_RawPrinterHelper.SendStringToPrinter(printerName, companyName + "\n" + summary + "\n\n\n\n\n\n\n\n\u001DV\u0001");
+                    Class_RawPrinterHelper.SendStringToPrinter(printerName, companyName + "\n" + summary + Class_RawPrinterHelper.CutRoll);
                 }
                 else
                 {

@@ -20,7 +20,6 @@ namespace ConsignmentTill
             string boldOn = ESC + "E" + (char)1;
             string boldOff = ESC + "E" + (char)0;
             string smallPrintSetting = ESC + "M" + (printerName == "ImpactTM-U200" ? (char)1 : (char)0);
-            string cutRoll = "\n\n\n\n\n\n\n\n" + (char)29 + "V" + (char)1;
             bool giftReceipt = receiptType != "StandardReceipt";
 
             string receipt = ESC + "@" + smallPrintSetting + alignCenter
@@ -44,7 +43,7 @@ namespace ConsignmentTill
             }
 
             string footer = myDT_Options.Rows[0][giftReceipt ? "RollGiftReceiptFooter" : "RollReceiptFooter"].ToString();
-            receipt += "\n" + alignCenter + footer.Replace("\r", "") + "\n" + cutRoll;
+            receipt += "\n" + alignCenter + footer.Replace("\r", "") + "\n" + Class_RawPrinterHelper.CutRoll;
 
             string totalData = "";
             if (!giftReceipt && printerName == myDT_Options.Rows[0]["POSReceiptPrinter"].ToString())

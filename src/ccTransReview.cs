@@ -40,7 +40,7 @@ namespace ConsignmentTill
             }
             else if (Convert.ToBoolean(Form1.myDT_Options.Rows[0]["POSIsRollPrinter"]))
             {
-                Class_RawPrinterHelper.SendStringToPrinter(printerName, orderTransData + "\n\n\n\n\n\n\n\n\u001DV\u0001");
+                Class_RawPrinterHelper.SendStringToPrinter(printerName, orderTransData + Class_RawPrinterHelper.CutRoll);
             }
             else
             {
