@@ -42,7 +42,6 @@ sealed class SqlType
     public bool IsString => Name is "varchar" or "nvarchar" or "char" or "nchar" or "text" or "ntext" or "xml";
     public bool IsUnicode => Name is "nvarchar" or "nchar" or "ntext" or "xml";
     public bool IsInt => Name is "tinyint" or "smallint" or "int" or "bigint" or "bit";
-    public bool IsDate => Name is "datetime" or "date" or "time";
 
     // TDS type used for the column on the wire.
     public int Wire => Name switch

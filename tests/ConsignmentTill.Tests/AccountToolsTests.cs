@@ -38,7 +38,7 @@ namespace ConsignmentTill.Tests
 
         private AccountCommunications Find(params long[] select)
         {
-            AccountCommunications ac = Cust.Menu<AccountCommunications>(form1, "accountCommunicationsToolStripMenuItem_Click");
+            AccountCommunications ac = Acct.Open<AccountCommunications>(form1, "accountCommunicationsToolStripMenuItem_Click");
             F<RadioButton>(ac, "radioButton_Customers").Checked = true;
             F<TextBox>(ac, "txb_Search").Text = u;
             ProgramFixture.Call(ac, "btn_Search_Click", null, EventArgs.Empty);
@@ -61,7 +61,7 @@ namespace ConsignmentTill.Tests
         [Fact]
         public void A1_AccountProfiles_NewRenameDelete_NoDuplicates()
         {
-            AccountProfiles ap = Cust.Menu<AccountProfiles>(form1, "accountProfilesToolStripMenuItem_Click");
+            AccountProfiles ap = Acct.Open<AccountProfiles>(form1, "accountProfilesToolStripMenuItem_Click");
             ListBox list = F<ListBox>(ap, "listBox_Profiles");
             TextBox name = F<TextBox>(ap, "txb_Profile");
             Action<string> select = n => list.SelectedIndex = list.Items.Cast<DataRowView>().ToList().FindIndex(r => r["AccountProfileNameLB"].ToString() == n);
@@ -94,7 +94,7 @@ namespace ConsignmentTill.Tests
         public void A2_FindAccountsByWordProfileAndComingBirthday()
         {
             // The profile checked on a customer's account is what the profile search finds.
-            CustomerAccounts ca = Cust.Menu<CustomerAccounts>(form1, "customerAccountsToolStripMenuItem_Click");
+            CustomerAccounts ca = Acct.Open<CustomerAccounts>(form1, "customerAccountsToolStripMenuItem_Click");
             ca.customerID = ids[2]; ca.SelectCustomer();
             CheckedListBox tags = F<CheckedListBox>(ca, "checkedListBox_CustomerProfiles");
             tags.SetItemChecked(tags.Items.Cast<DataRowView>().ToList().FindIndex(r => Convert.ToInt64(r["AccountProfileID"]) == profile), true);

@@ -112,17 +112,12 @@ namespace ConsignmentTill.Tests
         /// <summary>Form1 started as Main does, the body run while dialogs are answered, then every program window closed.</summary>
         public static void WithForm1(Action<Form1, Dialogs> body, params DialogResult[] answers)
         {
-            Form1 form1;
-            using (Dialogs.Answer()) form1 = ProgramFixture.StartForm1();
             try
             {
-                using (Dialogs d = Dialogs.Answer(answers)) body(form1, d);
+                ProgramFixture.WithForm1(form1 => { using (Dialogs d = Dialogs.Answer(answers)) body(form1, d); });
             }
             finally
             {
-                using (Dialogs.Answer())
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != form1).ToList()) f.Dispose();
-                form1.Dispose();
                 foreach (long id in made) ProgramFixture.Query("UPDATE ConsignorsSuppliers SET Active=0 WHERE ConsignorSupplierID=@p0", id);
                 made.Clear();
             }

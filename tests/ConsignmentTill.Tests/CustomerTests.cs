@@ -60,8 +60,11 @@ namespace ConsignmentTill.Tests
 
         public MailServer()
         {
+            // Mono's SmtpClient sends an HTML body as it is, in lines longer than aiosmtpd's RFC limit of 1001; mail servers
+            // in use take such lines, so this one does too.
             server = Process.Start(new ProcessStartInfo(File.Exists("/usr/bin/python3") ? "/usr/bin/python3" : "python3",
-                "-m aiosmtpd -n -l 127.0.0.1:25 -c aiosmtpd.handlers.Mailbox " + dir) { UseShellExecute = false });
+                "-c \"import sys, aiosmtpd.smtp, aiosmtpd.main; aiosmtpd.smtp.SMTP.line_length_limit = 1 << 20; aiosmtpd.main.main(sys.argv[1:])\" " +
+                "-n -l 127.0.0.1:25 -c aiosmtpd.handlers.Mailbox " + dir) { UseShellExecute = false });
             for (int i = 0; i < 100; i++)
             {
                 try { using (new TcpClient("127.0.0.1", 25)) return; }
@@ -80,6 +83,19 @@ namespace ConsignmentTill.Tests
         public IEnumerable<string> Mails()
         {
             return Directory.GetFiles(Path.Combine(dir, "new")).Select(File.ReadAllText);
+        }
+
+        /// <summary>The mail sent to address by the program's background worker, waited for.</summary>
+        public string To(string address)
+        {
+            for (int i = 0; i < 200; i++)
+            {
+                string found = Mails().FirstOrDefault(m => m.Contains("To: " + address));
+                if (found != null) return found;
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            return null;
         }
 
         public void Dispose()
@@ -101,14 +117,6 @@ namespace ConsignmentTill.Tests
         public static void Credit(long customerID, decimal amount)
         {
             ProgramFixture.Query("INSERT INTO CustomerCredit (CustomerID, CreditAdjustReason, CreditAdjustAmount, CreditAdjustDate) VALUES (@p0, 'test', @p1, GETDATE())", customerID, amount);
-        }
-
-        /// <summary>Calls a Form1 menu handler and hands back the window it opened.</summary>
-        public static T Menu<T>(Form1 form1, string handler) where T : Form
-        {
-            ProgramFixture.Call(form1, handler, null, EventArgs.Empty);
-            Application.DoEvents();
-            return Application.OpenForms.OfType<T>().Last();
         }
 
         /// <summary>Disposes the windows a test opened, and the dialogs they own (Mono fails finalizing an owned dialog left undisposed).</summary>
@@ -161,7 +169,7 @@ namespace ConsignmentTill.Tests
     public sealed class CustomerTill : IDisposable
     {
         public readonly Form1 Form1;
-        public CustomerTill() { Form1.myDataTableTill = new DataTable("SoldItems"); using (Dialogs.Answer()) Form1 = ProgramFixture.StartForm1(); }
+        public CustomerTill() { using (Dialogs.Answer()) Form1 = ProgramFixture.StartForm1(); }
         public void Dispose() { Cust.Dispose(Form1); Form1.myDataTableTill = new DataTable("SoldItems"); }
     }
 
@@ -176,7 +184,7 @@ namespace ConsignmentTill.Tests
 
         private CustomerAccounts Accounts(long select)
         {
-            CustomerAccounts ca = Cust.Menu<CustomerAccounts>(form1, "customerAccountsToolStripMenuItem_Click");
+            CustomerAccounts ca = Acct.Open<CustomerAccounts>(form1, "customerAccountsToolStripMenuItem_Click");
             ca.customerID = select;
             ca.SelectCustomer();
             return ca;
@@ -430,7 +438,7 @@ namespace ConsignmentTill.Tests
             Cust.Credit(id, 8m); Cust.Credit(id, -3m); Cust.Credit(other, 1m);
             ProgramFixture.Query("INSERT INTO CustomerCredit (CustomerID, CreditAdjustAmount, CreditAdjustDate) VALUES (@p0, 4, @p1)", id, DateTime.Today.AddDays(-10));
             Form1.clerkName = "KT";
-            CustomerCreditReview review = Cust.Menu<CustomerCreditReview>(form1, "customerCreditReviewToolStripMenuItem_Click");
+            CustomerCreditReview review = Acct.Open<CustomerCreditReview>(form1, "customerCreditReviewToolStripMenuItem_Click");
             F<ComboBox>(review, "comboBox_Customers").SelectedValue = id;
             ProgramFixture.Call(review, "button_Retrieve_Click", null, EventArgs.Empty);
             DataGridView grid = F<DataGridView>(review, "dataGridView1");
@@ -459,7 +467,7 @@ namespace ConsignmentTill.Tests
             long owing = Cust.Customer("Ow" + u, "List" + u), zero = Cust.Customer("Ze" + u, "List" + u);
             Cust.Credit(owing, 30m); Cust.Credit(zero, 10m); Cust.Credit(zero, -10m);
             Form1.clerkName = "KT";
-            CustomerCreditList list = Cust.Menu<CustomerCreditList>(form1, "customerCreditListToolStripMenuItem_Click");
+            CustomerCreditList list = Acct.Open<CustomerCreditList>(form1, "customerCreditListToolStripMenuItem_Click");
             ProgramFixture.Call(list, "button_Retrieve_Click", null, EventArgs.Empty);
             DataGridView grid = F<DataGridView>(list, "dataGridView1");
             Assert.Contains("List" + u + ", Ow" + u + " - " + owing, Cust.Column(grid, "CustomerName"));

@@ -92,11 +92,7 @@ namespace ConsignmentTill.Tests
 
         public void Dispose()
         {
-            using (new InvUi())
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != form1).ToList()) f.Dispose();
-                form1.Dispose();
-            }
+            using (new InvUi()) ProgramFixture.CloseWindows(form1);
             foreach (long id in accounts) Q("UPDATE ConsignorsSuppliers SET Active=0 WHERE ConsignorSupplierID=@p0", id);
         }
 
@@ -1201,11 +1197,7 @@ namespace ConsignmentTill.Tests
         }
         long Timetable(string tiers) { return Insert("INSERT INTO DiscountTimetables (DiscountTimetableName, DiscountTimetable) VALUES (@p0,@p1)", tag + " DT" + (++n), tiers); }
 
-        T Open<T>(string handler) where T : Form
-        {
-            Click(form1, handler);
-            return Application.OpenForms.OfType<T>().Last();
-        }
+        T Open<T>(string handler) where T : Form { return Acct.Open<T>(form1, handler); }
 
         /// <summary>Review Inventory with the items of these SKUs found (SKU search, appended) and selected, the first one current.</summary>
         ReviewInventory Review(params string[] skus)

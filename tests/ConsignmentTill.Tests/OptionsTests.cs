@@ -58,22 +58,14 @@ namespace ConsignmentTill.Tests
         /// <summary>Form1 started as Main does, the body run while its dialogs are answered, then every window closed.</summary>
         public static void Run(Action<Form1, Replies> body, params object[] replies)
         {
-            Form1 form1;
-            using (Dialogs.Answer()) form1 = ProgramFixture.StartForm1();
-            try
+            ProgramFixture.WithForm1(form1 =>
             {
                 using (Replies r = new Replies(replies))
                 {
                     try { body(form1, r); }
                     catch (Exception e) { throw new Exception(e.Message + "\nDialogs seen: " + string.Join(" | ", r.Seen), e); }
                 }
-            }
-            finally
-            {
-                using (Dialogs.Answer())
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != form1).ToList()) f.Dispose();
-                form1.Dispose();
-            }
+            });
         }
 
         /// <summary>The Options row, this till's localoptions47.xml and the login state are put back after the body.</summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -57,6 +58,22 @@ namespace ConsignmentTill.Tests
             return form;
         }
 
+        /// <summary>Form1 started, the body run, then every program window closed (their dialogs answered OK).</summary>
+        public static void WithForm1(Action<Form1> body)
+        {
+            Form1 form1;
+            using (Dialogs.Answer()) form1 = StartForm1();
+            try { body(form1); }
+            finally { using (Dialogs.Answer()) CloseWindows(form1); }
+        }
+
+        /// <summary>Every program window but form1 disposed, then form1.</summary>
+        public static void CloseWindows(Form1 form1)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != form1).ToList()) f.Dispose();
+            form1.Dispose();
+        }
+
         public static DataTable Query(string sql, params object[] args)
         {
             using (SqlConnection cn = new SqlConnection(Form1.dbConnectionString))
@@ -68,6 +85,26 @@ namespace ConsignmentTill.Tests
                 return dt;
             }
         }
+    }
+
+    /// <summary>
+    /// CUPS does not run here: an `lp` in Dir, put first on PATH, keeps each raw job the program hands it in Jobs
+    /// (its arguments in .args, then its bytes in .job), named in order.
+    /// </summary>
+    internal static class FakeLp
+    {
+        public static readonly string Dir = Path.Combine(Path.GetTempPath(), "ct-lp-" + Guid.NewGuid().ToString("N"));
+        public static readonly string Jobs = Path.Combine(Dir, "jobs");
+
+        static FakeLp()
+        {
+            Directory.CreateDirectory(Dir);
+            string lp = Path.Combine(Dir, "lp");
+            File.WriteAllText(lp, "#!/bin/sh\nf=\"$(dirname \"$0\")/jobs/$(date +%s%N)\"; mkdir -p \"$(dirname \"$0\")/jobs\"\necho \"$*\" > \"$f.args\"; cat > \"$f.job\"\n");
+            Process.Start("chmod", "+x " + lp).WaitForExit();
+        }
+
+        public static void Clear() { if (Directory.Exists(Jobs)) Directory.Delete(Jobs, true); }
     }
 
     [CollectionDefinition("Program")]

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -12,37 +11,22 @@ namespace ConsignmentTill.Tests
     [Collection("Program")]
     public class TagLabelTests : IDisposable
     {
-        /// <summary>
-        /// CUPS does not run here, so an `lp` first on this process's PATH keeps each raw job the program hands it
-        /// (its arguments and the bytes on stdin), numbered in order.
-        /// </summary>
-        static readonly string spool = Path.Combine(Path.GetTempPath(), "ct-lp-" + Guid.NewGuid().ToString("N"));
-        static readonly string jobs = Path.Combine(spool, "jobs");
-
-        static TagLabelTests()
-        {
-            Directory.CreateDirectory(spool);
-            string lp = Path.Combine(spool, "lp");
-            File.WriteAllText(lp, "#!/bin/sh\nd=\"$(dirname \"$0\")/jobs\"; mkdir -p \"$d\"\nn=$(printf %04d $(ls \"$d\" | grep -c job))\necho \"$*\" > \"$d/$n.args\"; cat > \"$d/$n.job\"\n");
-            Process.Start("chmod", "+x " + lp).WaitForExit();
-        }
-
         readonly string path = Environment.GetEnvironmentVariable("PATH");
 
         public TagLabelTests()
         {
-            if (Directory.Exists(jobs)) Directory.Delete(jobs, true);
-            Environment.SetEnvironmentVariable("PATH", spool + ":" + path);
+            FakeLp.Clear();
+            Environment.SetEnvironmentVariable("PATH", FakeLp.Dir + ":" + path);
         }
 
         public void Dispose() { Environment.SetEnvironmentVariable("PATH", path); }
 
         static string[] Printed()
         {
-            return Directory.Exists(jobs) ? Directory.GetFiles(jobs, "*.job").OrderBy(f => f).Select(f => Encoding.GetEncoding(28591).GetString(File.ReadAllBytes(f))).ToArray() : new string[0];
+            return Directory.Exists(FakeLp.Jobs) ? Directory.GetFiles(FakeLp.Jobs, "*.job").OrderBy(f => f).Select(f => Encoding.GetEncoding(28591).GetString(File.ReadAllBytes(f))).ToArray() : new string[0];
         }
 
-        static string[] PrintedTo() { return Directory.GetFiles(jobs, "*.args").OrderBy(f => f).Select(f => File.ReadAllText(f).Trim()).Distinct().ToArray(); }
+        static string[] PrintedTo() { return Directory.GetFiles(FakeLp.Jobs, "*.args").OrderBy(f => f).Select(f => File.ReadAllText(f).Trim()).Distinct().ToArray(); }
 
         static T F<T>(object form, string name) { return Till.F<T>(form, name); }
 

@@ -1,15 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Net.Sockets;
 using System.Text;
 using System.Text.RegularExpressions;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -31,7 +28,6 @@ namespace ConsignmentTill.Tests
 
         public Sale()
         {
-            Form1.myDataTableTill = new DataTable("SoldItems");
             Form1.orderID = 0; Form1.customerID = 0; Form1.layawayID = null; Form1.layawayDueDate = null;
             Form1.allPaymentsTotal = 0; Form1.clerkName = ""; Form1.processorResponceData = "";
             timer.Tick += delegate { Tick(); };
@@ -159,31 +155,19 @@ namespace ConsignmentTill.Tests
     [Collection("Program")]
     public class TillTests
     {
-        /// <summary>CUPS does not run here: an `lp` first on this process's PATH keeps each raw job (its arguments, then its bytes).</summary>
-        static readonly string spool = Path.Combine(Path.GetTempPath(), "ct-till-lp-" + Guid.NewGuid().ToString("N"));
-
-        static TillTests()
-        {
-            Directory.CreateDirectory(spool);
-            string lp = Path.Combine(spool, "lp");
-            File.WriteAllText(lp, "#!/bin/sh\nf=\"$(dirname \"$0\")/jobs/$(date +%s%N)\"; mkdir -p \"$(dirname \"$0\")/jobs\"\necho \"$*\" > \"$f.args\"; cat > \"$f.job\"\n");
-            Process.Start("chmod", "+x " + lp).WaitForExit();
-            Environment.SetEnvironmentVariable("PATH", spool + ":" + Environment.GetEnvironmentVariable("PATH"));
-        }
-
-        static string Jobs { get { return Path.Combine(spool, "jobs"); } }
+        static TillTests() { Environment.SetEnvironmentVariable("PATH", FakeLp.Dir + ":" + Environment.GetEnvironmentVariable("PATH")); }
 
         /// <summary>The raw jobs sent to printer since the test's Printer call.</summary>
         static string[] Printed(string printer)
         {
-            if (!Directory.Exists(Jobs)) return new string[0];
-            return Directory.GetFiles(Jobs, "*.args").OrderBy(f => f).Where(f => File.ReadAllText(f).Contains("-d " + printer + " "))
+            if (!Directory.Exists(FakeLp.Jobs)) return new string[0];
+            return Directory.GetFiles(FakeLp.Jobs, "*.args").OrderBy(f => f).Where(f => File.ReadAllText(f).Contains("-d " + printer + " "))
                 .Select(f => Encoding.GetEncoding(28591).GetString(File.ReadAllBytes(Path.ChangeExtension(f, ".job")))).ToArray();
         }
 
         static void Printer(string name)
         {
-            if (Directory.Exists(Jobs)) Directory.Delete(Jobs, true);
+            FakeLp.Clear();
             Form1.myDT_Options.Rows[0]["POSReceiptPrinter"] = name;
             Form1.myDT_Options.Rows[0]["POSIsRollPrinter"] = true;
         }
@@ -244,43 +228,6 @@ namespace ConsignmentTill.Tests
                 Sale.Do(f, "dataGridView_Customers_CellMouseDoubleClick", g, new DataGridViewCellMouseEventArgs(0, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
             });
             Sale.Do(s.Form, "linkLabel_LogCustomer_LinkClicked", null, null);
-        }
-
-        /// <summary>An SMTP server (Debian's python3-aiosmtpd) on 127.0.0.1:25 of the test namespace, keeping mail in a maildir.</summary>
-        sealed class Mail : IDisposable
-        {
-            readonly string dir = Path.Combine(Path.GetTempPath(), "ct-till-mail-" + Guid.NewGuid().ToString("N"));
-            readonly Process server;
-
-            public Mail()
-            {
-                // Mono's SmtpClient sends an HTML body as it is, in lines longer than aiosmtpd's RFC limit of 1001; mail servers
-                // in use take such lines, so this one does too.
-                server = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-c \"import sys, aiosmtpd.smtp, aiosmtpd.main; aiosmtpd.smtp.SMTP.line_length_limit = 1 << 20; " +
-                    "aiosmtpd.main.main(sys.argv[1:])\" -n -l 127.0.0.1:25 -c aiosmtpd.handlers.Mailbox " + dir) { UseShellExecute = false });
-                for (int i = 0; i < 100; i++)
-                {
-                    try { using (new TcpClient("127.0.0.1", 25)) break; }
-                    catch (SocketException) { Thread.Sleep(100); }
-                }
-                Form1.myDT_Options.Rows[0]["EmailReturnAddress"] = "shop@example.com";
-                Form1.myDT_Options.Rows[0]["EmailServer"] = "127.0.0.1";
-            }
-
-            /// <summary>The mail sent to address by the program's background worker, waited for.</summary>
-            public string To(string address)
-            {
-                for (int i = 0; i < 200; i++)
-                {
-                    string found = Directory.GetFiles(Path.Combine(dir, "new")).Select(File.ReadAllText).FirstOrDefault(m => m.Contains("To: " + address));
-                    if (found != null) return found;
-                    Application.DoEvents();
-                    Thread.Sleep(50);
-                }
-                return null;
-            }
-
-            public void Dispose() { server.Kill(); server.WaitForExit(); }
         }
 
         [Fact] // T1
@@ -852,8 +799,9 @@ namespace ConsignmentTill.Tests
             long customer = Customer(address);
             string a = Item(8m);
             using (Sale s = new Sale())
-            using (Mail box = new Mail())
+            using (MailServer box = new MailServer())
             {
+                MailServer.Options();
                 LogCustomer(s, customer);
                 s.Scan(a);
                 s.Pay("btn_Cash");
@@ -868,8 +816,9 @@ namespace ConsignmentTill.Tests
         {
             string boss = "b" + U() + "@example.com", a = Item(8m);
             using (Sale s = new Sale())
-            using (Mail box = new Mail())
+            using (MailServer box = new MailServer())
             {
+                MailServer.Options();
                 Form1.myDT_Options.Rows[0]["EmailBossOrders"] = true;
                 Form1.myDT_Options.Rows[0]["EmailBossAddress"] = boss;
                 s.Scan(a);
