@@ -34,7 +34,14 @@ namespace ConsignmentTill
             comboBox_NotSoldResult.SelectedIndex = 0;
             try
             {
-                BindLookups(comboBox_Category1, comboBox_Category2, comboBox_Category3, comboBox_DiscountTimetable);
+                DataTable[] lookups = LookupTables();
+                ComboBox[] boxes = { comboBox_Category1, comboBox_Category2, comboBox_Category3, comboBox_DiscountTimetable };
+                for (int i = 0; i < 4; i++)
+                {
+                    boxes[i].DisplayMember = lookups[i].Columns[1].ColumnName;
+                    boxes[i].ValueMember = lookups[i].Columns[0].ColumnName;
+                    boxes[i].DataSource = lookups[i];
+                }
                 myDT_Accounts = LoadAccounts();
                 comboBox_Account.DisplayMember = "ConsignorSupplierName";
                 comboBox_Account.ValueMember = "ConsignorSupplierID";
@@ -80,16 +87,16 @@ namespace ConsignmentTill
             }
         }
 
-        // Fills the category and discount-timetable lists; index 0 (">Select") stands for NULL.
-        internal static void BindLookups(ComboBox category1, ComboBox category2, ComboBox category3, ComboBox discountTimetable)
+        // The category and discount-timetable lists (ID, Name); row 0 (">Select") stands for NULL.
+        internal static DataTable[] LookupTables()
         {
             string[] queries = {
                 "SELECT Category1ID, Category1Name, Category1ConsignorSharePercent, Category1BuyerFeePercent, Category1DiscountTimetableID, Category1NoTax1, Category1NoTax2 FROM Categories1 ORDER BY Category1Name",
                 "SELECT Category2ID, Category2Name FROM Categories2 ORDER BY Category2Name",
                 "SELECT Category3ID, Category3Name FROM Categories3 ORDER BY Category3Name",
                 "SELECT DiscountTimetableID, DiscountTimetableName FROM DiscountTimetables ORDER BY DiscountTimetableName" };
-            ComboBox[] boxes = { category1, category2, category3, discountTimetable };
             string[] names = { "Category1", "Category2", "Category3", "DiscountTimetable" };
+            DataTable[] tables = new DataTable[4];
             using (SqlConnection conn = new SqlConnection(Form1.dbConnectionString))
             {
                 for (int i = 0; i < 4; i++)
@@ -101,11 +108,10 @@ namespace ConsignmentTill
                     row[names[i] + "Name"] = ">Select";
                     dt.Rows.Add(row);
                     new SqlDataAdapter(new SqlCommand(queries[i], conn)).Fill(dt);
-                    boxes[i].DisplayMember = names[i] + "Name";
-                    boxes[i].ValueMember = names[i] + "ID";
-                    boxes[i].DataSource = dt;
+                    tables[i] = dt;
                 }
             }
+            return tables;
         }
 
         internal static AutoCompleteStringCollection SavedItemNames()

@@ -43,14 +43,13 @@ namespace ConsignmentTill
                 comboBox_Account.DisplayMember = "ConsignorSupplierName";
                 comboBox_Account.ValueMember = "ConsignorSupplierID";
                 comboBox_Account.DataSource = myDT_Accounts;
-                ComboBox[] lookups = { new ComboBox(), new ComboBox(), new ComboBox(), new ComboBox() };
-                AddNewItem.BindLookups(lookups[0], lookups[1], lookups[2], lookups[3]);
+                DataTable[] lookups = AddNewItem.LookupTables();
                 DataGridViewComboBoxColumn[] columns = { dgv_Category1ID, dgv_Category2ID, dgv_Category3ID, dgv_DiscountTimetableID };
                 for (int i = 0; i < 4; i++)
                 {
-                    columns[i].DataSource = lookups[i].DataSource;
-                    columns[i].DisplayMember = lookups[i].DisplayMember;
-                    columns[i].ValueMember = lookups[i].ValueMember;
+                    columns[i].DataSource = lookups[i];
+                    columns[i].DisplayMember = lookups[i].Columns[1].ColumnName;
+                    columns[i].ValueMember = lookups[i].Columns[0].ColumnName;
                 }
                 if (Convert.ToBoolean(Form1.myDT_Options.Rows[0]["UseSavedItemNames"])) savedItemNames = AddNewItem.SavedItemNames();
             }

@@ -17,8 +17,7 @@ namespace ConsignmentTill
         public string dbName = "";
 
         private string ftpServer;
-        private string ftpUser;
-        private string ftpPassword;
+        private NetworkCredential ftpLogin;
         private FtpWebRequest activeRequest;
 
         public FTP_DB()
@@ -31,12 +30,7 @@ namespace ConsignmentTill
         {
             try
             {
-                string[] credentials = new Class_Cryption().Decrypt(Form1.myDT_Options.Rows[0]["FTP_Credentials"].ToString(), "FTP_CREDENTIALS_KEY_PLACEHOLDER").Split(';');
-                int port = Form1.myDT_Options.Columns.Contains("FTPPort") ? Convert.ToInt32(Form1.myDT_Options.Rows[0]["FTPPort"]) : 21;
-                string host = credentials[0].Replace("ftp://", "").TrimEnd('/');
-                ftpServer = "ftp://" + (host.Contains("/") ? host.Insert(host.IndexOf('/'), ":" + port) : host + ":" + port) + "/";
-                ftpUser = credentials[1];
-                ftpPassword = credentials[2];
+                ftpServer = ServerUrl(out ftpLogin);
             }
             catch (Exception ex)
             {
@@ -45,6 +39,16 @@ namespace ConsignmentTill
             }
 
             StartTransfer(transferType == "DBUpload" || (transferType == "DBDownload" && dbName != "") ? transferType : "List");
+        }
+
+        // The backup folder's URL (Options.FTPPort put after the host) and login, from Options.FTP_Credentials "server;user;password".
+        internal static string ServerUrl(out NetworkCredential login)
+        {
+            string[] credentials = new Class_Cryption().Decrypt(Form1.myDT_Options.Rows[0]["FTP_Credentials"].ToString(), "FTP_CREDENTIALS_KEY_PLACEHOLDER").Split(';');
+            string host = credentials[0].Replace("ftp://", "").TrimEnd('/');
+            string port = ":" + Convert.ToInt32(Form1.myDT_Options.Rows[0]["FTPPort"]);
+            login = new NetworkCredential(credentials[1], credentials[2]);
+            return "ftp://" + (host.Contains("/") ? host.Insert(host.IndexOf('/'), port) : host + port) + "/";
         }
 
         private void StartTransfer(string transfer)
@@ -202,7 +206,7 @@ namespace ConsignmentTill
         {
             FtpWebRequest request = (FtpWebRequest)WebRequest.Create(ftpServer + fileName);
             request.Method = method;
-            request.Credentials = new NetworkCredential(ftpUser, ftpPassword);
+            request.Credentials = ftpLogin;
             request.UseBinary = true;
             request.UsePassive = true;
             request.KeepAlive = false;

@@ -184,17 +184,7 @@ namespace ConsignmentTill
 
             if (Convert.ToInt16(Form1.myDT_Options.Rows[0]["SettlementReportCopies"]) > 0 && Form1.myDT_Options.Rows[0]["ReportPrinter"].ToString() != ">Select Printer")
             {
-                try
-                {
-                    Class_SettlementReport report = new Class_SettlementReport();
-                    report.settleID = settleID;
-                    report.consignorName = consignorRow["ConsignorName"].ToString();
-                    report.consignorMailingAddress = consignorRow["ConsignorName4Check"].ToString() + Environment.NewLine + consignorRow["Address"].ToString();
-                    report.reportType = Form1.myDT_Options.Rows[0]["SettlementReportType"].ToString();
-                    report.printUnsoldItems = Convert.ToBoolean(Form1.myDT_Options.Rows[0]["PrintUnsoldItems"]);
-                    report.printOrdersOnAccount = Convert.ToBoolean(Form1.myDT_Options.Rows[0]["PrintOrdersOnAccount"]);
-                    report.PrintSettlementReport();
-                }
+                try { ReviewSettlements.PrintSettlementReport(settleID, consignorRow); }
                 catch (Exception ex) { MessageBox.Show("Error printing report.\n\n" + ex.Message.ToString(), "Print Report"); }
             }
 

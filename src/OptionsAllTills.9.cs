@@ -487,12 +487,10 @@ namespace ConsignmentTill
             this.Cursor = Cursors.WaitCursor;
             try
             {
-                string[] credentials = new Class_Cryption().Decrypt(Form1.myDT_Options.Rows[0]["FTP_Credentials"].ToString(), "FTP_CREDENTIALS_KEY_PLACEHOLDER").Split(';');
-                string host = credentials[0].Replace("ftp://", "").TrimEnd('/');
-                string port = ":" + Convert.ToInt32(Form1.myDT_Options.Rows[0]["FTPPort"]);
-                FtpWebRequest request = (FtpWebRequest)WebRequest.Create("ftp://" + (host.Contains("/") ? host.Insert(host.IndexOf('/'), port) : host + port) + "/");
+                NetworkCredential login;
+                FtpWebRequest request = (FtpWebRequest)WebRequest.Create(FTP_DB.ServerUrl(out login));
                 request.Method = WebRequestMethods.Ftp.ListDirectory;
-                request.Credentials = new NetworkCredential(credentials[1], credentials[2]);
+                request.Credentials = login;
 
                 myDT_RemoteBackupFiles = new DataTable();
                 myDT_RemoteBackupFiles.Columns.Add("DB_Name", typeof(string));

@@ -123,14 +123,7 @@ namespace ConsignmentTill
             {
                 foreach (DataRow r in rows)
                 {
-                    Class_SettlementReport c = new Class_SettlementReport();
-                    c.settleID = Convert.ToInt64(r["SettleID"]);
-                    c.consignorName = r["ConsignorName"].ToString();
-                    c.consignorMailingAddress = r["ConsignorName4Check"].ToString() + Environment.NewLine + r["Address"].ToString();
-                    c.reportType = Form1.myDT_Options.Rows[0]["SettlementReportType"].ToString();
-                    c.printUnsoldItems = Convert.ToBoolean(Form1.myDT_Options.Rows[0]["PrintUnsoldItems"]);
-                    c.printOrdersOnAccount = Convert.ToBoolean(Form1.myDT_Options.Rows[0]["PrintOrdersOnAccount"]);
-                    c.PrintSettlementReport();
+                    PrintSettlementReport(Convert.ToInt64(r["SettleID"]), r);
                 }
             }
             catch (Exception ex)
@@ -138,6 +131,19 @@ namespace ConsignmentTill
                 MessageBox.Show("Error printing report.\n\n" + ex.Message.ToString(), "Print Report");
             }
             Cursor = Cursors.Default;
+        }
+
+        // Prints a settlement's report as the options set it; the account row has ConsignorName, ConsignorName4Check and Address.
+        internal static void PrintSettlementReport(long settleID, DataRow account)
+        {
+            Class_SettlementReport c = new Class_SettlementReport();
+            c.settleID = settleID;
+            c.consignorName = account["ConsignorName"].ToString();
+            c.consignorMailingAddress = account["ConsignorName4Check"].ToString() + Environment.NewLine + account["Address"].ToString();
+            c.reportType = Form1.myDT_Options.Rows[0]["SettlementReportType"].ToString();
+            c.printUnsoldItems = Convert.ToBoolean(Form1.myDT_Options.Rows[0]["PrintUnsoldItems"]);
+            c.printOrdersOnAccount = Convert.ToBoolean(Form1.myDT_Options.Rows[0]["PrintOrdersOnAccount"]);
+            c.PrintSettlementReport();
         }
 
         private void button_UpdateCheckStatus_Click(object sender, EventArgs e)

@@ -74,53 +74,12 @@ namespace ConsignmentTill
 
         private void button_DeleteWishes_Click(object sender, EventArgs e)
         {
-            List<DataRow> rows = SelectedWishes();
-            if (rows.Count == 0 || MessageBox.Show("Delete the " + rows.Count + " selected wish/es? ", "Expired Wishes", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
-            try
-            {
-                using (SqlConnection conn = new SqlConnection(Form1.dbConnectionString))
-                {
-                    conn.Open();
-                    SqlCommand cmd = new SqlCommand("DELETE FROM WishLists WHERE WishListID=@WishListID", conn);
-                    cmd.Parameters.Add("@WishListID", SqlDbType.BigInt);
-                    foreach (DataRow row in rows)
-                    {
-                        cmd.Parameters["@WishListID"].Value = row["WishListID"];
-                        cmd.ExecuteNonQuery();
-                        row.Delete();
-                    }
-                    myDT_Wishes.AcceptChanges();
-                }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString());
-            }
+            WishListReview.DeleteWishes(SelectedWishes(), "Expired Wishes");
         }
 
         private void button_EmailCustomers_Click(object sender, EventArgs e)
         {
-            List<DataRow> rows = SelectedWishes();
-            if (rows.Count == 0) return;
-            DataTable customers = myDT_Wishes.Clone();
-            List<string> added = new List<string>();
-            foreach (DataRow row in rows)
-            {
-                if (row["Email"].ToString().Trim() != "" && !added.Contains(row["AccountID"].ToString()))
-                {
-                    added.Add(row["AccountID"].ToString());
-                    customers.ImportRow(row);
-                }
-            }
-            if (customers.Rows.Count == 0)
-            {
-                MessageBox.Show("None of the selected customers has an e-mail address. ", "Send E-Mail", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
-            HTMLEmail htmlEmail = new HTMLEmail();
-            htmlEmail.myDT_Accounts = customers;
-            htmlEmail.accountType = "Customer";
-            htmlEmail.ShowDialog();
+            WishListReview.EmailCustomers(SelectedWishes());
         }
 
         private void selectAllToolStripMenuItem_Click(object sender, EventArgs e)

@@ -99,8 +99,13 @@ namespace ConsignmentTill
 
         private void button_Delete_Click(object sender, EventArgs e)
         {
-            List<DataRow> rows = SelectedWishes();
-            if (rows.Count == 0 || MessageBox.Show("Delete the " + rows.Count + " selected wish/es? ", "Wish List Review", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+            if (DeleteWishes(SelectedWishes(), "Wish List Review")) label_Count.Text = myDT_Wishes.DefaultView.Count + " wish/es";
+        }
+
+        // Deletes the wishes (rows of a grid's table) after asking; false when nothing was deleted or it failed.
+        internal static bool DeleteWishes(List<DataRow> rows, string caption)
+        {
+            if (rows.Count == 0 || MessageBox.Show("Delete the " + rows.Count + " selected wish/es? ", caption, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return false;
             try
             {
                 using (SqlConnection conn = new SqlConnection(Form1.dbConnectionString))
@@ -108,27 +113,34 @@ namespace ConsignmentTill
                     conn.Open();
                     SqlCommand cmd = new SqlCommand("DELETE FROM WishLists WHERE WishListID=@WishListID", conn);
                     cmd.Parameters.Add("@WishListID", SqlDbType.BigInt);
+                    DataTable wishes = rows[0].Table;
                     foreach (DataRow row in rows)
                     {
                         cmd.Parameters["@WishListID"].Value = row["WishListID"];
                         cmd.ExecuteNonQuery();
                         row.Delete();
                     }
-                    myDT_Wishes.AcceptChanges();
+                    wishes.AcceptChanges();
                 }
-                label_Count.Text = myDT_Wishes.DefaultView.Count + " wish/es";
+                return true;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message.ToString());
+                return false;
             }
         }
 
         private void button_Email_Click(object sender, EventArgs e)
         {
-            List<DataRow> rows = SelectedWishes();
+            EmailCustomers(SelectedWishes());
+        }
+
+        // Opens HTMLEmail for the wishes' customers that have an e-mail address, each once.
+        internal static void EmailCustomers(List<DataRow> rows)
+        {
             if (rows.Count == 0) return;
-            DataTable customers = myDT_Wishes.Clone();
+            DataTable customers = rows[0].Table.Clone();
             List<string> added = new List<string>();
             foreach (DataRow row in rows)
             {
