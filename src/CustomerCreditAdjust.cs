@@ -40,18 +40,7 @@ namespace ConsignmentTill
 
         private void comboBox_Customers_SelectedIndexChanged(object sender, EventArgs e)
         {
-            label_CreditBalance.Text = comboBox_Customers.SelectedIndex >= 0 && comboBox_Customers.SelectedValue != null ? CreditBalance(Convert.ToInt64(comboBox_Customers.SelectedValue)).ToString("C") : "";
-        }
-
-        private decimal CreditBalance(long customerID)
-        {
-            using (SqlConnection conn = new SqlConnection(Form1.dbConnectionString))
-            {
-                conn.Open();
-                SqlCommand cmd = new SqlCommand("SELECT IsNull(SUM(CreditAdjustAmount),0) FROM CustomerCredit WHERE CustomerID=@CustomerID", conn);
-                cmd.Parameters.Add("@CustomerID", SqlDbType.BigInt).Value = customerID;
-                return Convert.ToDecimal(cmd.ExecuteScalar());
-            }
+            label_CreditBalance.Text = comboBox_Customers.SelectedIndex >= 0 && comboBox_Customers.SelectedValue != null ? Class_PrintCustomerCredit.CreditBalance(Convert.ToInt64(comboBox_Customers.SelectedValue)).ToString("C") : "";
         }
 
         private void button_AddCredit_Click(object sender, EventArgs e)
@@ -99,7 +88,7 @@ namespace ConsignmentTill
                     Class_RawPrinterHelper.SendStringToPrinter(Form1.myDT_Options.Rows[0]["POSReceiptPrinter"].ToString(), reportString);
                 }
 
-                label_CreditBalance.Text = CreditBalance(customerID).ToString("C");
+                label_CreditBalance.Text = Class_PrintCustomerCredit.CreditBalance(customerID).ToString("C");
                 numericUpDown_Amount.Value = 0;
                 textBox_Reason.Text = "";
                 MessageBox.Show("Credit adjusted. ", "Credit Adjust", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -63,9 +63,8 @@ namespace ConsignmentTill
 
         private void button_Print_Click(object sender, EventArgs e)
         {
-            string cutRoll = "\n\n\n\n\n\n\n\n\u001DV\u0001";
             string slip = "\u001B@\u001Ba\u0001\u001BE\u0001" + Form1.companyName + "\u001BE\0\nPayment Totals\n\u001Ba\0\n" +
-                textBox_Slip.Text.Replace("\r\n", "\n") + cutRoll;
+                textBox_Slip.Text.Replace("\r\n", "\n") + Class_RawPrinterHelper.CutRoll;
             Class_RawPrinterHelper.SendStringToPrinter(Form1.myDT_Options.Rows[0]["POSReceiptPrinter"].ToString(), slip);
             Close();
         }
