@@ -648,6 +648,85 @@ namespace ConsignmentTill.Tests
             }, file);
         }
 
+        /// <summary>
+        /// Behind the demo check (set off in this call only), an Import Data item's screen as a user works it: the
+        /// template made, these rows written under its headers with the program's own spreadsheet library, then
+        /// Import Data with the warning answered Yes and the file chosen. The contract, when given, is chosen first.
+        /// </summary>
+        static Replies Import(Form1 form1, string menu, long contract, params string[][] rows)
+        {
+            string file = Path.Combine(Path.GetTempPath(), Acct.Unique("import") + ".xls");
+            bool demo = Form1.demo;
+            using (Replies r = new Replies(file, DialogResult.OK, DialogResult.Yes, file, DialogResult.OK))
+            try
+            {
+                Form1.demo = false;
+                using (Till.WhenOpen<ImportExcelData>(f =>
+                {
+                    if (contract != 0) F<ComboBox>(f, "comboBox_Contracts").SelectedValue = contract;
+                    Till.Click(f, "button_CreateExcelTemplate_Click");
+                    SmartXLS.WorkBook wb = new SmartXLS.WorkBook();
+                    wb.read(file);
+                    DataTable t = new DataTable();
+                    while (t.Columns.Count < rows.Max(row => row.Length)) t.Columns.Add();
+                    foreach (string[] row in rows) t.Rows.Add(row);
+                    wb.ImportDataTable(t, false, 1, 0, -1, -1);
+                    wb.write(file);
+                    Till.Click(f, "button_ImportData_Click");
+                }))
+                    Till.Menu(form1, "importDataItemToolStripMenuItem_Click", menu);
+                return r;
+            }
+            finally { Form1.demo = demo; }
+        }
+
+        [Fact] // O16: each of the six imports, from its own template, lands its rows
+        public void O16_ImportDataOfEachTypeFromItsTemplate()
+        {
+            string u = Acct.Unique("");
+            long contract = Acct.Contract(40, 21, "Donate Item");
+            ProgramFixture.WithForm1(form1 =>
+            {
+                Import(form1, "importCategoriesToolStripMenuItem", 0, new[] { "Hats" + u, "Wool" + u, "Red" + u }, new[] { "Caps" + u });
+                Assert.Equal(2, ProgramFixture.Query("SELECT * FROM Categories1 WHERE Category1Name IN (@p0,@p1)", "Hats" + u, "Caps" + u).Rows.Count);
+                Assert.Single(ProgramFixture.Query("SELECT * FROM Categories2 WHERE Category2Name=@p0", "Wool" + u).Rows);
+                Assert.Single(ProgramFixture.Query("SELECT * FROM Categories3 WHERE Category3Name=@p0", "Red" + u).Rows);
+
+                int next = Convert.ToInt32(Acct.Scalar("SELECT ISNULL(MAX(ConsignorNumber),0) + 1 FROM ConsignorsSuppliers"));
+                Import(form1, "importConsignorsToolStripMenuItem", contract, new[] { "Ann", "Imp" + u, "1 Main St", "555-0101", "", "ann@example.com", "note" });
+                DataRow consignor = ProgramFixture.Query("SELECT * FROM ConsignorsSuppliers WHERE LastName=@p0", "Imp" + u).Rows[0];
+                Assert.Equal(new object[] { next, contract, (byte)40, (short)21, "Donate Item", false },
+                    new[] { "ConsignorNumber", "ContractID", "ConsignorDefaultSharePercent", "DaysToFinalizeItems", "ItemsNotSoldResult", "IsSupplier" }.Select(c => consignor[c]));
+
+                Import(form1, "importSuppliersToolStripMenuItem", 0, new[] { "Supply" + u, "Bo", "2 Main St", "555-0102", "", "", "", "" });
+                DataRow supplier = ProgramFixture.Query("SELECT * FROM ConsignorsSuppliers WHERE Company=@p0 AND IsSupplier=1", "Supply" + u).Rows[0];
+
+                Import(form1, "importCustomersToolStripMenuItem", 0, new[] { "Cy", "Cust" + u, "true", "15", "", "555-0103", "", "40", "", "" });
+                Assert.Equal(new object[] { true, (byte)15, 40 }, ProgramFixture.Query("SELECT Member, DiscountPercent, LoyaltyPoints FROM Customers WHERE LastName=@p0", "Cust" + u).Rows[0].ItemArray);
+
+                long sku = Convert.ToInt64(Till.Options()["AutoSKU"]);
+                Import(form1, "importConsignorInventoryToolStripMenuItem", 0, new[] { next.ToString(), "Cap" + u, "2024-03-01", "Hats" + u, "Wool" + u, "", "", "", "T1", "12.50", "2" });
+                Import(form1, "supplierInventoryToolStripMenuItem", 0, new[] { supplier["ConsignorSupplierID"].ToString(), "Mug" + u, "2024-03-02", "Cups" + u, "", "Blue" + u, "", "", "", "3.00", "8.00", "5" });
+                DataTable items = ProgramFixture.Query("SELECT ItemSKU, ItemFinalizeDate, ItemCost, ItemPrice, ItemQuantity, ConsignorSharePercent, ConsignorSupplierID, Category1Name, Category2Name, Category3Name FROM Items " +
+                    "LEFT JOIN Categories1 c1 ON c1.Category1ID=Items.Category1ID LEFT JOIN Categories2 c2 ON c2.Category2ID=Items.Category2ID LEFT JOIN Categories3 c3 ON c3.Category3ID=Items.Category3ID WHERE ItemName IN (@p0,@p1) ORDER BY ItemID", "Cap" + u, "Mug" + u);
+                Assert.Equal(new object[] { sku + 1 + ".", new DateTime(2024, 3, 22), 0m, 12.50m, (short)2, (byte)40, consignor["ConsignorSupplierID"], "Hats" + u, "Wool" + u, DBNull.Value }, items.Rows[0].ItemArray);
+                Assert.Equal(new object[] { sku + 2 + ".", new DateTime(2024, 3, 2).AddDays((short)supplier["DaysToFinalizeItems"]), 3m, 8m, (short)5, (byte)0, supplier["ConsignorSupplierID"], "Cups" + u, DBNull.Value, "Blue" + u }, items.Rows[1].ItemArray);
+                Assert.Equal(sku + 2, Convert.ToInt64(Till.Options()["AutoSKU"]));
+            });
+        }
+
+        [Fact] // O16: a bad row stops the import with its row number, and nothing from that file is saved
+        public void O16_ImportDataRefusesABadRow()
+        {
+            string u = Acct.Unique("");
+            ProgramFixture.WithForm1(form1 =>
+            {
+                Replies r = Import(form1, "importCustomersToolStripMenuItem", 0, new[] { "Di", "Good" + u }, new[] { "Ed", "Bad" + u, "", "150" });
+                Assert.True(r.Saw("Problem at row: 3\n\nDiscountPercent is less than 0 or over 100"), string.Join(" | ", r.Seen));
+                Assert.Empty(ProgramFixture.Query("SELECT * FROM Customers WHERE LastName IN (@p0,@p1)", "Good" + u, "Bad" + u).Rows);
+            });
+        }
+
         [Fact] // O17
         public void O17_DefragDatabaseAfterABackup()
         {
