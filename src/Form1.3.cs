@@ -154,8 +154,8 @@ namespace ConsignmentTill
             command.Parameters.Add("@LoyaltyPointsGiven", SqlDbType.Int).Value = (loyaltyPts != 0) ? loyaltyPts.ToString() : (object)DBNull.Value;
             command.Parameters.Add("@StoreID", SqlDbType.TinyInt).Value = (storeID != null) ? storeID : (object)DBNull.Value;
             // The bonus percent is recorded only when part of the payment went to a consignor
-            // account and the till has lines; otherwise zero is stored.
-            command.Parameters.Add("@OnAccountBonusPercent", SqlDbType.TinyInt).Value = (consignorAccount != 0M && myDataTableTill.Rows.Count > 0) ? myDT_Options.Rows[0]["OnAccountBonusPercentDefault"] : 0;
+            // account for a purchase; a quick cash payout (nothing bought) stores zero.
+            command.Parameters.Add("@OnAccountBonusPercent", SqlDbType.TinyInt).Value = (consignorAccount != 0M && subtotal != 0M) ? myDT_Options.Rows[0]["OnAccountBonusPercentDefault"] : 0;
             command.Parameters.Add("@OrderID", SqlDbType.BigInt).Value = orderID;
 
             command.ExecuteNonQuery();

@@ -104,19 +104,23 @@ namespace ConsignmentTill
 
         /// <summary>
         /// The amount comes off the whole order, shared among the discountable lines by their
-        /// subtotals.
+        /// subtotals; the last discountable line takes what rounding each line leaves over.
         /// </summary>
         private void currencyDiscountOrderToolStripMenuItem_Click(object sender, EventArgs e)
         {
             decimal amount = AskValue("Currency Discount - Order", 2, 0);
             decimal discountable = 0M;
+            DataRow last = null;
             foreach (DataRow row in myDataTableTill.Rows)
             {
-                if (!Convert.ToBoolean(row["ItemNonDiscountable"])) discountable += Convert.ToDecimal(row["ItemSubtotal"]);
+                if (!Convert.ToBoolean(row["ItemNonDiscountable"])) { discountable += Convert.ToDecimal(row["ItemSubtotal"]); last = row; }
             }
             if (amount <= 0 || discountable <= 0) return;
 
+            decimal orderSubtotal = subtotal - Math.Min(amount, discountable);
             DiscountTillRows(AllTillRows(), Math.Min(amount / discountable, 1M) * 100, true);
+            last["ItemPrice"] = Convert.ToDecimal(last["ItemPrice"]) + (orderSubtotal - subtotal) / Convert.ToInt32(last["ItemQuantitySold"]);
+            calculateOrderTotals();
         }
 
         private void selectedSamePriceToolStripMenuItem_Click(object sender, EventArgs e)

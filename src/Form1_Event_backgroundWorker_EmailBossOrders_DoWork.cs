@@ -126,7 +126,7 @@ namespace ConsignmentTill
             //End body draft
 
             string bodyMessageText = bodyDraft;
-            msg.Body = bodyMessageText;
+            msg.AlternateViews.Add(AlternateView.CreateAlternateViewFromString(bodyMessageText, null, "text/html"));
 
             // A comma in EmailServer marks the form host,user,password,port,ssl. Port goes through
             // Int16, and ssl must parse as a Boolean.

@@ -319,20 +319,20 @@ namespace ConsignmentTill.Tests
         [Fact] // T5
         public void T5_CurrencyDiscountOnSelectedNonDiscountedOrderAndSamePrice()
         {
-            string a = Item(10m, ""), b = Item(20m, ""), c = Item(40m, "", 5, "ItemNonDiscountable=1");
+            string a = Item(10m, ""), b = Item(20m, ""), c = Item(40m, "", 5, "ItemNonDiscountable=1"), d = Item(12.5m, "");
             using (Sale s = new Sale())
             {
-                s.Scan(a); s.Scan(b); s.Scan(c);
+                s.Scan(a); s.Scan(b); s.Scan(c); s.Scan(d);
                 s.Select(a);
                 s.Value(2).Menu("currencyDiscountSelectedToolStripMenuItem");
                 s.Value(1).Menu("currencyDiscountNonDiscountedToolStripMenuItem");
-                Assert.Equal(new[] { 8m, 19m, 40m }, s.Lines.Select(r => D(r["ItemPrice"])));
-                s.Value(6).Menu("currencyDiscountOrderToolStripMenuItem");
-                Assert.Equal(21m, s.Lines.Take(2).Sum(r => D(r["ItemPrice"])));
+                Assert.Equal(new[] { 8m, 19m, 40m, 11.5m }, s.Lines.Select(r => D(r["ItemPrice"])));
+                s.Value(10).Menu("currencyDiscountOrderToolStripMenuItem");
+                Assert.Equal("68.50", s.Label("Subtotal"));
                 Assert.Equal(40m, s.Line(c)["ItemPrice"]);
                 s.Select(a, b);
                 s.Value(5).Menu("selectedSamePriceToolStripMenuItem");
-                Assert.Equal(new[] { 5m, 5m, 40m }, s.Lines.Select(r => D(r["ItemPrice"])));
+                Assert.Equal(new[] { 5m, 5m, 40m }, s.Lines.Take(3).Select(r => D(r["ItemPrice"])));
             }
         }
 
@@ -587,6 +587,7 @@ namespace ConsignmentTill.Tests
             string a = Item(20m);
             using (Sale s = new Sale())
             {
+                Form1.myDT_Options.Rows[0]["OnAccountBonusPercentDefault"] = 10;
                 s.Scan(a);
                 long order = Form1.orderID;
                 ConsignorPanel(s, k);
@@ -594,9 +595,24 @@ namespace ConsignmentTill.Tests
                 Assert.True(s.F<Button>("button_TotalOwingToAccount").Enabled);
                 s.Call("button_TotalOwingToAccount_Click");
                 DataRow o = Order(order);
-                Assert.Equal(21m, D(o["OrderConsignorAccount"]));
-                Assert.Equal(k, Convert.ToInt64(o["OrderOnAccountConsignorID"]));
+                Assert.Equal(new[] { 21m, k, 10m }, new[] { "OrderConsignorAccount", "OrderOnAccountConsignorID", "OnAccountBonusPercent" }.Select(c => D(o[c])));
                 Assert.Empty(s.Lines);
+            }
+        }
+
+        [Fact] // T19: quick cash pays the consignor out of the account; a withdrawal earns no on-account bonus
+        public void T19_QuickCashToConsignorIsSavedWithNoBonus()
+        {
+            long k = ConsignorWithFunds(30m);
+            using (Sale s = new Sale())
+            {
+                Form1.myDT_Options.Rows[0]["AllowQuickCashToConsignors"] = true;
+                Form1.myDT_Options.Rows[0]["OnAccountBonusPercentDefault"] = 10;
+                ConsignorPanel(s, k);
+                s.F<NumericUpDown>("numericUpDown_CashPayoutAmount").Value = 20m;
+                s.Reply(DialogResult.Yes).Call("button_QuickCashToConsignor_Click");
+                DataRow o = ProgramFixture.Query("SELECT * FROM Orders WHERE OrderOnAccountConsignorID=@p0", k).Rows[0];
+                Assert.Equal(new[] { 20m, -20m, 0m }, new[] { "OrderConsignorAccount", "OrderCash", "OnAccountBonusPercent" }.Select(c => D(o[c])));
             }
         }
 
@@ -814,18 +830,20 @@ namespace ConsignmentTill.Tests
         [Fact] // T26
         public void T26_EachOrderIsMailedToTheBoss()
         {
-            string boss = "b" + U() + "@example.com", a = Item(8m);
+            string boss = "b" + U() + "@example.com", a = Item(8m), b = Item(9m), c = Item(10m);
             using (Sale s = new Sale())
             using (MailServer box = new MailServer())
             {
                 MailServer.Options();
                 Form1.myDT_Options.Rows[0]["EmailBossOrders"] = true;
                 Form1.myDT_Options.Rows[0]["EmailBossAddress"] = boss;
-                s.Scan(a);
+                s.Scan(a); s.Scan(b); s.Scan(c);
                 s.Pay("btn_Cash");
                 string sent = box.To(boss);
                 Assert.True(sent != null, string.Join(" | ", s.Seen));
                 Assert.Contains("Subject: New Order:", sent);
+                Assert.Contains("Content-Transfer-Encoding: quoted-printable", sent);
+                Assert.All(sent.Split('\n'), line => Assert.True(line.Length <= 1000, line));
             }
         }
 
