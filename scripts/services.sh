@@ -23,7 +23,7 @@ fi
 
 # Mail: the program's EmailServer option names 127.0.0.1; received mail is kept in data/mail (a Maildir).
 if ! port_open 25 && /usr/bin/python3 -c "import aiosmtpd" 2>/dev/null; then
-  mkdir -p "$DATA/mail"
+  mkdir -p "$DATA"/mail/{cur,new,tmp}
   nohup /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:25 -c aiosmtpd.handlers.Mailbox "$DATA/mail" > "$DATA/log/smtp.log" 2>&1 &
   wait_port 25 "SMTP server" || true
 fi
