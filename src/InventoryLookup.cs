@@ -333,13 +333,13 @@ namespace ConsignmentTill
                     decimal priceOut;
                     int discountLabelID;
 
-                    // A NULL price, added date or category ID makes these conversions throw. The
+                    // A NULL price or added date makes these conversions throw. The
                     // whole search then ends in the catch with the grid left unbound.
                     decimal normalPrice = Convert.ToDecimal(myDataRow["ItemPrice"]);
                     DateTime ItemAddedDateTime = Convert.ToDateTime(myDataRow["ItemAddedDate"]);
-                    long Category1ID = Convert.ToInt64(myDataRow["Category1ID"]);
-                    long Category2ID = Convert.ToInt64(myDataRow["Category2ID"]);
-                    long Category3ID = Convert.ToInt64(myDataRow["Category3ID"]);
+                    long Category1ID = (myDataRow["Category1ID"] == DBNull.Value) ? 0 : Convert.ToInt64(myDataRow["Category1ID"]);
+                    long Category2ID = (myDataRow["Category2ID"] == DBNull.Value) ? 0 : Convert.ToInt64(myDataRow["Category2ID"]);
+                    long Category3ID = (myDataRow["Category3ID"] == DBNull.Value) ? 0 : Convert.ToInt64(myDataRow["Category3ID"]);
                     string itemDiscountTimetable = myDataRow["DiscountTimetable"].ToString();
 
                     // calculate the current price and return it in priceOut, discountLabelID gets thrown away

@@ -528,10 +528,10 @@ namespace ConsignmentTill.Tests
             }
         }
 
-        [Fact] // T16 (the item has categories: Inventory Lookup lists nothing when an item's category IDs are NULL, see the report)
+        [Fact] // T16, with an item saved without categories (NULL category IDs)
         public void T16_InventoryLookupAddsCheckedItemsToTheOrder()
         {
-            string a = Item(10m, "T1", 5, "Category1ID=0, Category2ID=0, Category3ID=0");
+            string a = Item(10m);
             using (Sale s = new Sale())
             {
                 s.Call("btn_InventorySearch_Click");
