@@ -57,18 +57,25 @@ namespace ConsignmentTill
 
             // The WinNT provider lists domains or workgroups at the top level and their computers
             // below. Entries named Schema are not computers, so they are skipped.
-            using (DirectoryEntry root = new DirectoryEntry("WinNT:"))
+            // Without the provider (as under Mono) the list stays empty and a name can be typed.
+            try
             {
-                foreach (DirectoryEntry computers in root.Children)
+                using (DirectoryEntry root = new DirectoryEntry("WinNT:"))
                 {
-                    foreach (DirectoryEntry computer in computers.Children)
+                    foreach (DirectoryEntry computers in root.Children)
                     {
-                        if (computer.Name != "Schema")
+                        foreach (DirectoryEntry computer in computers.Children)
                         {
-                            comboBox_NetworkedComputerNames.Items.Add(computer.Name);
+                            if (computer.Name != "Schema")
+                            {
+                                comboBox_NetworkedComputerNames.Items.Add(computer.Name);
+                            }
                         }
                     }
                 }
+            }
+            catch
+            {
             }
         }
 

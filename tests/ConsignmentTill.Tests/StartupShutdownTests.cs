@@ -12,7 +12,7 @@ using Xunit;
 
 namespace ConsignmentTill.Tests
 {
-    /// <summary>S7..S12 (S1, S2, S5, S6 are in StartupTests; S3, S4 need hosts not run here). Each test puts localoptions47.xml back as it found it.</summary>
+    /// <summary>S3, S4, S7..S12 (S1, S2, S5, S6 are in StartupTests). Each test puts localoptions47.xml back as it found it.</summary>
     [Collection("Program")]
     public class StartupShutdownTests : IDisposable
     {
@@ -135,6 +135,25 @@ namespace ConsignmentTill.Tests
                 }
                 finally { options[check] = false; }
             }
+        }
+
+        [Fact] // S3, S4: with the database out of reach at start, Database Setup opens and a typed computer name connects
+        public void S4_DatabaseSetupOpensWhenTheDatabaseIsOutOfReachAndATypedComputerConnects()
+        {
+            string cn = Form1.dbConnectionString;
+            Local("DBComputerName", "nohost" + U());
+            Form1.fullVersion = true; // the networked database is offered in the full version only
+            try
+            {
+                using (TillRun.When<DatabaseSetup>(d => { ProgramFixture.Field<ComboBox>(d, "comboBox_NetworkedComputerNames").Text = "127.0.0.1"; ProgramFixture.Call(d, "button_NetworkedComputer_Click", null, EventArgs.Empty); }))
+                using (TillRun s = new TillRun())
+                {
+                    Assert.True(s.Form.Visible);
+                    Assert.Contains(s.Seen, t => t.StartsWith("Database: The ConsignmentTill database can't be reached"));
+                    Assert.Equal("127.0.0.1", Local("DBComputerName"));
+                }
+            }
+            finally { Form1.fullVersion = false; Form1.dbConnectionString = cn; }
         }
 
         [Fact] // S10
