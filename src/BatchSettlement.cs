@@ -695,7 +695,7 @@ namespace ConsignmentTill
                         // The amount is split at the decimal point into dollars, passed to
                         // Class_NumberToWords, and cents, shown as a fraction. Example: 1234.50
                         // gives the words for 1234 followed by "and 50/100".
-                        string[] dollarAmountArray = payoutAmount.ToString().Split('.');
+                        string[] dollarAmountArray = payoutAmount.ToString("0.00").Split('.');
                         string dollars = Class_NumberToWords.NumberToWords(Convert.ToInt16(dollarAmountArray[0]));
                         string cents = dollarAmountArray[1];
                         //--
@@ -714,7 +714,7 @@ namespace ConsignmentTill
                         param[5] = new Microsoft.Reporting.WinForms.ReportParameter("Address_1", Convert.ToBoolean(listDRs[0]["MailCheck"]) != true ? "" : listDRs[0]["ConsignorName4Check"].ToString() + "  [" + listDRs[0]["ConsignorNumber"].ToString() + "]" + System.Environment.NewLine + listDRs[0]["Address"].ToString());
                         //-----------
                         decimal payoutAmount2 = Convert.ToDecimal(listDRs[1]["SettlePayoutAmount"]);
-                        string[] dollarAmountArray2 = payoutAmount2.ToString().Split('.');
+                        string[] dollarAmountArray2 = payoutAmount2.ToString("0.00").Split('.');
                         string dollars2 = Class_NumberToWords.NumberToWords(Convert.ToInt16(dollarAmountArray2[0]));
                         string cents2 = dollarAmountArray2[1];
                         //--
@@ -726,7 +726,7 @@ namespace ConsignmentTill
                         param[11] = new Microsoft.Reporting.WinForms.ReportParameter("Address_2", Convert.ToBoolean(listDRs[1]["MailCheck"]) != true ? "" : listDRs[1]["ConsignorName4Check"].ToString() + "  [" + listDRs[1]["ConsignorNumber"].ToString() + "]" + System.Environment.NewLine + listDRs[1]["Address"].ToString());
                         //-----------
                         decimal payoutAmount3 = Convert.ToDecimal(listDRs[2]["SettlePayoutAmount"]);
-                        string[] dollarAmountArray3 = payoutAmount3.ToString().Split('.');
+                        string[] dollarAmountArray3 = payoutAmount3.ToString("0.00").Split('.');
                         string dollars3 = Class_NumberToWords.NumberToWords(Convert.ToInt16(dollarAmountArray3[0]));
                         string cents3 = dollarAmountArray3[1];
                         //--
@@ -783,7 +783,7 @@ namespace ConsignmentTill
 
                 //-----------
                 decimal payoutAmount1 = Convert.ToDecimal(drList[0]["SettlePayoutAmount"]);
-                string[] dollarAmountArray1 = payoutAmount1.ToString().Split('.');
+                string[] dollarAmountArray1 = payoutAmount1.ToString("0.00").Split('.');
                 string dollars1 = Class_NumberToWords.NumberToWords(Convert.ToInt16(dollarAmountArray1[0]));
                 string cents1 = dollarAmountArray1[1];
                 //--
@@ -795,7 +795,7 @@ namespace ConsignmentTill
                 param[5] = new Microsoft.Reporting.WinForms.ReportParameter("Address_1", Convert.ToBoolean(drList[0]["MailCheck"]) != true ? "" : drList[0]["ConsignorName4Check"].ToString() + "  [" + drList[0]["ConsignorNumber"].ToString() + "]" + System.Environment.NewLine + drList[0]["Address"].ToString());
                 //-----------
                 decimal payoutAmount2 = Convert.ToDecimal(drList[1]["SettlePayoutAmount"]);
-                string[] dollarAmountArray2 = payoutAmount2.ToString().Split('.');
+                string[] dollarAmountArray2 = payoutAmount2.ToString("0.00").Split('.');
                 string dollars2 = Class_NumberToWords.NumberToWords(Convert.ToInt16(dollarAmountArray2[0]));
                 string cents2 = dollarAmountArray2[1];
                 //--
@@ -833,7 +833,7 @@ namespace ConsignmentTill
 
                 //-----------
                 decimal payoutAmount3 = Convert.ToDecimal(drList[0]["SettlePayoutAmount"]);
-                string[] dollarAmountArray3 = payoutAmount3.ToString().Split('.');
+                string[] dollarAmountArray3 = payoutAmount3.ToString("0.00").Split('.');
                 string dollars3 = Class_NumberToWords.NumberToWords(Convert.ToInt16(dollarAmountArray3[0]));
                 string cents3 = dollarAmountArray3[1];
                 //--

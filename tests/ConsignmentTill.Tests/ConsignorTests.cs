@@ -661,7 +661,7 @@ namespace ConsignmentTill.Tests
             });
         }
 
-        [Fact] // C19 and its rule: sales after the sold-up-to date stay unsettled
+        [Fact] // C19 and its rules: sales after the sold-up-to date stay unsettled; the check is written for the amount to the cent
         public void C19_BatchSettlementSettlesTheSelectedConsignor()
         {
             long id = OwedConsignor();
@@ -670,12 +670,15 @@ namespace ConsignmentTill.Tests
             Acct.WithForm1((form1, d) =>
             {
                 Fees(1.00m, 0.75m);
+                Form1.myDT_Options.Rows[0]["PrintCheck"] = true;
                 BatchSettlement f = Acct.Open<BatchSettlement>(form1, "batchSettlementToolStripMenuItem_Click");
                 Acct.Field<DateTimePicker>(f, "dateTimePicker").Value = DateTime.Today.AddDays(-1);
                 Acct.Field<ComboBox>(f, "comboBox_OwingAmount").SelectedIndex = 1;
                 Acct.Field<CheckBox>(f, "checkBox_ApplySettlementFees").Checked = true;
                 Acct.Click(f, "button_ListConsignors_Click");
                 Assert.Equal(11.75m, Convert.ToDecimal(Listed(f, id)["SettlePayoutAmount"]));
+                DataTable exact = Listed(f, id).Table.Clone();
+                exact.ImportRow(Listed(f, id));
                 Acct.SelectOnly(Acct.Field<DataGridView>(f, "dataGridView1"), "ConsignorSupplierID", id);
                 Acct.Field<TextBox>(f, "textBox_SettleNote").Text = "March";
                 Acct.Click(f, "button_SettleSelectedConsignors_Click");
@@ -685,8 +688,17 @@ namespace ConsignmentTill.Tests
                 Assert.Equal(2, Convert.ToInt32(Acct.Scalar("SELECT COUNT(*) FROM SoldItems WHERE SettleID=@p0", s["SettleID"])));
                 Assert.Equal(DBNull.Value, Acct.Row("SoldItems", "SoldItemID", today)["SettleID"]);
                 Assert.Equal(s["SettleID"], Acct.Row("Orders", "OrderID", order)["OrderOnAccountSettleID"]);
+                // The printed check is the one the program prints for this settlement written as exactly 11.75.
+                byte[] check = CheckPage(f);
+                exact.Rows[0]["SettleID"] = s["SettleID"];
+                exact.Rows[0]["SettleNote"] = "March";
+                exact.Rows[0]["SettlePayoutAmount"] = 11.75m;
+                ProgramFixture.Call(f, "PrintOneLaserCheck", new List<DataRow> { exact.Rows[0] });
+                Assert.Equal(CheckPage(f), check);
             });
         }
+
+        static byte[] CheckPage(BatchSettlement f) { return ((System.IO.MemoryStream)Acct.Field<IList<System.IO.Stream>>(f, "m_streams").Single()).ToArray(); }
 
         [Fact] // C19 rule: a sale recorded after the list was retrieved cancels that consignor's settlement
         public void C19_SettlementIsCancelledWhenSalesChangedSinceListing()
