@@ -226,11 +226,12 @@ namespace ConsignmentTill
             Metafile pageImage = new Metafile(m_streams[m_currentPageIndex]);
             // The rectangle is moved back by the printer's hard margins so the page image lines up
             // with the physical edge of the paper instead of the printable area.
+            // A landscape page is the paper turned: Mono's PageBounds stays portrait there.
             Rectangle adjustedRect = new Rectangle(
                 ev.PageBounds.Left - (int)ev.PageSettings.HardMarginX,
                 ev.PageBounds.Top - (int)ev.PageSettings.HardMarginY,
-                ev.PageBounds.Width,
-                ev.PageBounds.Height);
+                ev.PageSettings.Landscape ? ev.PageSettings.PaperSize.Height : ev.PageBounds.Width,
+                ev.PageSettings.Landscape ? ev.PageSettings.PaperSize.Width : ev.PageBounds.Height);
 
             // Draw a white background for the report
             ev.Graphics.FillRectangle(Brushes.White, adjustedRect);

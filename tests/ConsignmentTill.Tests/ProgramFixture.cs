@@ -88,7 +88,7 @@ namespace ConsignmentTill.Tests
     }
 
     /// <summary>
-    /// CUPS does not run here: an `lp` in Dir, put first on PATH, keeps each raw job the program hands it in Jobs
+    /// An `lp` in Dir, put first on PATH, keeps each raw job the program hands it in Jobs
     /// (its arguments in .args, then its bytes in .job), named in order.
     /// </summary>
     internal static class FakeLp

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -89,10 +90,11 @@ namespace ConsignmentTill.Tests
                 DataTable items = (DataTable)ProgramFixture.Field<DataGridView>(f, "dataGridView_Items").DataSource;
                 Assert.Equal(20m, Dec(items.Rows.Cast<DataRow>().Single()["ItemTotal"]));
                 ProgramFixture.Call(f, "btn_OrdersReport_Click", null, EventArgs.Empty);
-                LocalReport r = View(Application.OpenForms.OfType<ReportOrders>().Single());
-                DataRow reported = Data(r, "Orders").Rows.Cast<DataRow>().Single();
+                ReportOrders report = Application.OpenForms.OfType<ReportOrders>().Single();
+                DataRow reported = Data(View(report), "Orders").Rows.Cast<DataRow>().Single();
                 Assert.Equal(order, Convert.ToInt64(reported["OrderID"]));
                 Assert.Equal(21m, Dec(reported["OrderFinalTotal"]));
+                Assert.Contains(Landscape, Printed(() => ProgramFixture.Call(report, "btn_PrintReport_Click", null, EventArgs.Empty)));
             }
         }
 
@@ -219,7 +221,20 @@ namespace ConsignmentTill.Tests
                 Assert.Equal(new[] { sale, refund }, Data(r, "Orders").Rows.Cast<DataRow>().Select(x => Convert.ToInt64(x["OrderID"])));
                 Assert.Equal("3", Param(r, "SoldItemsCount"));
                 Assert.Equal("1", Param(r, "RefundItemsCount"));
+                Assert.Contains(Landscape, Printed(() => ProgramFixture.Call(f, "btn_PrintReport_Click", null, EventArgs.Empty)));
             }
+        }
+
+        /// <summary>What is drawn on a landscape page covers the whole A4 sheet turned (841 x 595 points).</summary>
+        const string Landscape = "%%PageBoundingBox: 0 0 841 595";
+
+        /// <summary>The PostScript of the one job that print sent to the printer (kept by the run's CUPS, see tests/run).</summary>
+        static string Printed(Action print)
+        {
+            DirectoryInfo spool = new DirectoryInfo(Path.GetDirectoryName(Environment.GetEnvironmentVariable("CUPS_SERVER")) + "/spool");
+            string[] before = spool.GetFiles("d*").Select(f => f.Name).ToArray();
+            print();
+            return File.ReadAllText(spool.GetFiles("d*").Single(f => !before.Contains(f.Name)).FullName);
         }
 
         [Fact] // rule of R5: a sale paid at the till is in that day's end-of-day report with the till's totals
