@@ -21,6 +21,15 @@ if ! port_open 1433; then
 fi
 [ "${1:-all}" = sql ] && exit 0
 
+# Shopify admin API stand-in on 8810, products and orders in data/shopify; it takes SHOPIFY_STANDIN_TOKEN (default
+# shop-password) as the access token, which is the store password to give in Options - All Tills.
+if ! port_open 8810; then
+  SHOP=stubs/Shopify/bin/Release/net10.0/Shopify.dll
+  [ -f $SHOP ] || dotnet build stubs/Shopify/Shopify.csproj -c Release -nologo -v:q > "$DATA/log/shopify-build.log"
+  nohup dotnet $SHOP "$DATA/shopify" "${SHOPIFY_STANDIN_TOKEN:-shop-password}" > "$DATA/log/shopify.log" 2>&1 &
+  wait_port 8810 "Shopify stand-in" || true
+fi
+
 # Mail: the program's EmailServer option names 127.0.0.1; received mail is kept in data/mail (a Maildir).
 if ! port_open 25 && /usr/bin/python3 -c "import aiosmtpd" 2>/dev/null; then
   mkdir -p "$DATA"/mail/{cur,new,tmp}
