@@ -18,7 +18,7 @@ namespace ConsignmentTill
         /// Decrypted once per form instance from the first options row; this runs before the
         /// constructor body, so a missing row or column fails while the form is being constructed.
         /// </summary>
-        private string shopifyPassword = new Class_Cryption().Decrypt(Form1.myDT_Options.Rows[0]["ShopifyStorePassword"].ToString(), "ENCRYPTION_KEY_PLACEHOLDER");
+        private string shopifyPassword = new Class_Cryption().Decrypt(Form1.myDT_Options.Rows[0]["ShopifyStorePassword"].ToString(), "");
         public Shopify()
         {
             InitializeComponent();

@@ -32,7 +32,6 @@ namespace ConsignmentTill
         {
             // Only the designer columns appear, so SoldItemsData stays hidden from the user.
             dataGridView_Orders.AutoGenerateColumns = false;
-            dataGridView_Orders.DataSource = myDT_Orders;
 
             myDT_Orders.Columns.Add("OrderNumber", typeof(string));
             myDT_Orders.Columns.Add("OrderDate", typeof(string));
@@ -43,7 +42,7 @@ namespace ConsignmentTill
             myDT_Orders.Columns.Add("FinancialStatus", typeof(string));
             myDT_Orders.Columns.Add("SoldItemsData", typeof(string));
 
-            dataGridView_SoldItems.DataSource = myDT_Sales;
+            dataGridView_Orders.DataSource = myDT_Orders;
 
             myDT_Sales.Columns.Add("Name", typeof(string));
             myDT_Sales.Columns.Add("Quantity", typeof(int));
@@ -51,6 +50,8 @@ namespace ConsignmentTill
             myDT_Sales.Columns.Add("SKU", typeof(string));
             myDT_Sales.Columns.Add("FoundSKU", typeof(bool));
             myDT_Sales.Columns.Add("Vendor", typeof(string));
+
+            dataGridView_SoldItems.DataSource = myDT_Sales;
 
             // The first fetch runs only after both tables have their columns, using the pickers'
             // initial dates.
@@ -72,7 +73,7 @@ namespace ConsignmentTill
             }
 
             // The decrypted stored password is sent as the access token header.
-            string password = new Class_Cryption().Decrypt(Form1.myDT_Options.Rows[0]["ShopifyStorePassword"].ToString(), "<encryption-key>");
+            string password = new Class_Cryption().Decrypt(Form1.myDT_Options.Rows[0]["ShopifyStorePassword"].ToString(), "");
             // The start is midnight of the chosen day in local time, with the local offset
             // appended so the server reads it as local time rather than UTC.
             string startDateTime = dateTimePicker_StartDate.Value.Date.ToString("s") + dateTimePicker_StartDate.Value.Date.ToString("zzz");
@@ -323,10 +324,10 @@ namespace ConsignmentTill
         private void dataGridView_Orders_SelectionChanged(object sender, EventArgs e)
         {
             // Sold lines are rebuilt on every selection change, including when Retrieve clears the
-            // orders.
+            // orders. Mono's grid also clears its selection while the closing form is disposed.
             myDT_Sales.Clear();
 
-            if (dataGridView_Orders.CurrentRow == null)
+            if (dataGridView_Orders.CurrentRow == null || Disposing)
                 return;
 
             var soldItemsData = ((DataRowView)dataGridView_Orders.CurrentRow.DataBoundItem).Row;

@@ -52,7 +52,7 @@ namespace ConsignmentTill.Tests
         }
 
         /// <summary>Review Inventory opened from the menu with the item found by its SKU and selected.</summary>
-        static ReviewInventory Found(Form1 form1, string sku)
+        internal static ReviewInventory Found(Form1 form1, string sku)
         {
             ReviewInventory f = Till.Open<ReviewInventory>(form1, "inventoryReviewToolStripMenuItem_Click");
             F<TextBox>(f, "txb_SearchForItem").Text = sku;

@@ -1,0 +1,201 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace ConsignmentTill.Tests
+{
+    /// <summary>
+    /// The online catalogue (H1-H7) against the Shopify stand-in that tests/run starts (its data folder and access token in
+    /// SHOPIFY_STANDIN_DATA and SHOPIFY_STANDIN_TOKEN), the store's address and password saved through Options - All Tills.
+    /// </summary>
+    [Collection("Program")]
+    public class OnlineCatalogueTests
+    {
+        static readonly string Data = Environment.GetEnvironmentVariable("SHOPIFY_STANDIN_DATA");
+        static readonly string Token = Environment.GetEnvironmentVariable("SHOPIFY_STANDIN_TOKEN");
+
+        static T F<T>(object form, string name) { return Till.F<T>(form, name); }
+
+        /// <summary>Options - All Tills opened from the menu with the stand-in's address and this password typed in.</summary>
+        static OptionsAllTills Store(Form1 form1, string password)
+        {
+            OptionsAllTills f = Till.Open<OptionsAllTills>(form1, "optionsAllTillsToolStripMenuItem_Click");
+            F<TextBox>(f, "textBox_ShopifyWebSiteURL").Text = "http://127.0.0.1:8810/";
+            F<TextBox>(f, "textBox_ShopifyStorePassword").Text = password;
+            return f;
+        }
+
+        /// <summary>The body run in a started program whose store and integration were saved in Options - All Tills; the options are put back after.</summary>
+        static void Online(Action<Form1, Replies> body, params object[] replies)
+        {
+            Till.KeepingOptions(() => Till.Run((form1, r) =>
+            {
+                OptionsAllTills f = Store(form1, Token);
+                F<CheckBox>(f, "checkBox_ShopifyActivateIntegration").Checked = true;
+                Till.Click(f, "btn_SaveClose_Click");
+                body(form1, r);
+            }, replies));
+        }
+
+        /// <summary>An item in stock, listed on the store by the program's own product creation; returns its variant's ID.</summary>
+        static long Listed(string sku, decimal price)
+        {
+            long id = Till.Item(sku, 3, price);
+            Func<string, object, object> call = (method, arg) => typeof(AddNewItem).GetMethod(method, BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new[] { arg });
+            call("CreateWebProducts", call("ItemsForTagsAndWeb", new List<long> { id }));
+            return Convert.ToInt64(Acct.Scalar("SELECT ShopifyProductVariantID FROM Items WHERE ItemID=@p0", id));
+        }
+
+        static IEnumerable<JToken> Products() { return JObject.Parse(File.ReadAllText(Path.Combine(Data, "products.json")))["products"]; }
+
+        static JToken Variant(long id) { return Products().SelectMany(p => p["variants"]).Single(v => (long)v["id"] == id); }
+
+        static decimal Price(long variant) { return decimal.Parse((string)Variant(variant)["price"], CultureInfo.InvariantCulture); }
+
+        [Fact] // H6
+        public void H6_TestShowsTheShopAndAWrongPasswordIsRefused()
+        {
+            Till.KeepingOptions(() => Till.Run((form1, r) =>
+            {
+                OptionsAllTills f = Store(form1, Token + "x");
+                Till.Click(f, "button_ShopifyStoreTest_Click");
+                Assert.True(r.Saw("HTTP response was not successful."), string.Join(" | ", r.Seen));
+                F<TextBox>(f, "textBox_ShopifyStorePassword").Text = Token;
+                Till.Click(f, "button_ShopifyStoreTest_Click");
+                JToken shop = JObject.Parse(File.ReadAllText(Path.Combine(Data, "shop.json")))["shop"];
+                Assert.True(r.Saw("Shop Name:  " + shop["name"] + "\nShop Owner:  " + shop["shop_owner"]), string.Join(" | ", r.Seen));
+            }));
+        }
+
+        [Fact] // H5
+        public void H5_AddNewItemForTheWebCatalogCreatesTheProductAndKeepsItsIds()
+        {
+            long consignor = Acct.Consignor(Acct.Unique("Web"));
+            string name = Acct.Unique("Web lamp ");
+            Online((form1, r) =>
+            {
+                AddNewItem f = Till.Open<AddNewItem>(form1, "addNewItemToolStripMenuItem_Click");
+                F<ComboBox>(f, "comboBox_Account").SelectedValue = consignor;
+                F<TextBox>(f, "txb_ItemName").Text = name;
+                F<NumericUpDown>(f, "numericUpDown_ItemPrice").Value = 24.5m;
+                F<CheckBox>(f, "checkBox_ShowInWebCatalog").Checked = true;
+                Till.Click(f, "btn_AddItem_Click");
+            });
+            ProgramFixture.Query("UPDATE ConsignorsSuppliers SET Active=0 WHERE ConsignorSupplierID=@p0", consignor);
+            DataRow item = ProgramFixture.Query("SELECT * FROM Items WHERE ItemName=@p0", name).Rows.Cast<DataRow>().Single();
+            JToken product = Products().Single(p => (long)p["id"] == Convert.ToInt64(item["ShopifyProductID"]));
+            Assert.Equal(new object[] { name, true, item["ItemSKU"], "24.50" }, new object[] { (string)product["title"], (bool)product["published"], (string)product["variants"][0]["sku"], (string)product["variants"][0]["price"] });
+            Assert.Equal(Convert.ToInt64(item["ShopifyProductVariantID"]), (long)product["variants"][0]["id"]);
+        }
+
+        [Fact] // H2
+        public void H2_ACashSaleLowersTheStoredQuantity()
+        {
+            Online((form1, r) =>
+            {
+                string sku = Acct.Unique("W");
+                long variant = Listed(sku, 10m);
+                F<TextBox>(form1, "txb_SKUTendered").Text = sku;
+                ProgramFixture.Call(form1, "txb_SKUTendered_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                ProgramFixture.Call(form1, "btn_Payment_Click", F<Button>(form1, "btn_Cash"), EventArgs.Empty);
+                // The quantity is sent by a background worker after the sale.
+                for (int i = 0; i < 200 && (int)Variant(variant)["inventory_quantity"] == 3; i++) { Application.DoEvents(); Thread.Sleep(50); }
+                Assert.Equal(2, (int)Variant(variant)["inventory_quantity"]);
+            });
+        }
+
+        [Fact] // H4
+        public void H4_ReviewInventoryPriceAdjustChangesTheStoredPrice()
+        {
+            Online((form1, r) =>
+            {
+                string sku = Acct.Unique("W");
+                long variant = Listed(sku, 10m);
+                using (Till.WhenOpen<InventoryPriceAdjust>(p =>
+                {
+                    F<NumericUpDown>(p, "numericUpDown_DollarAmount").Value = 7.5m;
+                    Till.Click(p, "button_DollarAdjust_Click");
+                }))
+                    Till.Click(TagLabelTests.Found(form1, sku), "button_InventoryPriceAdjust_Click");
+                Assert.Equal(7.5m, Price(variant));
+            });
+        }
+
+        [Fact] // H1: at 2:00 AM the prices reached on the items' discount timetables are sent, the stored ones kept
+        public void H1_TheTwoAmTickSendsTheTimetablePrices()
+        {
+            Online((form1, r) =>
+            {
+                string sku = Acct.Unique("W");
+                long variant = Listed(sku, 20m);
+                long timetable = Acct.Insert("INSERT INTO DiscountTimetables(DiscountTimetableName, DiscountTimetable) VALUES (@p0, '30,25,0')", Acct.Unique("Night "));
+                ProgramFixture.Query("UPDATE Items SET DiscountTimetableID=@p0, ItemAddedDate=@p1 WHERE ItemSKU=@p2", timetable, DateTime.Today.AddDays(-40), sku);
+                // The tick reads the time as the culture's short time, which this culture writes as 2:00 AM.
+                CultureInfo culture = Thread.CurrentThread.CurrentCulture, twoAm = (CultureInfo)culture.Clone();
+                twoAm.DateTimeFormat.ShortTimePattern = "'2:00 AM'";
+                Thread.CurrentThread.CurrentCulture = twoAm;
+                try { ProgramFixture.Call(form1, "Timer1_Tick", null, EventArgs.Empty); }
+                finally { Thread.CurrentThread.CurrentCulture = culture; }
+                Assert.Equal(15m, Price(variant));
+                Assert.Equal(20m, Acct.Scalar("SELECT ItemPrice FROM Items WHERE ItemSKU=@p0", sku));
+            });
+        }
+
+        [Fact] // H7
+        public void H7_UpdateOnlineInventorySendsTheLocalPrices()
+        {
+            Online((form1, r) =>
+            {
+                string sku = Acct.Unique("W");
+                long variant = Listed(sku, 10m);
+                ProgramFixture.Query("UPDATE Items SET ItemPrice=12.25 WHERE ItemSKU=@p0", sku);
+                Till.Click(Till.Open<OptionsAllTills>(form1, "optionsAllTillsToolStripMenuItem_Click"), "button_UpdatePricesOnShopify_Click");
+                Assert.Equal(12.25m, Price(variant));
+            }, DialogResult.Yes);
+        }
+
+        /// <summary>An order placed online, as the web shop hands it to the stand-in: two of each SKU at 12.50.</summary>
+        static void Order(int number, DateTimeOffset at, params string[] skus)
+        {
+            JObject order = new JObject
+            {
+                ["order_number"] = number, ["created_at"] = at.ToString("yyyy-MM-dd'T'HH:mm:sszzz"), ["note"] = "Gift wrap", ["financial_status"] = "paid", ["total_tax"] = "1.30",
+                ["line_items"] = new JArray(skus.Select(s => new JObject { ["name"] = "Web " + s, ["quantity"] = 2, ["price"] = "12.50", ["sku"] = s, ["vendor"] = "Ann" }))
+            };
+            File.WriteAllText(Path.Combine(Data, "orders", number + ".json"), order.ToString());
+        }
+
+        [Fact] // H3: the period's orders with their lines; a line whose SKU is not in Items is highlighted and reported
+        public void H3_ShopifyOrdersListsThePeriodsOrdersAndReportsAnUnknownSku()
+        {
+            Online((form1, r) =>
+            {
+                string sku = Acct.Unique("W"), unknown = Acct.Unique("X");
+                Till.Item(sku);
+                Order(5001, DateTimeOffset.Now, sku, unknown);
+                Order(5002, DateTimeOffset.Now.AddDays(-3), sku);
+                Shopify_Orders f = Till.Open<Shopify_Orders>(form1, "shopifyOrdersToolStripMenuItem_Click");
+                DataGridView orders = F<DataGridView>(f, "dataGridView_Orders"), lines = F<DataGridView>(f, "dataGridView_SoldItems");
+                Func<DataGridView, IEnumerable<string[]>> shown = g => g.Rows.Cast<DataGridViewRow>()
+                    .Select(x => x.Cells.Cast<DataGridViewCell>().Where(c => c.OwningColumn.Name.StartsWith("dgv_")).Select(c => c.FormattedValue.ToString()).ToArray());
+                Assert.Equal(new[] { "5001", "50.00", "1.30", "51.30", "paid", "Gift wrap" }, shown(orders).Single().Where((c, i) => i != 1));
+                orders.CurrentCell = orders.Rows[0].Cells[0];
+                Assert.Equal(new[] { new[] { "Web " + sku, sku, "2", "12.50", "Ann" }, new[] { "Web " + unknown, unknown, "2", "12.50", "Ann" } }, shown(lines));
+                Assert.Equal(Color.FromArgb(255, 255, 180), lines.Rows[1].DefaultCellStyle.BackColor);
+                Assert.True(r.Saw("Highlighted rows show sales with no SKU matchup."), string.Join(" | ", r.Seen));
+                f.Close();
+                Assert.False(r.Saw("Error!"), string.Join(" | ", r.Seen));
+                Assert.True(f.IsDisposed);
+            });
+        }
+    }
+}
