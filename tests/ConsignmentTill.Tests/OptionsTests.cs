@@ -68,7 +68,7 @@ namespace ConsignmentTill.Tests
             });
         }
 
-        /// <summary>The Options row, this till's localoptions47.xml and the login state are put back after the body.</summary>
+        /// <summary>The Options row (less the running AutoSKU, which items made meanwhile took), this till's localoptions47.xml and the login state are put back after the body.</summary>
         public static void KeepingOptions(Action body)
         {
             DataRow before = Options();
@@ -79,7 +79,7 @@ namespace ConsignmentTill.Tests
             finally
             {
                 File.WriteAllBytes(Form1.localOptionsFile, local);
-                List<DataColumn> cols = before.Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName != "OptionsID").ToList();
+                List<DataColumn> cols = before.Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName != "OptionsID" && c.ColumnName != "AutoSKU").ToList();
                 ProgramFixture.Query("UPDATE Options SET " + string.Join(", ", cols.Select((c, i) => c.ColumnName + "=@p" + i)), cols.Select(c => before[c]).ToArray());
                 Form1.employeeMode = employeeMode;
                 Form1.adminPassWord = admin;
