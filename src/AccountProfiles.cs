@@ -258,8 +258,9 @@ namespace ConsignmentTill
                     //==================================
 
                     // Directly delete the AccountProfileName in the myDT_Profiles datatable
-                    ((DataRowView)listBox_Profiles.SelectedItem).Row.Delete();
-                    ((DataRowView)listBox_Profiles.SelectedItem).Row.AcceptChanges();
+                    DataRow deletedRow = ((DataRowView)listBox_Profiles.SelectedItem).Row;
+                    deletedRow.Delete();
+                    deletedRow.AcceptChanges();
                 }
                 catch (Exception myEx)
                 {

@@ -212,6 +212,10 @@ namespace ConsignmentTill
             textBox_CustomerID.DataBindings.Add("Text", myDT_Consignors, "CustomerID");
             richTextBox_RegularNotes.DataBindings.Add("Text", myDT_Consignors, "RegularNotes");
             richTextBox_AdminNotes.DataBindings.Add("Text", myDT_Consignors, "AdminNotes");
+            // Mono parses every bound box on each validation, closing included. An empty number box
+            // would fail to parse and keep the window open, so "" is stored as NULL.
+            foreach (TextBox box in new TextBox[] { txb_ConsignorNumber, textBox_CustomerID })
+                box.DataBindings["Text"].Parse += (s, ev) => { if (ev.Value.ToString().Trim() == "") ev.Value = DBNull.Value; };
             dataGridView_Consignors.DataSource = myDT_Consignors;
         }
         //----------------------------------------------------------------------
@@ -294,7 +298,8 @@ namespace ConsignmentTill
         //----------------------------------------------------------------------
         private void dataGridView_Consignors_CurrentCellChanged(object sender, EventArgs e)
         {
-            if (dataGridView_Consignors.CurrentRow != null)
+            // Mono raises this while a row is deleted, on a grid row whose list item is already gone.
+            if (dataGridView_Consignors.CurrentRow != null && dataGridView_Consignors.CurrentRow.DataBoundItem != null)
             {
                 // The button caption and the "Auto Generated" label follow whether a real account
                 // or the placeholder is current. The label sits over the number box and is shown
@@ -1658,7 +1663,7 @@ namespace ConsignmentTill
         {
             // Clearing the box stores NULL in the row, because the bound CustomerID column would
             // not take an empty string.
-            if (textBox_CustomerID.Text.Trim() == "")
+            if (textBox_CustomerID.Text.Trim() == "" && dataGridView_Consignors.CurrentRow != null)
                 ((DataRowView)dataGridView_Consignors.CurrentRow.DataBoundItem).Row["CustomerID"] = DBNull.Value;
         }
         //------------------------------------------------------------------------------

@@ -731,7 +731,8 @@ namespace ConsignmentTill
             numericUpDown_LoyaltyPoints.Enabled = false;
             numericUpDown_LoyaltyPoints.BackColor = Color.PaleTurquoise;
 
-            if (dataGridView_Customers.CurrentRow != null)
+            // Mono raises this while a row is deleted, on a grid row whose list item is already gone.
+            if (dataGridView_Customers.CurrentRow != null && dataGridView_Customers.CurrentRow.DataBoundItem != null)
             {
                 if (dataGridView_Customers.CurrentRow.Index > 0) { btn_AddEdit.Text = "Update Customer"; }
                 else

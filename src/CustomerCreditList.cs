@@ -42,7 +42,6 @@ namespace ConsignmentTill
             // CustomerID stays in the table but is never shown.
             dataGridView1.AutoGenerateColumns = false;
             FormatWindowAndGrid();
-            dataGridView1.DataSource = myDT_CustomerCredit;
         }
 
         private void button_Retrieve_Click(object sender, EventArgs e)
@@ -64,6 +63,7 @@ namespace ConsignmentTill
                     myAdapter.SelectCommand = myCommand;
                     myAdapter.Fill(myDT_CustomerCredit);
                 }
+                dataGridView1.DataSource = myDT_CustomerCredit;
             }
             catch (Exception xcp)
             {

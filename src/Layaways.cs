@@ -151,6 +151,7 @@ namespace ConsignmentTill
             RetrieveUnsettledLayaways();
 
             dataGridView_OverdueLayaways.AutoGenerateColumns = false;
+            dataGridView_SettledLayaways.AutoGenerateColumns = false;
 
             dataGridView_LayawayItemsSearch.AutoGenerateColumns = false;
             // The header takes the store's currency sign in place of the designer's $.
@@ -292,7 +293,7 @@ namespace ConsignmentTill
                     // Only layaways with an OrderID above zero are listed as settled. The total
                     // shown comes from the order, not from the layaway lines.
                     SqlCommand myCommand = new SqlCommand("SELECT LayawayID, LayawayStartDate, LayawayDueDate, LastName + ', ' + FirstName AS CustomerName, LayawaySettledDate, " +
-                                                                "Layaways.OrderID, OrderFinalTotal AS Total   " +
+                                                                "Layaways.OrderID, OrderFinalTotal AS Total, Layaways.LayawayNotes   " +
                                                             "FROM " +
                                                                 " Layaways   " +
                                                                 "LEFT JOIN Customers ON Layaways.CustomerID=Customers.CustomerID " +

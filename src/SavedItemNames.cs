@@ -192,8 +192,9 @@ namespace ConsignmentTill
                     dbComm1.Parameters.Add("@SavedItemNameID", SqlDbType.BigInt).Value = listBox_ItemNames.SelectedValue;
                     dbComm1.ExecuteNonQuery();
                 }
-                ((DataRowView)listBox_ItemNames.SelectedItem).Row.Delete();
-                ((DataRowView)listBox_ItemNames.SelectedItem).Row.AcceptChanges();
+                DataRow deletedRow = ((DataRowView)listBox_ItemNames.SelectedItem).Row;
+                deletedRow.Delete();
+                deletedRow.AcceptChanges();
             }
             catch (Exception ex)
             {

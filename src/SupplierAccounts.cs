@@ -214,7 +214,8 @@ namespace ConsignmentTill
         {
             // Switches the Add/Update button and reloads the profile checks for the newly selected
             // row.
-            if (dataGridView_Suppliers.CurrentRow != null)
+            // Mono raises this while a row is deleted, on a grid row whose list item is already gone.
+            if (dataGridView_Suppliers.CurrentRow != null && dataGridView_Suppliers.CurrentRow.DataBoundItem != null)
             {
                 // Index 0 is the placeholder row, so this is add mode.
                 if (dataGridView_Suppliers.CurrentRow.Index > 0)

@@ -39,7 +39,6 @@ namespace ConsignmentTill
             // every DataTable column, and the saved layout string would list those extra columns
             // too.
             dataGridView1.AutoGenerateColumns = false;
-            dataGridView1.DataSource = myDT_Settlements;
 
             // ----------- Consignor/Supplier combo load
 
@@ -169,6 +168,7 @@ namespace ConsignmentTill
                     sda.SelectCommand = myCommand;
                     sda.Fill(myDT_Settlements);
                 }
+                dataGridView1.DataSource = myDT_Settlements;
 
                 if (myDT_Settlements.Rows.Count == 0)
                 {
@@ -254,6 +254,7 @@ namespace ConsignmentTill
                         sda.SelectCommand = myCommand;
                         sda.Fill(myDT_Settlements);
                     }
+                    dataGridView1.DataSource = myDT_Settlements;
 
                     if (myDT_Settlements.Rows.Count == 0)
                     {

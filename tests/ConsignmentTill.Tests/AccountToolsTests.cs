@@ -88,6 +88,7 @@ namespace ConsignmentTill.Tests
             select("Gold" + u);
             using (Dialogs.Answer(DialogResult.Yes)) ProgramFixture.Call(ap, "btn_DeleteProfile_Click", null, EventArgs.Empty);
             Assert.Equal(0, stored("Gold" + u));
+            Assert.DoesNotContain(F<DataTable>(ap, "myDT_Profiles").Rows.Cast<DataRow>(), r => r.RowState == DataRowState.Deleted);
         }
 
         [Fact]

@@ -157,15 +157,15 @@ namespace ConsignmentTill.Tests
 
         static DataGridView Grid(ConsignorAccounts f) { return Acct.Field<DataGridView>(f, "dataGridView_Consignors"); }
 
-        [Fact] // C1
+        [Fact] // C1, with the contract the program's own database setup makes
         public void C1_ListAndSearchConsignors()
         {
-            Acct.Contract(50, 60, "Return Item");
             string last = Acct.Unique("Searchy");
             long id = Acct.Consignor(last);
             Acct.WithForm1((form1, d) =>
             {
                 ConsignorAccounts f = OpenAccounts(form1);
+                Assert.Contains(((DataTable)Acct.Field<ComboBox>(f, "comboBox_Contracts").DataSource).Rows.Cast<DataRow>(), r => r["ContractName"].Equals("Standard"));
                 Assert.Equal(">ADD NEW CONSIGNOR", Acct.Rows(Grid(f)).First()["ConsignorName"]);
                 Assert.Contains(Acct.Rows(Grid(f)), r => r["ConsignorName"].ToString() == last + ", Ann");
                 Acct.Field<ToolStripTextBox>(f, "toolStripTextBox_TextSearch").Text = last.Substring(0, 12);
@@ -206,6 +206,10 @@ namespace ConsignmentTill.Tests
                 Assert.Single(d.Seen, m => Acct.Msg(m, "Add Customer", "Add Consignor as Customer as well?", "Yes No"));
                 Assert.Equal("Bea " + last, Acct.Scalar("SELECT FirstName + ' ' + LastName FROM Customers WHERE CustomerID=@p0", r["CustomerID"]));
                 Assert.Contains(Acct.Rows(Grid(f)), g => g["ConsignorName"].ToString() == last + ", Bea");
+                // The list read again has no current row; closing validates every bound box, the empty number boxes too.
+                f.Close();
+                Assert.True(f.IsDisposed);
+                Assert.False(form1.IsDisposed);
             }, DialogResult.Yes));
             ProgramFixture.Query("UPDATE ConsignorsSuppliers SET Active=0 WHERE LastName=@p0", last);
         }
@@ -288,24 +292,28 @@ namespace ConsignmentTill.Tests
             });
         }
 
-        [Fact] // C5
+        [Fact] // C5, on the row before the last, which Mono's grid leaves for a row whose list item is gone
         public void C5_DeleteConsignorWithTheirItems()
         {
             Acct.Contract(50, 60, "Return Item");
-            long id = Acct.Consignor(Acct.Unique("Gone"));
-            long item = Acct.Item(id, DateTime.Today);
-            long wish = Acct.Insert("INSERT INTO WishLists(Wish, ConsignorSupplierID) VALUES ('lamp', @p0)", id);
-            Acct.WithForm1((form1, d) =>
+            Acct.WithOnlyTheseActive(false, () =>
             {
-                ConsignorAccounts f = OpenAccounts(form1);
-                Acct.Select(Grid(f), "ConsignorSupplierID", id);
-                Acct.Click(f, "deleteSelectedConsignorToolStripMenuItem_Click");
-                Assert.Null(Acct.Row("ConsignorsSuppliers", "ConsignorSupplierID", id));
-                Assert.Null(Acct.Row("Items", "ItemID", item));
-                Assert.Equal(DBNull.Value, Acct.Row("WishLists", "WishListID", wish)["ConsignorSupplierID"]);
-                Assert.Equal(2, d.Seen.Count);
-                Assert.DoesNotContain(((DataTable)Grid(f).DataSource).Rows.Cast<DataRow>(), r => r["ConsignorSupplierID"].Equals(id));
-            }, DialogResult.OK, DialogResult.Yes);
+                long id = Acct.Consignor(Acct.Unique("Gone")), kept = Acct.Consignor(Acct.Unique("Kept"));
+                long item = Acct.Item(id, DateTime.Today);
+                long wish = Acct.Insert("INSERT INTO WishLists(Wish, ConsignorSupplierID) VALUES ('lamp', @p0)", id);
+                Acct.WithForm1((form1, d) =>
+                {
+                    ConsignorAccounts f = OpenAccounts(form1);
+                    Acct.Select(Grid(f), "ConsignorSupplierID", id);
+                    Acct.Click(f, "deleteSelectedConsignorToolStripMenuItem_Click");
+                    Assert.Null(Acct.Row("ConsignorsSuppliers", "ConsignorSupplierID", id));
+                    Assert.Null(Acct.Row("Items", "ItemID", item));
+                    Assert.Equal(DBNull.Value, Acct.Row("WishLists", "WishListID", wish)["ConsignorSupplierID"]);
+                    Assert.Equal(2, d.Seen.Count);
+                    Assert.DoesNotContain(((DataTable)Grid(f).DataSource).Rows.Cast<DataRow>(), r => r["ConsignorSupplierID"].Equals(id));
+                    Assert.Equal(kept, ((DataRowView)Grid(f).CurrentRow.DataBoundItem)["ConsignorSupplierID"]);
+                }, DialogResult.OK, DialogResult.Yes);
+            });
         }
 
         [Theory] // C5 rule: sales, layaway items and returned/donated items keep the account
@@ -807,7 +815,7 @@ namespace ConsignmentTill.Tests
                 Acct.Field<TextBox>(f, "txb_SettlementSearch").Text = number;
                 Acct.Click(f, "btn_SearchForSettlement_Click");
                 DataGridView grid = Acct.Field<DataGridView>(f, "dataGridView1");
-                Assert.Equal(new object[] { settle }, Acct.Rows(grid).Select(r => r["SettleID"]));
+                Assert.Equal(new object[] { settle }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dgv_SettleID"].Value));
                 grid.Rows[0].Selected = true;
                 Acct.Field<ComboBox>(f, "comboBox_CheckStatus").SelectedItem = "Cashed";
                 Acct.Click(f, "button_UpdateCheckStatus_Click");

@@ -284,7 +284,8 @@ namespace ConsignmentTill.Tests
         public void K4_DeleteCustomer_OnlyWithoutCreditBalanceOrLayaway()
         {
             string u = Cust.U();
-            long owing = Cust.Customer("Owen" + u, "Delete" + u), settled = Cust.Customer("Sam" + u, "Delete" + u), layaway = Cust.Customer("Lay" + u, "Delete" + u);
+            // Listed last ('zz'), the one deleted is the row before the last, which Mono's grid leaves for a row whose list item is gone.
+            long owing = Cust.Customer("Owen" + u, "zzDelete" + u), settled = Cust.Customer("Mo" + u, "zzDelete" + u), layaway = Cust.Customer("Lay" + u, "zzDelete" + u);
             Cust.Credit(owing, 5m);
             Cust.Credit(settled, 20m); Cust.Credit(settled, -20m);
             ProgramFixture.Query("INSERT INTO Layaways (CustomerID, LayawayStartDate) VALUES (@p0, GETDATE())", layaway);
@@ -304,7 +305,7 @@ namespace ConsignmentTill.Tests
             Assert.Equal("Delete Customer: OK", delete(layaway).Last());
             Assert.Equal("Delete Customer: Yes No", delete(settled).Last());
 
-            Assert.Equal(2, ProgramFixture.Query("SELECT CustomerID FROM Customers WHERE LastName=@p0", "Delete" + u).Rows.Count);
+            Assert.Equal(2, ProgramFixture.Query("SELECT CustomerID FROM Customers WHERE LastName=@p0", "zzDelete" + u).Rows.Count);
             Assert.Empty(ProgramFixture.Query("SELECT CustomerID FROM Customers WHERE CustomerID=@p0", settled).Rows);
             Assert.Empty(ProgramFixture.Query("SELECT CustomerID FROM CustomerCredit WHERE CustomerID=@p0", settled).Rows);
             Assert.Empty(ProgramFixture.Query("SELECT CustomerID FROM WishLists WHERE CustomerID=@p0", settled).Rows);
@@ -470,7 +471,7 @@ namespace ConsignmentTill.Tests
             CustomerCreditList list = Acct.Open<CustomerCreditList>(form1, "customerCreditListToolStripMenuItem_Click");
             ProgramFixture.Call(list, "button_Retrieve_Click", null, EventArgs.Empty);
             DataGridView grid = F<DataGridView>(list, "dataGridView1");
-            Assert.Contains("List" + u + ", Ow" + u + " - " + owing, Cust.Column(grid, "CustomerName"));
+            Assert.Contains("List" + u + ", Ow" + u + " - " + owing, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dgv_CustomerName"].Value));
             Assert.Equal(30m, decimal.Parse(Cust.Column(grid, "CustomerCredit").ElementAt(Cust.Column(grid, "CustomerID").ToList().IndexOf(owing.ToString()))));
 
             Cust.Select(grid, "CustomerID", owing);

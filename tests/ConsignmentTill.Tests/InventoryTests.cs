@@ -264,6 +264,7 @@ namespace ConsignmentTill.Tests
                 ListBox list = F<ListBox>(f, "listBox_ItemNames");
                 list.SelectedIndex = Enumerable.Range(0, list.Items.Count).First(i => ((DataRowView)list.Items[i])["SavedItemName"].ToString() == name);
                 Click(f, "btn_DeleteItemName_Click");
+                Assert.DoesNotContain(F<DataTable>(f, "myDT_ItemNames").Rows.Cast<DataRow>(), r => r.RowState == DataRowState.Deleted);
             }
             Assert.Empty(Q("SELECT * FROM SavedItemNames WHERE SavedItemName=@p0", name).Rows);
         }

@@ -336,7 +336,7 @@ namespace ConsignmentTill.Tests
             }
         }
 
-        [Fact] // L15
+        [Fact] // L15, on the unsettled and the settled tab
         public void L15_DoubleClickingALayawayEditsItsNotes()
         {
             long customer = Customer();
@@ -344,16 +344,23 @@ namespace ConsignmentTill.Tests
             using (TillRun s = new TillRun())
             {
                 Layaways f = Manage(s);
-                DataRowView row = Unsettled(f, id);
-                using (TillRun.When<NotesEdit>(n =>
+                Action<string, string> edit = (tab, note) =>
                 {
-                    n.textBox_Notes.Text = "Calls Fridays" + Environment.NewLine + "Pays cash";
-                    ProgramFixture.Call(n, "button_Save_Click", null, EventArgs.Empty);
-                }))
-                    ProgramFixture.Call(f, "dataGridView_UnsettledLayaways_CellMouseDoubleClick", null,
-                        new DataGridViewCellMouseEventArgs(0, Grid(f, "UnsettledLayaways").CurrentRow.Index, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)));
-                Assert.Equal("Calls Fridays" + Environment.NewLine + "Pays cash", ProgramFixture.Query("SELECT LayawayNotes FROM Layaways WHERE LayawayID=@p0", id).Rows[0][0]);
+                    using (TillRun.When<NotesEdit>(n => { n.textBox_Notes.Text = note; ProgramFixture.Call(n, "button_Save_Click", null, EventArgs.Empty); }))
+                        ProgramFixture.Call(f, "dataGridView_" + tab + "_CellMouseDoubleClick", null,
+                            new DataGridViewCellMouseEventArgs(0, Grid(f, tab).CurrentRow.Index, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)));
+                    Assert.Equal(note, ProgramFixture.Query("SELECT LayawayNotes FROM Layaways WHERE LayawayID=@p0", id).Rows[0][0]);
+                };
+                DataRowView row = Unsettled(f, id);
+                edit("UnsettledLayaways", "Calls Fridays" + Environment.NewLine + "Pays cash");
                 Assert.Equal("Calls Fridays", row["NotesFirstLine"]);
+
+                long order = TillRun.Id("INSERT INTO Orders (OrderDate, OrderFinalTotal) VALUES (@p0, 21)", DateTime.Now);
+                ProgramFixture.Query("UPDATE Layaways SET OrderID=@p1, LayawaySettledDate=@p2 WHERE LayawayID=@p0", id, order, DateTime.Today);
+                ProgramFixture.Call(f, "button_RetrieveSettledLayaways_Click", null, EventArgs.Empty);
+                row = TillRun.Select(Grid(f, "SettledLayaways"), "LayawayID", id);
+                edit("SettledLayaways", "Picked up");
+                Assert.Equal("Picked up", row["LayawayNotes"]);
             }
         }
     }

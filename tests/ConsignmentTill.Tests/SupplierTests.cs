@@ -110,19 +110,23 @@ namespace ConsignmentTill.Tests
             });
         }
 
-        [Fact] // P4
+        [Fact] // P4, on the row before the last, which Mono's grid leaves for a row whose list item is gone
         public void P4_DeleteSupplierWithTheirItems()
         {
-            long id = Supplier(Acct.Unique("Deleted "));
-            long item = Acct.Item(id, DateTime.Today);
-            Acct.WithForm1((form1, d) =>
+            Acct.WithOnlyTheseActive(true, () =>
             {
-                SupplierAccounts f = OpenAccounts(form1);
-                Acct.Select(Grid(f), "ConsignorSupplierID", id);
-                Acct.Click(f, "deleteSelectedSupplierToolStripMenuItem_Click");
-                Assert.Null(Acct.Row("ConsignorsSuppliers", "ConsignorSupplierID", id));
-                Assert.Null(Acct.Row("Items", "ItemID", item));
-            }, DialogResult.OK, DialogResult.Yes);
+                long id = Supplier(Acct.Unique("Deleted ")), kept = Supplier(Acct.Unique("Kept "));
+                long item = Acct.Item(id, DateTime.Today);
+                Acct.WithForm1((form1, d) =>
+                {
+                    SupplierAccounts f = OpenAccounts(form1);
+                    Acct.Select(Grid(f), "ConsignorSupplierID", id);
+                    Acct.Click(f, "deleteSelectedSupplierToolStripMenuItem_Click");
+                    Assert.Null(Acct.Row("ConsignorsSuppliers", "ConsignorSupplierID", id));
+                    Assert.Null(Acct.Row("Items", "ItemID", item));
+                    Assert.Equal(kept, ((DataRowView)Grid(f).CurrentRow.DataBoundItem)["ConsignorSupplierID"]);
+                }, DialogResult.OK, DialogResult.Yes);
+            });
         }
 
         [Fact] // P4 rule: a supplier with sales is only deactivated

@@ -586,6 +586,8 @@ INSERT INTO [dbo].[Options] ([CompanyName]) VALUES ('');
 
 INSERT INTO [dbo].[BtnGroups] ([BtnGroupName]) VALUES ('Items');
 
+INSERT INTO [dbo].[Contracts] ([ContractName], [ContractPercentSplit], [ContractDTF], [ContractNSR]) VALUES ('Standard', 50, 90, 'Return Item');
+
 INSERT INTO [dbo].[Documents] ([AccountToolsLetter], [AccountToolsPostcard], [LayContract], [LayDueLetter], [MemMonthlyDueLetter], [MemYearlyDueLetter]) VALUES (
 CAST('{\rtf1\ansi\fs22
 <address-block>\par
