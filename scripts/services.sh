@@ -30,6 +30,14 @@ if ! port_open 8810; then
   wait_port 8810 "Shopify stand-in" || true
 fi
 
+# Card processor stand-in on 8820 (CC_Servers http://127.0.0.1:8820/express|http://127.0.0.1:8820/hosted|http://127.0.0.1:8820/reporting); transactions in data/card.
+if ! port_open 8820; then
+  CARD=stubs/CardProcessor/bin/Release/net10.0/CardProcessor.dll
+  [ -f $CARD ] || dotnet build stubs/CardProcessor/CardProcessor.csproj -c Release -nologo -v:q > "$DATA/log/cardprocessor-build.log"
+  nohup dotnet $CARD "$DATA/card" > "$DATA/log/cardprocessor.log" 2>&1 &
+  wait_port 8820 "Card processor stand-in" || true
+fi
+
 # Mail: the program's EmailServer option names 127.0.0.1; received mail is kept in data/mail (a Maildir).
 if ! port_open 25 && /usr/bin/python3 -c "import aiosmtpd" 2>/dev/null; then
   mkdir -p "$DATA"/mail/{cur,new,tmp}

@@ -205,7 +205,6 @@ namespace ConsignmentTill
                 StreamReader responseReader = new StreamReader(responseStream);
                 // Response from Payment Aggregator - Returns ExpressResponseMessage, TransactionSetupID, Validation Code
                 string results = responseReader.ReadToEnd().Trim();
-                myWebRequest.GetRequestStream().Close();
                 myWebResponse.GetResponseStream().Close();
                 // Check for Success or Failure of the call for TransactionSetupID - Successful = 0
                 string expressResponseCode = "";
@@ -356,7 +355,6 @@ namespace ConsignmentTill
                 StreamReader responseReader = new StreamReader(responseStream);
                 // ExpressResponse Values, gets back all the data from the Hosted Payments Transaction
                 string results = responseReader.ReadToEnd().Trim();             
-                myWebRequest.GetRequestStream().Close();
                 myWebResponse.GetResponseStream().Close();          
                 XmlDocument xmldoc = new XmlDocument();
                 // With no resolver, external resources referenced by the response are not fetched.

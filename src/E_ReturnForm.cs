@@ -110,7 +110,6 @@ namespace ConsignmentTill
 				WebResponse res = req.GetResponse();
 				StreamReader sr = new StreamReader(res.GetResponseStream());
 				string resXML = sr.ReadToEnd().Trim();
-				req.GetRequestStream().Close();
 				res.GetResponseStream().Close();
 
 				timer1.Stop();
@@ -198,7 +197,6 @@ namespace ConsignmentTill
 				WebResponse res = req.GetResponse();
 				StreamReader sr = new StreamReader(res.GetResponseStream());
 				string resXML = sr.ReadToEnd().Trim();
-				req.GetRequestStream().Close();
 				res.GetResponseStream().Close();
 
 				XmlDocument doc = new XmlDocument();

@@ -131,7 +131,6 @@ namespace ConsignmentTill
                 WebResponse webResponse = webRequest.GetResponse();
                 StreamReader submitRead = new StreamReader(webResponse.GetResponseStream());
                 string readStream = submitRead.ReadToEnd().Trim();
-                webRequest.GetRequestStream().Close();
                 webResponse.GetResponseStream().Close();
 
                 string expressResponseCode = "";
@@ -244,7 +243,6 @@ namespace ConsignmentTill
                 WebResponse webResponse = webRequest.GetResponse();
                 StreamReader submitRead = new StreamReader(webResponse.GetResponseStream());
                 string readStream = submitRead.ReadToEnd().Trim();
-                webRequest.GetRequestStream().Close();
                 webResponse.GetResponseStream().Close();
 
                 XmlDocument doc = new XmlDocument();
@@ -513,7 +511,6 @@ namespace ConsignmentTill
                 WebResponse webResponse = webRequest.GetResponse();
                 StreamReader submitRead = new StreamReader(webResponse.GetResponseStream());
                 string readStream = submitRead.ReadToEnd().Trim();
-                webRequest.GetRequestStream().Close();
                 webResponse.GetResponseStream().Close();
 
                 string expressResponseCode = "";

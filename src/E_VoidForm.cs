@@ -117,7 +117,6 @@ namespace ConsignmentTill {
 
                string e_receiveStr = sr.ReadToEnd().Trim();
 
-                myWebRequestPost.GetRequestStream().Close();
                 myWebResponse.GetResponseStream().Close();
                 // Stopped as soon as a reply is read, so the 45-second warning cannot fire while
                 // the reply is parsed or receipts are printed.
@@ -250,7 +249,6 @@ namespace ConsignmentTill {
                 string e_receiveStr = sr.ReadToEnd().Trim();
 
 
-                myWebRequestPost.GetRequestStream().Close();
                 myWebResponse.GetResponseStream().Close();
 
 

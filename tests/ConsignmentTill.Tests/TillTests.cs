@@ -40,7 +40,7 @@ namespace ConsignmentTill.Tests
                 o[c] = false;
             o["Tax1OnAmountOver"] = 0m; o["Tax2OnAmountOver"] = 0m; o["MultiplyLoyaltyPoints"] = 1; o["ReceiptCouponPercent"] = 0;
             o["POSReceiptPrinter"] = o["BackOfficeReceiptPrinter"] = ">Select Printer";
-            Form1.tax1Percent = 0.05m; Form1.tax2Percent = 0.07m; Form1.integratedProcessor = ""; Form1.genericConsignmentFeesActivated = false;
+            Form1.tax1Percent = 0.05m; Form1.tax2Percent = 0.07m; Form1.genericConsignmentFeesActivated = false;
         }
 
         void Tick()
@@ -158,14 +158,14 @@ namespace ConsignmentTill.Tests
         static TillTests() { Environment.SetEnvironmentVariable("PATH", FakeLp.Dir + ":" + Environment.GetEnvironmentVariable("PATH")); }
 
         /// <summary>The raw jobs sent to printer since the test's Printer call.</summary>
-        static string[] Printed(string printer)
+        internal static string[] Printed(string printer)
         {
             if (!Directory.Exists(FakeLp.Jobs)) return new string[0];
             return Directory.GetFiles(FakeLp.Jobs, "*.args").OrderBy(f => f).Where(f => File.ReadAllText(f).Contains("-d " + printer + " "))
                 .Select(f => Encoding.GetEncoding(28591).GetString(File.ReadAllBytes(Path.ChangeExtension(f, ".job")))).ToArray();
         }
 
-        static void Printer(string name)
+        internal static void Printer(string name)
         {
             FakeLp.Clear();
             Form1.myDT_Options.Rows[0]["POSReceiptPrinter"] = name;
@@ -184,7 +184,7 @@ namespace ConsignmentTill.Tests
         static readonly long owner = Consignor();
 
         /// <summary>A consignor's item in stock with its SKU; extra is "Column=@p1, ..." set afterwards.</summary>
-        static string Item(decimal price, string taxable = "T1", int quantity = 5, string extra = null, params object[] args)
+        internal static string Item(decimal price, string taxable = "T1", int quantity = 5, string extra = null, params object[] args)
         {
             string sku = "T" + U();
             ProgramFixture.Query("INSERT INTO Items (ItemSKU, ItemName, ItemPrice, ItemCost, ItemQuantity, ItemTaxable, ItemAddedDate, ConsignorSupplierID, ConsignorSharePercent, IsSupplierItem) " +
@@ -195,7 +195,7 @@ namespace ConsignmentTill.Tests
 
         static int Stock(string sku) { return Convert.ToInt32(ProgramFixture.Query("SELECT ItemQuantity FROM Items WHERE ItemSKU=@p0", sku).Rows[0][0]); }
 
-        static DataRow Order(long id) { return ProgramFixture.Query("SELECT * FROM Orders WHERE OrderID=@p0", id).Rows[0]; }
+        internal static DataRow Order(long id) { return ProgramFixture.Query("SELECT * FROM Orders WHERE OrderID=@p0", id).Rows[0]; }
 
         static DataRow[] Sold(long order) { return ProgramFixture.Query("SELECT * FROM SoldItems WHERE OrderID=@p0 ORDER BY SoldItemID", order).Rows.Cast<DataRow>().ToArray(); }
 
