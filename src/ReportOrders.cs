@@ -1,12 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using System.IO;
-using System.Text;
-using System.Drawing.Imaging;
-using System.Drawing.Printing;
 using System.Linq;
 using Microsoft.Reporting.WinForms;
 
@@ -15,10 +10,6 @@ namespace ConsignmentTill
     public partial class ReportOrders : Form
     {
         public DataTable myDTable;
-
-        int m_currentPageIndex;
-
-        IList<Stream> m_streams;
 
         public ReportOrders()
         {
@@ -46,25 +37,8 @@ namespace ConsignmentTill
                     reportParameterArray[2] = new ReportParameter("CustomPaymentTypeName", Form1.customPaymentTypeName);
                     report.SetParameters(reportParameterArray);
 
-                    string deviceInfo = "<DeviceInfo>" +
-                "<OutputFormat>EMF</OutputFormat>" +
-                "</DeviceInfo>";
-
-                    m_streams = new List<Stream>();
-                    Warning[] warnings;
-
-                    // Rendering to "Image" with EMF output calls CreateStream once per page. The
-                    // list has to be new before rendering so pages from an earlier run are not
-                    // printed again.
-                    report.Render("Image", deviceInfo, CreateStream, out warnings);
-
-                    // The renderer leaves each stream positioned at its end, so it is rewound
-                    // before PrintPage reads it as a Metafile.
-                    foreach (Stream stream in m_streams)
-                        stream.Position = 0;
-
-                    // Passing true sets landscape orientation for the printed pages.
-                    Print(true);
+                    // Printed landscape.
+                    Class_ReportPrinting.Print(report, numericUpDown_NumberOfCopies.Value, true);
                 }
                 catch (Exception ex)
                 {
@@ -205,83 +179,5 @@ namespace ConsignmentTill
                 btn_ViewExport.Text = "Export";
             }
         }
-
-        #region Printing support
-
-        /// <summary>
-        /// The renderer calls this for each page. The streams stay in m_streams and are read back
-        /// by PrintPage.
-        /// </summary>
-        Stream CreateStream(string name, string fileNameExtension, Encoding encoding, string mimeType, bool willSeek)
-        {
-            Stream stream = new MemoryStream();
-            m_streams.Add(stream);
-            return stream;
-        }
-
-        private void PrintPage(object sender, PrintPageEventArgs ev)
-        {
-            // Each stream holds one EMF page, and m_currentPageIndex walks them in the order the
-            // renderer created them.
-            Metafile pageImage = new Metafile(m_streams[m_currentPageIndex]);
-            // The rectangle is moved back by the printer's hard margins so the page image lines up
-            // with the physical edge of the paper instead of the printable area.
-            // A landscape page is the paper turned: Mono's PageBounds stays portrait there.
-            Rectangle adjustedRect = new Rectangle(
-                ev.PageBounds.Left - (int)ev.PageSettings.HardMarginX,
-                ev.PageBounds.Top - (int)ev.PageSettings.HardMarginY,
-                ev.PageSettings.Landscape ? ev.PageSettings.PaperSize.Height : ev.PageBounds.Width,
-                ev.PageSettings.Landscape ? ev.PageSettings.PaperSize.Width : ev.PageBounds.Height);
-
-            // Draw a white background for the report
-            ev.Graphics.FillRectangle(Brushes.White, adjustedRect);
-
-            // Draw the report content
-            ev.Graphics.DrawImage(pageImage, adjustedRect);
-
-            // Prepare for the next page. Make sure we haven't hit the end.
-            m_currentPageIndex++;
-            // Printing stops after the last rendered page. Copies are handled by the printer
-            // settings, not by looping here.
-            ev.HasMorePages = (m_currentPageIndex < m_streams.Count);
-        }
-
-        /// <summary>
-        /// The printer name comes from the ReportPrinter option, not from the system default. The
-        /// copy count comes from the up-down control, which is limited to 1–99, so it fits in
-        /// Int16.
-        /// </summary>
-        private void Print(bool orientation)
-        {
-            if (m_streams == null || m_streams.Count == 0)
-                throw new Exception("Error: no stream to print.");
-            PrintDocument printDoc = new PrintDocument();
-            // The validity check runs before PrinterName is set, so it only checks the default
-            // printer.
-            if (!printDoc.PrinterSettings.IsValid)
-            {
-                throw new Exception("Error: cannot find the default printer.");
-            }
-            else
-            {
-                printDoc.PrintPage += new PrintPageEventHandler(PrintPage);
-                // The index is reset before Print starts raising PrintPage, so each print job
-                // starts again from the first page.
-                m_currentPageIndex = 0;
-
-                //set orientation (landscape or portrait)
-                printDoc.DefaultPageSettings.Landscape = orientation;
-
-                //select printer
-                printDoc.PrinterSettings.PrinterName = Form1.myDT_Options.Rows[0]["ReportPrinter"].ToString();
-
-                //specify number of copies
-                printDoc.PrinterSettings.Copies = Convert.ToInt16(numericUpDown_NumberOfCopies.Value);
-
-                printDoc.Print();
-            }
-        }
-
-        #endregion
     }
 }
