@@ -104,7 +104,8 @@ namespace ConsignmentTill
 
         /// <summary>
         /// The amount comes off the whole order, shared among the discountable lines by their
-        /// subtotals; the last discountable line takes what rounding each line leaves over.
+        /// subtotals; what rounding each line leaves over goes to a discountable line of quantity 1 where
+        /// there is one, else to the last discountable line, whose unit price is then rounded to cents.
         /// </summary>
         private void currencyDiscountOrderToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -113,13 +114,13 @@ namespace ConsignmentTill
             DataRow last = null;
             foreach (DataRow row in myDataTableTill.Rows)
             {
-                if (!Convert.ToBoolean(row["ItemNonDiscountable"])) { discountable += Convert.ToDecimal(row["ItemSubtotal"]); last = row; }
+                if (!Convert.ToBoolean(row["ItemNonDiscountable"])) { discountable += Convert.ToDecimal(row["ItemSubtotal"]); if (last == null || Convert.ToInt32(last["ItemQuantitySold"]) != 1) last = row; }
             }
             if (amount <= 0 || discountable <= 0) return;
 
             decimal orderSubtotal = subtotal - Math.Min(amount, discountable);
             DiscountTillRows(AllTillRows(), Math.Min(amount / discountable, 1M) * 100, true);
-            last["ItemPrice"] = Convert.ToDecimal(last["ItemPrice"]) + (orderSubtotal - subtotal) / Convert.ToInt32(last["ItemQuantitySold"]);
+            last["ItemPrice"] = Math.Round(Convert.ToDecimal(last["ItemPrice"]) + (orderSubtotal - subtotal) / Convert.ToInt32(last["ItemQuantitySold"]), 2, MidpointRounding.AwayFromZero);
             calculateOrderTotals();
         }
 

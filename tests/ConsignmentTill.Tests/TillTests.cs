@@ -316,19 +316,22 @@ namespace ConsignmentTill.Tests
             }
         }
 
-        [Fact] // T5
+        [Fact] // T5; the order discount's rounding keeps every unit price in cents (last line quantity 3)
         public void T5_CurrencyDiscountOnSelectedNonDiscountedOrderAndSamePrice()
         {
-            string a = Item(10m, ""), b = Item(20m, ""), c = Item(40m, "", 5, "ItemNonDiscountable=1"), d = Item(12.5m, "");
+            string a = Item(14.99m, ""), b = Item(20.97m, ""), c = Item(40m, "", 5, "ItemNonDiscountable=1"), d = Item(8.33m, "");
             using (Sale s = new Sale())
             {
-                s.Scan(a); s.Scan(b); s.Scan(c); s.Scan(d);
+                s.Scan(a); s.Scan(b); s.Scan(c);
+                s.F<NumericUpDown>("numericUpDown_Quantity").Value = 3;
+                s.Scan(d);
                 s.Select(a);
                 s.Value(2).Menu("currencyDiscountSelectedToolStripMenuItem");
                 s.Value(1).Menu("currencyDiscountNonDiscountedToolStripMenuItem");
-                Assert.Equal(new[] { 8m, 19m, 40m, 11.5m }, s.Lines.Select(r => D(r["ItemPrice"])));
+                Assert.Equal(new[] { 12.99m, 19.97m, 40m, 7.33m }, s.Lines.Select(r => D(r["ItemPrice"])));
                 s.Value(10).Menu("currencyDiscountOrderToolStripMenuItem");
-                Assert.Equal("68.50", s.Label("Subtotal"));
+                Assert.Equal(84.95m, s.Lines.Sum(r => D(r["ItemPrice"]) * Convert.ToInt32(r["ItemQuantitySold"])));
+                Assert.All(s.Lines, r => Assert.Equal(Math.Round(D(r["ItemPrice"]), 2), D(r["ItemPrice"])));
                 Assert.Equal(40m, s.Line(c)["ItemPrice"]);
                 s.Select(a, b);
                 s.Value(5).Menu("selectedSamePriceToolStripMenuItem");
