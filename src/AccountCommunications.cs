@@ -1019,11 +1019,12 @@ namespace ConsignmentTill
             // The page graphics origin sits at the printable area, inside the hard margins.
             // Shifting back by those margins lines the image up with the physical page corner, so
             // the report's own margins apply.
+            // A landscape page is the paper turned: Mono's PageBounds stays portrait there.
             Rectangle adjustedRect = new Rectangle(
                 ev.PageBounds.Left - (int)ev.PageSettings.HardMarginX,
                 ev.PageBounds.Top - (int)ev.PageSettings.HardMarginY,
-                ev.PageBounds.Width,
-                ev.PageBounds.Height);
+                ev.PageSettings.Landscape ? ev.PageSettings.PaperSize.Height : ev.PageBounds.Width,
+                ev.PageSettings.Landscape ? ev.PageSettings.PaperSize.Width : ev.PageBounds.Height);
 
             // Draw a white background for the report
             ev.Graphics.FillRectangle(Brushes.White, adjustedRect);

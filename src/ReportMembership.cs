@@ -167,11 +167,12 @@ namespace ConsignmentTill
             Metafile pageImage = new Metafile(m_streams[m_currentPageIndex]);
 
             // Adjust rectangular area with printer margins.
+            // A landscape page is the paper turned: Mono's PageBounds stays portrait there.
             Rectangle adjustedRect = new Rectangle(
                 ev.PageBounds.Left - (int)ev.PageSettings.HardMarginX,
                 ev.PageBounds.Top - (int)ev.PageSettings.HardMarginY,
-                ev.PageBounds.Width,
-                ev.PageBounds.Height);
+                ev.PageSettings.Landscape ? ev.PageSettings.PaperSize.Height : ev.PageBounds.Width,
+                ev.PageSettings.Landscape ? ev.PageSettings.PaperSize.Width : ev.PageBounds.Height);
 
             // Draw a white background for the report
             ev.Graphics.FillRectangle(Brushes.White, adjustedRect);

@@ -142,11 +142,11 @@ namespace ConsignmentTill.Tests
             Assert.Equal("Dear Ben Two" + u + ", you have 42 points at 1 Main St.", printed.Trim());
         }
 
-        // A4: printing the postcard goes to the report printer (CUPS, not run here); its message editor is tested.
+        // A4: the postcard's message is edited, then the postcard printed.
         [Fact]
         public void A4_EditPostcardMessage()
         {
-            AccountCommunications ac = Find();
+            AccountCommunications ac = Find(ids[1]);
             ProgramFixture.Call(ac, "button_EditPostcard_Click", null, EventArgs.Empty);
             AccountToolsPostcard editor = Application.OpenForms.OfType<AccountToolsPostcard>().Single();
             F<TextBox>(editor, "textBox_Message").Text = "Half price week " + u;
@@ -154,6 +154,8 @@ namespace ConsignmentTill.Tests
             Assert.Equal("Half price week " + u, ProgramFixture.Query("SELECT AccountToolsPostcard FROM Documents").Rows[0][0]);
             ProgramFixture.Call(ac, "button_EditPostcard_Click", null, EventArgs.Empty);
             Assert.Equal("Half price week " + u, F<TextBox>(Application.OpenForms.OfType<AccountToolsPostcard>().Single(), "textBox_Message").Text);
+            // Printed landscape, the card spans the sheet: the address right of the middle divider reaches past 60 % across and the divider ends on the sheet.
+            Assert.All(ReportTests.Ink(ReportTests.Printed(() => ProgramFixture.Call(ac, "button_PrintPostcard_Click", null, EventArgs.Empty))), reach => Assert.InRange(reach, 0.6, 1));
         }
 
         [Fact]

@@ -796,6 +796,9 @@ namespace ConsignmentTill.Tests
                 Acct.Click(report, "btn_ViewExport_Click");
                 Assert.Empty(d.Seen);
                 Assert.Equal("42.50", Acct.ReportParameter(report, "SettlePayoutAmount"));
+                // Reprinted landscape, the page spans the turned sheet down to its footer.
+                Acct.Field<ComboBox>(report, "comboBox_SettlementReportType").SelectedItem = "Full Breakdown - Landscape";
+                Assert.All(ReportTests.Ink(ReportTests.Printed(() => Acct.Click(report, "btn_PrintReport_Click"))), reach => Assert.InRange(reach, 0.9, 1));
                 Acct.Click(f, "button_UpdateCheckStatus_Click");
                 UpdateCheckStatus status = Application.OpenForms.OfType<UpdateCheckStatus>().Single();
                 Assert.Equal(new object[] { settle }, Acct.Rows(Acct.Field<DataGridView>(status, "dataGridView1")).Select(r => r["SettleID"]));

@@ -430,7 +430,7 @@ namespace ConsignmentTill.Tests
             Assert.Equal("", Form1.clerkName);
         }
 
-        // K10: printing goes to the report printer (CUPS, not run here); tested up to the report shown on screen.
+        // K10: the review's report is shown, and printed landscape across the turned sheet down to its footer.
         [Fact]
         public void K10_CustomerCreditReview()
         {
@@ -455,6 +455,7 @@ namespace ConsignmentTill.Tests
             Assert.Equal(2, report.myDT_creditAdjustments.Rows.Count);
             ProgramFixture.Call(report, "btn_ViewExport_Click", null, EventArgs.Empty);
             Cust.AssertShown(F<ReportViewer>(report, "reportViewer1"));
+            Assert.All(ReportTests.Ink(ReportTests.Printed(() => ProgramFixture.Call(report, "btn_PrintReport_Click", null, EventArgs.Empty))), reach => Assert.InRange(reach, 0.9, 1));
 
             Cust.Select(grid, "CreditAdjustAmount", -3m);
             ProgramFixture.Call(review, "button_ViewCustomer_Click", null, EventArgs.Empty);

@@ -229,12 +229,29 @@ namespace ConsignmentTill.Tests
         const string Landscape = "%%PageBoundingBox: 0 0 841 595";
 
         /// <summary>The PostScript of the one job that print sent to the printer (kept by the run's CUPS, see tests/run).</summary>
-        static string Printed(Action print)
+        internal static string Printed(Action print)
         {
             DirectoryInfo spool = new DirectoryInfo(Path.GetDirectoryName(Environment.GetEnvironmentVariable("CUPS_SERVER")) + "/spool");
             string[] before = spool.GetFiles("d*").Select(f => f.Name).ToArray();
             print();
             return File.ReadAllText(spool.GetFiles("d*").Single(f => !before.Contains(f.Name)).FullName);
+        }
+
+        /// <summary>How far across and how far down a landscape A4 sheet (841 x 595 points, y from the top) the ink
+        /// of the printed PostScript reaches, as fractions of the sheet: the furthest point of a path not drawn in white.</summary>
+        internal static double[] Ink(string ps)
+        {
+            double x = 0, y = 0, n;
+            bool white = false;
+            List<double> numbers = new List<double>();
+            foreach (string t in ps.Substring(ps.IndexOf("%%EndPageSetup")).Split((char[])null, StringSplitOptions.RemoveEmptyEntries))
+            {
+                if (double.TryParse(t, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out n)) { numbers.Add(n); continue; }
+                if (t == "g") white = numbers.Last() == 1;
+                if ((t == "m" || t == "l") && !white) { x = Math.Max(x, numbers[0]); y = Math.Max(y, numbers[1]); }
+                numbers.Clear();
+            }
+            return new[] { x / 841, y / 595 };
         }
 
         [Fact] // rule of R5: a sale paid at the till is in that day's end-of-day report with the till's totals
