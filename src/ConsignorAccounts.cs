@@ -613,9 +613,11 @@ namespace ConsignmentTill
                     }
 
                     // The number is captured before List_Consignors, because the reload moves the
-                    // bindings back to the placeholder row and the text box changes.
+                    // bindings back to the placeholder row and the text box changes. Mono's grid
+                    // has no current row after the reload, so the placeholder is made current.
                     newAccountConsignorNumber = txb_ConsignorNumber.Text.Trim();
                     List_Consignors( 1);
+                    dataGridView_Consignors.CurrentCell = dataGridView_Consignors.Rows[0].Cells[0];
                     if (txb_ConsignorNumber.ReadOnly == true)
                         txb_Consignor_FirstName.Focus();
                     else
@@ -990,6 +992,8 @@ namespace ConsignmentTill
                             dr.AcceptChanges();
 
                             dataGridView_Consignors.Rows[dataGridView_Consignors.CurrentRow.Index].Selected = true;
+                            // Mono leaves the bound boxes on another row than the grid's current one.
+                            BindingContext[myDT_Consignors].Position = dataGridView_Consignors.CurrentRow.Index;
                         }
                     }
                     catch (Exception ex)

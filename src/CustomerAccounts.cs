@@ -707,8 +707,9 @@ namespace ConsignmentTill
                     // once, so the grid drops it without a reload.
                     CRow.Delete(); CRow.AcceptChanges();  // update local table
 
-                    //select current row
+                    //select current row; Mono leaves the bound boxes on another row, so they follow it
                     dataGridView_Customers.Rows[dataGridView_Customers.CurrentRow.Index].Selected = true;
+                    BindingContext[myDT_Customers].Position = dataGridView_Customers.CurrentRow.Index;
                 }
             }
             catch (Exception ex)

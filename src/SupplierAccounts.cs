@@ -434,8 +434,10 @@ namespace ConsignmentTill
 
 
                         // After the removal, the current index points at the neighbouring row,
-                        // which is reselected.
+                        // which is reselected. Mono leaves the bound boxes on another row, so
+                        // they are moved to the grid's current row.
                         dataGridView_Suppliers.Rows[dataGridView_Suppliers.CurrentRow.Index].Selected = true;
+                        BindingContext[myDT_Suppliers].Position = dataGridView_Suppliers.CurrentRow.Index;
                     }
                     catch (Exception ex)
                     {

@@ -206,11 +206,31 @@ namespace ConsignmentTill.Tests
                 Assert.Single(d.Seen, m => Acct.Msg(m, "Add Customer", "Add Consignor as Customer as well?", "Yes No"));
                 Assert.Equal("Bea " + last, Acct.Scalar("SELECT FirstName + ' ' + LastName FROM Customers WHERE CustomerID=@p0", r["CustomerID"]));
                 Assert.Contains(Acct.Rows(Grid(f)), g => g["ConsignorName"].ToString() == last + ", Bea");
-                // The list read again has no current row; closing validates every bound box, the empty number boxes too.
+                // Closing validates every bound box, the placeholder's empty number boxes too.
                 f.Close();
                 Assert.True(f.IsDisposed);
                 Assert.False(form1.IsDisposed);
             }, DialogResult.Yes));
+            ProgramFixture.Query("UPDATE ConsignorsSuppliers SET Active=0 WHERE LastName=@p0", last);
+        }
+
+        [Fact] // C2: after an add the screen is ready for the next, the placeholder row current as when it opens
+        public void C2_AddTwoConsignorsInARow()
+        {
+            string last = Acct.Unique("Twice");
+            Acct.WithOnlyTheseActive(false, () => Acct.WithForm1((form1, d) =>
+            {
+                ConsignorAccounts f = OpenAccounts(form1);
+                foreach (string first in new[] { "Ada", "Bo" })
+                {
+                    Acct.Field<TextBox>(f, "txb_Consignor_FirstName").Text = first;
+                    Acct.Field<TextBox>(f, "txb_Consignor_LastName").Text = last;
+                    Acct.Click(f, "btn_AddUpdate_Click");
+                }
+                Assert.Equal(new object[] { "Ada", "Bo" }, ProgramFixture.Query("SELECT FirstName FROM ConsignorsSuppliers WHERE LastName=@p0 ORDER BY FirstName", last).Rows.Cast<DataRow>().Select(r => r[0]));
+                Assert.Equal(0, Grid(f).CurrentRow.Index);
+                Assert.Equal("", Acct.Field<TextBox>(f, "txb_Consignor_FirstName").Text);
+            }, DialogResult.No, DialogResult.No));
             ProgramFixture.Query("UPDATE ConsignorsSuppliers SET Active=0 WHERE LastName=@p0", last);
         }
 

@@ -129,6 +129,28 @@ namespace ConsignmentTill.Tests
             });
         }
 
+        [Fact] // P4 then P2: after deleting row 2 of 4, Update changes the account the grid highlights and the boxes show
+        public void P4_UpdateAfterADeleteChangesTheAccountShown()
+        {
+            string u = Acct.Unique("");
+            Acct.WithOnlyTheseActive(true, () =>
+            {
+                long[] ids = { Supplier("Acme" + u), Supplier("Best" + u), Supplier("Cozy" + u), Supplier("Delta" + u) };
+                Acct.WithForm1((form1, d) =>
+                {
+                    SupplierAccounts f = OpenAccounts(form1);
+                    Acct.Select(Grid(f), "ConsignorSupplierID", ids[1]);
+                    Acct.Click(f, "deleteSelectedSupplierToolStripMenuItem_Click");
+                    Assert.Equal(ids[2], ((DataRowView)Grid(f).CurrentRow.DataBoundItem)["ConsignorSupplierID"]);
+                    Assert.Equal("Cozy" + u, Acct.Field<TextBox>(f, "txb_Supplier_Company").Text);
+                    Acct.Field<TextBox>(f, "txb_Supplier_Phone").Text = "555-7777";
+                    Acct.Click(f, "btn_AddEdit_Click");
+                    DataRow cozy = Acct.Row("ConsignorsSuppliers", "ConsignorSupplierID", ids[2]), delta = Acct.Row("ConsignorsSuppliers", "ConsignorSupplierID", ids[3]);
+                    Assert.Equal(new object[] { "Cozy" + u, "555-7777", "Delta" + u, DBNull.Value }, new[] { cozy["Company"], cozy["Phone1"], delta["Company"], delta["Phone1"] });
+                }, DialogResult.OK, DialogResult.Yes);
+            });
+        }
+
         [Fact] // P4 rule: a supplier with sales is only deactivated
         public void P4_SupplierWithSalesIsDeactivatedInstead()
         {
