@@ -452,8 +452,10 @@ namespace ConsignmentTill
                         Close();
                     }
 
-                    // Reload so the new customer appears with its database ID and credit total.
+                    // Reload so the new customer appears with its database ID and credit total. Mono's grid
+                    // has no current row after it, so the placeholder is made current.
                     List_Customers(1);
+                    dataGridView_Customers.CurrentCell = dataGridView_Customers.Rows[0].Cells[0];
                 }
                 catch (Exception ex) { MessageBox.Show(ex.Message, "Error!"); }
 

@@ -648,8 +648,9 @@ namespace ConsignmentTill
                     cmd.ExecuteNonQuery();
                 }//end using
 
-                // update data grid view
+                // update data grid view; Mono's grid has no current row after it, so the placeholder is made current
                 List_Suppliers(1);
+                dataGridView_Suppliers.CurrentCell = dataGridView_Suppliers.Rows[0].Cells[0];
             }//end try
             catch (Exception ex)
             {

@@ -234,6 +234,10 @@ namespace ConsignmentTill.Tests
                 using (Dialogs.Answer()) ProgramFixture.Call(ca, "btn_AddEdit_Click", null, EventArgs.Empty);
                 DataTable row = ProgramFixture.Query("SELECT CustomerID, BirthdayMonth, BirthdayDay, Active FROM Customers WHERE LastName=@p0", "Adder" + u);
                 Assert.Equal(new object[] { "March", "14", true }, row.Rows.Cast<DataRow>().Single().ItemArray.Skip(1));
+                // The screen is ready for the next add at once.
+                F<TextBox>(ca, "txb_Customer_FirstName").Text = "Bea" + u;
+                F<TextBox>(ca, "txb_Customer_LastName").Text = "Adder" + u;
+                using (Dialogs.Answer()) ProgramFixture.Call(ca, "btn_AddEdit_Click", null, EventArgs.Empty);
 
                 ca.customerID = Convert.ToInt64(row.Rows[0][0]);
                 ca.SelectCustomer();
@@ -247,8 +251,6 @@ namespace ConsignmentTill.Tests
                 Assert.Equal("555-0202", ProgramFixture.Query("SELECT Phone1 FROM Customers WHERE CustomerID=@p0", ca.customerID).Rows[0][0]);
 
                 // Two customers listed: a third is refused in demo mode.
-                Cust.Customer("Bea" + u, "Adder" + u);
-                ProgramFixture.Call(ca, "viewActiveCustomerToolStripMenuItem_Click", null, EventArgs.Empty);
                 F<DataGridView>(ca, "dataGridView_Customers").CurrentCell = F<DataGridView>(ca, "dataGridView_Customers").Rows[0].Cells[0];
                 F<TextBox>(ca, "txb_Customer_FirstName").Text = "Cal" + u;
                 F<TextBox>(ca, "txb_Customer_LastName").Text = "Adder" + u;

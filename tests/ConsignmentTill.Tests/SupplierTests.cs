@@ -58,6 +58,9 @@ namespace ConsignmentTill.Tests
                 id = Convert.ToInt64(r["ConsignorSupplierID"]);
                 Assert.True(Convert.ToBoolean(r["IsSupplier"]));
                 Assert.Equal("Dee", r["ContactName"]);
+                Acct.Field<TextBox>(f, "txb_Supplier_Company").Text = company + "2"; // the next add, at once
+                Acct.Click(f, "btn_AddEdit_Click");
+                Assert.Single(ProgramFixture.Query("SELECT * FROM ConsignorsSuppliers WHERE Company=@p0", company + "2").Rows);
                 long item = Acct.Item(id, new DateTime(2026, 5, 1));
                 Acct.Select(Grid(f), "ConsignorSupplierID", id);
                 Acct.Field<NumericUpDown>(f, "numericUpDown_DaysToFinalizeItems").Value = 10;
@@ -69,7 +72,7 @@ namespace ConsignmentTill.Tests
                 Assert.Equal(new DateTime(2026, 5, 11), Convert.ToDateTime(Acct.Row("Items", "ItemID", item)["ItemFinalizeDate"]));
                 Assert.Collection(d.Seen, m => Assert.True(Acct.Msg(m, "Days to Finalize", "does not automatically update current inventory", "Yes No")), m => Assert.True(Acct.Msg(m, "Update", "Account Updated.", "OK")));
             }, DialogResult.Yes));
-            ProgramFixture.Query("UPDATE ConsignorsSuppliers SET Active=0 WHERE ConsignorSupplierID=@p0", id);
+            ProgramFixture.Query("UPDATE ConsignorsSuppliers SET Active=0 WHERE Company=@p0 OR Company=@p1", company, company + "2");
         }
 
         [Fact] // P2 rule: demo mode stops at three suppliers
