@@ -78,7 +78,6 @@ namespace ConsignmentTill
             this.dataGridView_Orders.Name = "dataGridView_Orders";
             this.dataGridView_Orders.ReadOnly = true;
             this.dataGridView_Orders.RowHeadersVisible = false;
-            dataGridViewCellStyle1.Padding = new System.Windows.Forms.Padding(0, 0, 50, 0);
             this.dataGridView_Orders.RowsDefaultCellStyle = dataGridViewCellStyle1;
             this.dataGridView_Orders.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView_Orders.Size = new System.Drawing.Size(857, 289);
@@ -280,7 +279,6 @@ namespace ConsignmentTill
             this.dataGridView_SoldItems.Name = "dataGridView_SoldItems";
             this.dataGridView_SoldItems.ReadOnly = true;
             this.dataGridView_SoldItems.RowHeadersVisible = false;
-            dataGridViewCellStyle5.Padding = new System.Windows.Forms.Padding(0, 0, 50, 0);
             this.dataGridView_SoldItems.RowsDefaultCellStyle = dataGridViewCellStyle5;
             this.dataGridView_SoldItems.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView_SoldItems.Size = new System.Drawing.Size(857, 285);

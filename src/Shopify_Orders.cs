@@ -137,6 +137,11 @@ namespace ConsignmentTill
                     myDT_Orders.Rows.Add(newRow);
                 }
 
+                // Mono makes no row of the bound grid current and sizes its columns before the values are in (leaving
+                // out any cell padding), so the first order is made current, showing its lines, and the columns sized here.
+                if (dataGridView_Orders.Rows.Count > 0) dataGridView_Orders.CurrentCell = dataGridView_Orders.Rows[0].Cells[0];
+                dataGridView_Orders.AutoResizeColumns();
+
                 this.Cursor = Cursors.Default;
             }
         }
@@ -233,6 +238,12 @@ namespace ConsignmentTill
                                 // inventory says.
                                 tillDTRow["ItemNonDiscountable"] = false;
                                 tillDTRow["ConsignorSupplierID"] = sqlDataReader["ConsignorSupplierID"];
+                                // As on the till's own rows, so that the sale takes the item from stock.
+                                tillDTRow["OriginalItemID"] = sqlDataReader["ItemID"];
+                                tillDTRow["QuantityNow"] = sqlDataReader["ItemQuantity"];
+                                tillDTRow["OriginalConsignorSharePercent"] = sqlDataReader["ConsignorSharePercent"];
+                                tillDTRow["OriginalConsignorShareCurrency"] = sqlDataReader["ConsignorShareCurrency"];
+                                tillDTRow["OriginalStoreBuyerFeePercent"] = sqlDataReader["StoreBuyerFeePercent"];
 
                                 Form1.myDataTableTill.Rows.Add(tillDTRow);
                             }
@@ -385,8 +396,9 @@ namespace ConsignmentTill
                 }
 
                 // The grid's automatic selection is cleared so that no line looks chosen after a
-                // reload.
+                // reload. The columns are sized to the lines, which Mono doesn't do itself.
                 dataGridView_SoldItems.ClearSelection();
+                dataGridView_SoldItems.AutoResizeColumns();
 
                 if (!allHighlighted_AreReadyToGo)
                 {

@@ -174,24 +174,39 @@ namespace ConsignmentTill.Tests
             File.WriteAllText(Path.Combine(Data, "orders", number + ".json"), order.ToString());
         }
 
-        [Fact] // H3: the period's orders with their lines; a line whose SKU is not in Items is highlighted and reported
-        public void H3_ShopifyOrdersListsThePeriodsOrdersAndReportsAnUnknownSku()
+        [Fact] // H3: the period's orders, the first one's lines shown at once and every value whole; a line whose SKU is not in
+        // Items is highlighted and reported; an order rung up takes its items from stock
+        public void H3_ShopifyOrdersListsThePeriodsOrdersAndRingsOneUp()
         {
             Online((form1, r) =>
             {
-                string sku = Acct.Unique("W"), unknown = Acct.Unique("X");
+                string sku = Acct.Unique("W"), unknown = Acct.Unique("X"), wide = Acct.Unique("WideWebItem");
                 Till.Item(sku);
+                Till.Item(wide, 3);
                 Order(5001, DateTimeOffset.Now, sku, unknown);
-                Order(5002, DateTimeOffset.Now.AddDays(-3), sku);
+                Order(5002, DateTimeOffset.Now.AddDays(-3), wide);
                 Shopify_Orders f = Till.Open<Shopify_Orders>(form1, "shopifyOrdersToolStripMenuItem_Click");
                 DataGridView orders = F<DataGridView>(f, "dataGridView_Orders"), lines = F<DataGridView>(f, "dataGridView_SoldItems");
                 Func<DataGridView, IEnumerable<string[]>> shown = g => g.Rows.Cast<DataGridViewRow>()
                     .Select(x => x.Cells.Cast<DataGridViewCell>().Where(c => c.OwningColumn.Name.StartsWith("dgv_")).Select(c => c.FormattedValue.ToString()).ToArray());
+                // Each value shown fits in its column beside the cell's padding.
+                Action fits = () => Assert.All(new[] { orders, lines }.SelectMany(g => g.Rows.Cast<DataGridViewRow>()).SelectMany(x => x.Cells.OfType<DataGridViewTextBoxCell>()).Where(c => c.Visible),
+                    c => Assert.True(c.OwningColumn.Width >= TextRenderer.MeasureText(c.FormattedValue.ToString(), c.InheritedStyle.Font).Width + c.InheritedStyle.Padding.Horizontal,
+                        c.OwningColumn.Name + " " + c.OwningColumn.Width + ": " + c.FormattedValue));
                 Assert.Equal(new[] { "5001", "50.00", "1.30", "51.30", "paid", "Gift wrap" }, shown(orders).Single().Where((c, i) => i != 1));
-                orders.CurrentCell = orders.Rows[0].Cells[0];
                 Assert.Equal(new[] { new[] { "Web " + sku, sku, "2", "12.50", "Ann" }, new[] { "Web " + unknown, unknown, "2", "12.50", "Ann" } }, shown(lines));
+                fits();
                 Assert.Equal(Color.FromArgb(255, 255, 180), lines.Rows[1].DefaultCellStyle.BackColor);
                 Assert.True(r.Saw("Highlighted rows show sales with no SKU matchup."), string.Join(" | ", r.Seen));
+                // Three days back: the older order comes first, its wider line shown whole; rung up, its item leaves stock.
+                F<DateTimePicker>(f, "dateTimePicker_StartDate").Value = DateTime.Today.AddDays(-3);
+                Till.Click(f, "button_Retrieve_Click");
+                Assert.Equal(new[] { "5002", "5001" }, shown(orders).Select(o => o[0]));
+                Assert.Equal(new[] { new[] { "Web " + wide, wide, "2", "12.50", "Ann" } }, shown(lines));
+                fits();
+                Till.Click(f, "button_CreateOrderInConsignTill_Click");
+                ProgramFixture.Call(form1, "btn_Payment_Click", F<Button>(form1, "btn_CustomPT"), EventArgs.Empty);
+                Assert.Equal(1, Convert.ToInt32(Acct.Scalar("SELECT ItemQuantity FROM Items WHERE ItemSKU=@p0", wide)));
                 f.Close();
                 Assert.False(r.Saw("Error!"), string.Join(" | ", r.Seen));
                 Assert.True(f.IsDisposed);
