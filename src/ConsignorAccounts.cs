@@ -265,6 +265,8 @@ namespace ConsignmentTill
                     da.Fill(myDT_Consignors);
                 }
                 dataGridView_Consignors.AutoGenerateColumns = false;
+                // Mono's grid has no current row once the list is read again, so the placeholder is made current.
+                if (dataGridView_Consignors.Rows.Count > 0) dataGridView_Consignors.CurrentCell = dataGridView_Consignors.Rows[0].Cells[0];
             }
             catch (Exception ex)
             {
@@ -613,11 +615,9 @@ namespace ConsignmentTill
                     }
 
                     // The number is captured before List_Consignors, because the reload moves the
-                    // bindings back to the placeholder row and the text box changes. Mono's grid
-                    // has no current row after the reload, so the placeholder is made current.
+                    // bindings back to the placeholder row and the text box changes.
                     newAccountConsignorNumber = txb_ConsignorNumber.Text.Trim();
                     List_Consignors( 1);
-                    dataGridView_Consignors.CurrentCell = dataGridView_Consignors.Rows[0].Cells[0];
                     if (txb_ConsignorNumber.ReadOnly == true)
                         txb_Consignor_FirstName.Focus();
                     else

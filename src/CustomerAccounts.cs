@@ -322,6 +322,8 @@ namespace ConsignmentTill
                 // Keeps the grid to its one designed column, CustomerName, instead of one column
                 // per table field.
                 dataGridView_Customers.AutoGenerateColumns = false;
+                // Mono's grid has no current row once the list is read again, so the placeholder is made current.
+                if (dataGridView_Customers.Rows.Count > 0) dataGridView_Customers.CurrentCell = dataGridView_Customers.Rows[0].Cells[0];
             }
             catch (Exception ex) { MessageBox.Show(ex.Message, "Error!"); }
             Cursor = Cursors.Default;
@@ -452,10 +454,8 @@ namespace ConsignmentTill
                         Close();
                     }
 
-                    // Reload so the new customer appears with its database ID and credit total. Mono's grid
-                    // has no current row after it, so the placeholder is made current.
+                    // Reload so the new customer appears with its database ID and credit total.
                     List_Customers(1);
-                    dataGridView_Customers.CurrentCell = dataGridView_Customers.Rows[0].Cells[0];
                 }
                 catch (Exception ex) { MessageBox.Show(ex.Message, "Error!"); }
 

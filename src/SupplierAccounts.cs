@@ -200,6 +200,8 @@ namespace ConsignmentTill
                     // Company.
                     sqlDA.Fill(myDT_Suppliers);
                 }//end using
+                // Mono's grid has no current row once the list is read again, so the placeholder is made current.
+                if (dataGridView_Suppliers.Rows.Count > 0) dataGridView_Suppliers.CurrentCell = dataGridView_Suppliers.Rows[0].Cells[0];
             }//end try
             catch (Exception ex)
             {
@@ -648,9 +650,8 @@ namespace ConsignmentTill
                     cmd.ExecuteNonQuery();
                 }//end using
 
-                // update data grid view; Mono's grid has no current row after it, so the placeholder is made current
+                // update data grid view
                 List_Suppliers(1);
-                dataGridView_Suppliers.CurrentCell = dataGridView_Suppliers.Rows[0].Cells[0];
             }//end try
             catch (Exception ex)
             {

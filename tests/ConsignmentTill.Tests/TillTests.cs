@@ -331,6 +331,7 @@ namespace ConsignmentTill.Tests
                 Assert.Equal(new[] { 12.99m, 19.97m, 40m, 7.33m }, s.Lines.Select(r => D(r["ItemPrice"])));
                 s.Value(10).Menu("currencyDiscountOrderToolStripMenuItem");
                 Assert.Equal(84.95m, s.Lines.Sum(r => D(r["ItemPrice"]) * Convert.ToInt32(r["ItemQuantitySold"])));
+                Assert.Equal("84.95", s.Label("Subtotal"));
                 Assert.All(s.Lines, r => Assert.Equal(Math.Round(D(r["ItemPrice"]), 2), D(r["ItemPrice"])));
                 Assert.Equal(40m, s.Line(c)["ItemPrice"]);
                 s.Select(a, b);
