@@ -331,10 +331,20 @@ namespace ConsignmentTill
 
         private void txb_Profile_KeyDown(object sender, KeyEventArgs e)
         {
-            // Key value 13 is Enter, which acts as the New button.
+            // Key value 13 is Enter, which acts as whichever of the New or Update buttons is enabled.
             if (e.KeyValue == 13)
             {
-                btn_NewProfile_Click(this, new EventArgs());
+                if (btn_NewProfile.Enabled)
+                {
+                    btn_NewProfile_Click(this, new EventArgs());
+                }
+                else if (btn_UpdateProfile.Enabled)
+                {
+                    // The focus stays in the box, so the typed name is written to the row here,
+                    // as leaving the box for the Update button would.
+                    txb_Profile.DataBindings["Text"].WriteValue();
+                    btn_UpdateProfile_Click(this, new EventArgs());
+                }
             }
         }
 
