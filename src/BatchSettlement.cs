@@ -579,8 +579,6 @@ namespace ConsignmentTill
                         {
                             // The copy with SettleID and the note set is what the reports and
                             // checks read.
-                            settledAccountDataRows.Add(dr);                     //add to list for use in reports & Checks
-
                             DataRow dataRowToRemove = null;
                             foreach (DataRow dataRow in myDT_SettlementList.Rows)
                             { 
@@ -599,6 +597,8 @@ namespace ConsignmentTill
 
                             myTransaction.Commit();
 
+                            settledAccountDataRows.Add(dr);                     //add to list for use in reports & Checks
+
                             iCnt++;
                         }
                     }
@@ -606,8 +606,8 @@ namespace ConsignmentTill
             }
             catch (Exception ex)
             {
-                // A failure leaves the form right after the rollback and clears the grid, so no
-                // reports or checks print in this run, even for accounts already committed.
+                // A failure rolls back the current account and clears the grid. Reports and checks
+                // still print for accounts already committed in this run.
                 try { myTransaction.Rollback(); }
                 catch (Exception ex2) { MessageBox.Show(ex2.Message, "Rollback Error!"); }
 
@@ -617,7 +617,8 @@ namespace ConsignmentTill
 
                 this.Cursor = Cursors.Default;
 
-                return;
+                if (settledAccountDataRows.Count == 0)
+                    return;
             }
 
             //Report
