@@ -107,7 +107,7 @@ namespace ConsignmentTill
             email.IsBodyHtml = true;
             // Line breaks in the company name become spaces because a mail subject may not contain
             // them.
-            email.Subject = "Receipt from " + Form1.companyName.Replace("\n", " ");
+            email.Subject = "Receipt from " + Form1.companyName.Replace("\r\n", " ").Replace("\r", " ").Replace("\n", " ");
 
 
             // ****************************************************
