@@ -577,6 +577,7 @@ namespace ConsignmentTill
                         cmd1.Parameters.Add("@Profile", SqlDbType.VarChar).Value = (profiles.Length == 0) ? (object)DBNull.Value : profiles;
                         cmd1.Parameters.Add("@ContractID", SqlDbType.BigInt).Value = comboBox_Contracts.SelectedValue;
                         cmd1.ExecuteNonQuery();
+                        ((DataRowView)dataGridView_Consignors.CurrentRow.DataBoundItem).Row["WebPassword"] = autoPass;
                     }
 
                     if (Convert.ToBoolean(Form1.myDT_Options.Rows[0]["PrintConsignorContract"]) == true)
@@ -1534,7 +1535,7 @@ namespace ConsignmentTill
         /// </summary>
         private void comboBox_Contracts_DropDownClosed(object sender, EventArgs e)
         {
-            if (comboBox_Contracts_EventCompleted == false)
+            if (comboBox_Contracts_EventCompleted == false && !Equals(comboBox_Contracts.SelectedValue, ((DataRowView)dataGridView_Consignors.CurrentRow.DataBoundItem).Row["ContractID"]))
             {
                 ContractChangedUpdateFields();
             }
@@ -1543,7 +1544,7 @@ namespace ConsignmentTill
         //----------------------------------------------------------------------
         private void comboBox_Contracts_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            if (comboBox_Contracts_EventCompleted == false)
+            if (comboBox_Contracts_EventCompleted == false && !Equals(comboBox_Contracts.SelectedValue, ((DataRowView)dataGridView_Consignors.CurrentRow.DataBoundItem).Row["ContractID"]))
             {
                 ContractChangedUpdateFields();
             }
