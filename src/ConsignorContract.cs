@@ -279,7 +279,7 @@ namespace ConsignmentTill
         }
         private void findNameTagToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int location = richTextBoxPrintCtrl1.Find("<name>", cursorPosition, RichTextBoxFinds.None);
+            int location = richTextBoxPrintCtrl1.Find("<name>", Math.Min(cursorPosition, richTextBoxPrintCtrl1.TextLength), RichTextBoxFinds.None);
             if (location == -1)
             {
                 MessageBox.Show("Nothing found.    ", "Search", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -301,7 +301,7 @@ namespace ConsignmentTill
         }
         private void findConsignorNumberTagToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int location = richTextBoxPrintCtrl1.Find("<consignor#>", cursorPosition, RichTextBoxFinds.None);
+            int location = richTextBoxPrintCtrl1.Find("<consignor#>", Math.Min(cursorPosition, richTextBoxPrintCtrl1.TextLength), RichTextBoxFinds.None);
             if (location == -1)
             {
                 MessageBox.Show("Nothing found.    ", "Search", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -319,7 +319,7 @@ namespace ConsignmentTill
         }
         private void findAddressLineTagToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int location = richTextBoxPrintCtrl1.Find("<address-line>", cursorPosition, RichTextBoxFinds.None);
+            int location = richTextBoxPrintCtrl1.Find("<address-line>", Math.Min(cursorPosition, richTextBoxPrintCtrl1.TextLength), RichTextBoxFinds.None);
             if (location == -1)
             {
                 MessageBox.Show("Nothing found.    ", "Search", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -337,7 +337,7 @@ namespace ConsignmentTill
         }
         private void findAddressBlockTagToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int location = richTextBoxPrintCtrl1.Find("<address-block>", cursorPosition, RichTextBoxFinds.None);
+            int location = richTextBoxPrintCtrl1.Find("<address-block>", Math.Min(cursorPosition, richTextBoxPrintCtrl1.TextLength), RichTextBoxFinds.None);
             if (location == -1)
             {
                 MessageBox.Show("Nothing found.    ", "Search", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -355,7 +355,7 @@ namespace ConsignmentTill
         }
         private void findPhoneTagToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int location = richTextBoxPrintCtrl1.Find("<phone#>", cursorPosition, RichTextBoxFinds.None);
+            int location = richTextBoxPrintCtrl1.Find("<phone#>", Math.Min(cursorPosition, richTextBoxPrintCtrl1.TextLength), RichTextBoxFinds.None);
             if (location == -1)
             {
                 MessageBox.Show("Nothing found.    ", "Search", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -373,7 +373,7 @@ namespace ConsignmentTill
         }
         private void findCellTagToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int location = richTextBoxPrintCtrl1.Find("<cell#>", cursorPosition, RichTextBoxFinds.None);
+            int location = richTextBoxPrintCtrl1.Find("<cell#>", Math.Min(cursorPosition, richTextBoxPrintCtrl1.TextLength), RichTextBoxFinds.None);
             if (location == -1)
             {
                 MessageBox.Show("Nothing found.    ", "Search", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -391,7 +391,7 @@ namespace ConsignmentTill
         }
         private void findEmailTagToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int location = richTextBoxPrintCtrl1.Find("<email>", cursorPosition, RichTextBoxFinds.None);
+            int location = richTextBoxPrintCtrl1.Find("<email>", Math.Min(cursorPosition, richTextBoxPrintCtrl1.TextLength), RichTextBoxFinds.None);
             if (location == -1)
             {
                 MessageBox.Show("Nothing found.    ", "Search", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -409,7 +409,7 @@ namespace ConsignmentTill
         }
         private void findRegDateTagToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int location = richTextBoxPrintCtrl1.Find("<regdate>", cursorPosition, RichTextBoxFinds.None);
+            int location = richTextBoxPrintCtrl1.Find("<regdate>", Math.Min(cursorPosition, richTextBoxPrintCtrl1.TextLength), RichTextBoxFinds.None);
             if (location == -1)
             {
                 MessageBox.Show("Nothing found.    ", "Search", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -427,7 +427,7 @@ namespace ConsignmentTill
         }
         private void findCommissionPercentTagToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int location = richTextBoxPrintCtrl1.Find("<commission%>", cursorPosition, RichTextBoxFinds.None);
+            int location = richTextBoxPrintCtrl1.Find("<commission%>", Math.Min(cursorPosition, richTextBoxPrintCtrl1.TextLength), RichTextBoxFinds.None);
             if (location == -1)
             {
                 MessageBox.Show("Nothing found.    ", "Search", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -445,7 +445,7 @@ namespace ConsignmentTill
         }
         private void findMonthlyMemFeeTagToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int location = richTextBoxPrintCtrl1.Find("<monthlymemfee>", cursorPosition, RichTextBoxFinds.None);
+            int location = richTextBoxPrintCtrl1.Find("<monthlymemfee>", Math.Min(cursorPosition, richTextBoxPrintCtrl1.TextLength), RichTextBoxFinds.None);
             if (location == -1)
             {
                 MessageBox.Show("Nothing found.    ", "Search", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -463,7 +463,7 @@ namespace ConsignmentTill
         }
         private void findYearlyMemFeeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int location = richTextBoxPrintCtrl1.Find("<yearlymemfee>", cursorPosition, RichTextBoxFinds.None);
+            int location = richTextBoxPrintCtrl1.Find("<yearlymemfee>", Math.Min(cursorPosition, richTextBoxPrintCtrl1.TextLength), RichTextBoxFinds.None);
             if (location == -1)
             {
                 MessageBox.Show("Nothing found.    ", "Search", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -481,7 +481,7 @@ namespace ConsignmentTill
         }
         private void findRegularNotesTagToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int location = richTextBoxPrintCtrl1.Find("<regularnotes>", cursorPosition, RichTextBoxFinds.None);
+            int location = richTextBoxPrintCtrl1.Find("<regularnotes>", Math.Min(cursorPosition, richTextBoxPrintCtrl1.TextLength), RichTextBoxFinds.None);
             if (location == -1)
             {
                 MessageBox.Show("Nothing found.    ", "Search", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -499,7 +499,7 @@ namespace ConsignmentTill
         }
         private void findWebPassTagToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int location = richTextBoxPrintCtrl1.Find("<webpassword>", cursorPosition, RichTextBoxFinds.None);
+            int location = richTextBoxPrintCtrl1.Find("<webpassword>", Math.Min(cursorPosition, richTextBoxPrintCtrl1.TextLength), RichTextBoxFinds.None);
             if (location == -1)
             {
                 MessageBox.Show("Nothing found.    ", "Search", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -517,7 +517,7 @@ namespace ConsignmentTill
         }
         private void findWriteChecksToTagToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int location = richTextBoxPrintCtrl1.Find("<writechecksto>", cursorPosition, RichTextBoxFinds.None);
+            int location = richTextBoxPrintCtrl1.Find("<writechecksto>", Math.Min(cursorPosition, richTextBoxPrintCtrl1.TextLength), RichTextBoxFinds.None);
             if (location == -1)
             {
                 MessageBox.Show("Nothing found.    ", "Search", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -669,7 +669,7 @@ namespace ConsignmentTill
                 if (result == DialogResult.Yes)
                 {
                     saveToolStripMenuItem_Click(this, new EventArgs());
-                    this.Close();
+                    e.Cancel = richTextBoxPrintCtrl1.Modified;
                 }
                 if (result == DialogResult.Cancel)
                     e.Cancel = true;
