@@ -958,9 +958,10 @@ namespace ConsignmentTill
                 string consignorNumber = "";
                 ChangingForm cf = new ChangingForm();
                 cf.formType = "MakeConsignorFromCustomer";
-                // If the wizard is cancelled or leaves its number field read-only, consignorNumber
-                // stays empty and a number is generated below.
+                // If the wizard is cancelled nothing is added. If it leaves its number field
+                // read-only, consignorNumber stays empty and a number is generated below.
                 if (cf.ShowDialog() == DialogResult.OK) { if (!cf.txb_ConsignorNumber.ReadOnly) { consignorNumber = cf.txb_ConsignorNumber.Text.Trim(); } }
+                else { return; }
                 Cursor = Cursors.WaitCursor;
 
                 // Contract terms are copied from the contract chosen in the wizard: ID, split
