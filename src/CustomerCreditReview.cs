@@ -348,11 +348,15 @@ namespace ConsignmentTill
                 {
                     dr["CustomerName"] = dr["FirstName"] + " " + dr["LastName"] + " - " + dr["CustomerID"];
                 }
+                // The all-customers row is blanked so it sorts first and stays at index 0, which
+                // Retrieve reads as all customers. Its label is put back after the sort.
+                myDT_Customers.Rows[0]["CustomerName"] = "";
 
                 DataView dataView = new DataView(myDT_Customers);
                 dataView.Sort = "CustomerName";
                 // The table is replaced by a sorted copy. Later sorts and Retrieve use this copy.
                 myDT_Customers = dataView.ToTable();
+                myDT_Customers.Rows[0]["CustomerName"] = ">All Customers";
                 comboBox_Customers.DisplayMember = "CustomerName";
                 comboBox_Customers.ValueMember = "CustomerID";
                 comboBox_Customers.DataSource = myDT_Customers;
@@ -366,10 +370,12 @@ namespace ConsignmentTill
                 {
                     dr["CustomerName"] = dr["LastName"] + ", " + dr["FirstName"] + " - " + dr["CustomerID"];
                 }
+                myDT_Customers.Rows[0]["CustomerName"] = "";
 
                 DataView dataView = new DataView(myDT_Customers);
                 dataView.Sort = "CustomerName";
                 myDT_Customers = dataView.ToTable();
+                myDT_Customers.Rows[0]["CustomerName"] = ">All Customers";
                 comboBox_Customers.DisplayMember = "CustomerName";
                 comboBox_Customers.ValueMember = "CustomerID";
                 comboBox_Customers.DataSource = myDT_Customers;
@@ -379,6 +385,7 @@ namespace ConsignmentTill
             {
                 foreach (DataRow dr in myDT_Customers.Rows)
                 {
+                    if ((Int64)dr["CustomerID"] == -1) continue;
                     dr["CustomerName"] = dr["CustomerID"] + " - " + dr["LastName"] + ", " + dr["FirstName"];
                 }
 
