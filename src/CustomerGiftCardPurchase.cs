@@ -88,13 +88,12 @@ namespace ConsignmentTill {
             foreach (DataRow myRow in myDT_Customers.Rows) {
                 myRow["CustomerName"] = myRow["FirstName"] + " " + myRow["LastName"] + " - " + myRow["CustomerID"];
             }
-            myDT_Customers.Rows[0]["CustomerName"] = "";
 
             DataView view = new DataView(myDT_Customers);
             view.Sort = "CustomerName";
             myDT_Customers = view.ToTable();
-            myDT_Customers.Rows[0]["CustomerName"] = ">Select Customer";
             comboBox_Customers.DataSource = myDT_Customers;
+            comboBox_Customers.SelectedIndex = -1;
         }
 
         private void lastNameToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -102,26 +101,23 @@ namespace ConsignmentTill {
                 myRow["CustomerName"] = myRow["LastName"] + ", " + myRow["FirstName"] + " - " + myRow["CustomerID"];
             }
 
-            myDT_Customers.Rows[0]["CustomerName"] = "";
-
             DataView view = new DataView(myDT_Customers);
             view.Sort = "CustomerName";
             myDT_Customers = view.ToTable();
-            myDT_Customers.Rows[0]["CustomerName"] = ">Select Customer";
             comboBox_Customers.DataSource = myDT_Customers;
+            comboBox_Customers.SelectedIndex = -1;
         }
 
         private void customerNumberToolStripMenuItem_Click(object sender, EventArgs e) {
             foreach (DataRow myRow in myDT_Customers.Rows) {
                 myRow["CustomerName"] = myRow["CustomerID"] + " - " + myRow["LastName"] + ", " + myRow["FirstName"];
             }
-            myDT_Customers.Rows[0]["CustomerName"] = "";
 
             DataView view = new DataView(myDT_Customers);
             view.Sort = "CustomerID";
             myDT_Customers = view.ToTable();
-            myDT_Customers.Rows[0]["CustomerName"] = ">Select Customer";
             comboBox_Customers.DataSource = myDT_Customers;
+            comboBox_Customers.SelectedIndex = -1;
         }
 
         private void numericUpDown_Validating(Object sender, System.ComponentModel.CancelEventArgs e) {
