@@ -339,12 +339,11 @@ namespace ConsignmentTill
 
             //CHECK TO SEE IF CUSTOMER HAS ENOUGH POINTS FOR LOYALTY VOUCHER
             if (comboBox_LoyaltyPrizes.SelectedIndex != 0 &&
-                Convert.ToInt16(((DataRowView)dataGridView_Customers.CurrentRow.DataBoundItem).Row["LoyaltyPoints"]) <
-                Convert.ToInt16(comboBox_LoyaltyPrizes.SelectedValue))
+                Convert.ToInt32(((DataRowView)dataGridView_Customers.CurrentRow.DataBoundItem).Row["LoyaltyPoints"]) <
+                Convert.ToInt32(comboBox_LoyaltyPrizes.SelectedValue))
             {
                 // The customer is refused only when a real prize (index above 0) needs more points
-                // than the row holds. Both values go through Convert.ToInt16, so a value above
-                // 32767 throws OverflowException.
+                // than the row holds. Both values are compared through Convert.ToInt32.
                 MessageBox.Show("Customer does not have enough loyalty points for selected prize.   ", "Loyalty Points",
                         MessageBoxButtons.OK, MessageBoxIcon.Information);
 
@@ -361,7 +360,7 @@ namespace ConsignmentTill
             // ImportRow copies the row's values into the new table, so Rows[0] is the chosen
             // customer.
             myDT_SelectedCustomer.ImportRow(((DataRowView)dataGridView_Customers.CurrentRow.DataBoundItem).Row);
-            myDT_SelectedCustomer.Rows[0]["LoyaltyPointsToDebit"] = Convert.ToInt16(comboBox_LoyaltyPrizes.SelectedValue);
+            myDT_SelectedCustomer.Rows[0]["LoyaltyPointsToDebit"] = Convert.ToInt32(comboBox_LoyaltyPrizes.SelectedValue);
 
             // The notes pop up only when the flag is set and the notes are not empty.
             if (Convert.ToBoolean(myDT_SelectedCustomer.Rows[0]["ViewRegularNotesAtPOS"]) &&
@@ -445,7 +444,7 @@ namespace ConsignmentTill
 
                 myDT_SelectedCustomer.ImportRow(((DataRowView)dataGridView_Customers.CurrentRow.DataBoundItem).Row);
                 myDT_SelectedCustomer.Rows[0]["LoyaltyPointsToDebit"] =
-                    Convert.ToInt16(comboBox_LoyaltyPrizes.SelectedValue);
+                    Convert.ToInt32(comboBox_LoyaltyPrizes.SelectedValue);
 
                 DialogResult = DialogResult.Yes;
             }
