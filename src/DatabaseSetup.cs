@@ -181,6 +181,11 @@ namespace ConsignmentTill
             }
             else
             {
+                if (e.Cancelled)
+                {
+                    return;
+                }
+
                 //Once download has completed, install it.
                 label_Downloading.Text = "Download Complete.\n\nInstalling MS-SQL Server...";
                 progressBar1.Visible = false;
@@ -292,6 +297,7 @@ namespace ConsignmentTill
 
         private void button_CancelDownload_Click(object sender, EventArgs e)
         {
+            webClient.CancelAsync();
             this.Close();
         }
 
