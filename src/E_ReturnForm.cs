@@ -88,7 +88,7 @@ namespace ConsignmentTill
 				sw.Write("<MarketCode>7</MarketCode>");
 				// Two decimals with group separators removed, e.g. 1234.5 becomes "1,234.50" and
 				// then "1234.50".
-				sw.Write("<TransactionAmount>" + amount.ToString("#,0.00").Replace(",","") + "</TransactionAmount>");
+				sw.Write("<TransactionAmount>" + amount.ToString("#,0.00", System.Globalization.CultureInfo.InvariantCulture).Replace(",","") + "</TransactionAmount>");
 				sw.Write("<TransactionID>" + textBox_TransactionID.Text.Trim() + "</TransactionID>");
 				sw.Write("<ReferenceNumber>" + textBox_OrderNumber.Text.Trim() + "</ReferenceNumber>");
 				// The order number is sent as both the reference and the ticket number.
