@@ -155,7 +155,7 @@ namespace ConsignmentTill
                 requestWriter.Write("<MarketCode>7</MarketCode>");                
                 // Two decimals with no grouping separator. For example, 1234.5 formats as
                 // "1,234.50" and is sent as "1234.50".
-                requestWriter.Write("<TransactionAmount>" + amount.ToString("#,0.00").Replace(",", "") + "</TransactionAmount>");
+                requestWriter.Write("<TransactionAmount>" + amount.ToString("#,0.00", System.Globalization.CultureInfo.InvariantCulture).Replace(",", "") + "</TransactionAmount>");
                 // Force, requires ApprovalNumber
                 requestWriter.Write("<ApprovalNumber>" + System.Security.SecurityElement.Escape(textBox_ApprovalNumber.Text.Trim()) + "</ApprovalNumber>");
                 requestWriter.Write("<ReferenceNumber>" + System.Security.SecurityElement.Escape(textBox_OrderNumber.Text.Trim()) + "</ReferenceNumber>");

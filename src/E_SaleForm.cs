@@ -85,7 +85,7 @@ namespace ConsignmentTill
                 webStreamWrite.Write("</Application>");
                 webStreamWrite.Write("<Transaction>");
                 webStreamWrite.Write("<MarketCode>7</MarketCode>");
-                webStreamWrite.Write("<TransactionAmount>" + this.amount.ToString("#,0.00").Replace(",", "") + "</TransactionAmount>");
+                webStreamWrite.Write("<TransactionAmount>" + this.amount.ToString("#,0.00", System.Globalization.CultureInfo.InvariantCulture).Replace(",", "") + "</TransactionAmount>");
                 webStreamWrite.Write("<ReferenceNumber>" + Form1.orderID.ToString() + "</ReferenceNumber>");
                 webStreamWrite.Write("<TicketNumber>" + Form1.orderID.ToString() + "</TicketNumber>");
                 webStreamWrite.Write("</Transaction>");
