@@ -66,11 +66,9 @@ namespace ConsignmentTill
                 public static string layawayID = null;//the id if there is a layaway open this makes sure only for this layaway and deletes records
 
                 /// <summary>
-                /// Formats zero as currency in the current culture and keeps only the first
-                /// character, so this holds the symbol only where the culture puts a one-character
-                /// symbol first. Otherwise it picks up a digit, a sign or part of a longer symbol.
+                /// The currency symbol of the current culture, whatever its length or position.
                 /// </summary>
-                public static string currencySign = string.Format("{0:C}", 0).Remove(1);//this will be enough until someone asks for an Euro version this should return the currency sign which is currently being used
+                public static string currencySign = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol;//this will be enough until someone asks for an Euro version this should return the currency sign which is currently being used
                 public static string genericConsignmentFees = "";//use this when one is not in the iPaccounts database.
                 public static string consignorName = "";
                 public static string sortConsignorName = "";
