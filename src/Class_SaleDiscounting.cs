@@ -91,7 +91,7 @@ namespace ConsignmentTill
 
                     foreach (var thisDiscount in eachDiscount)
                     {
-                        decimal minimumPrice = Convert.ToDecimal(thisDiscount.Split(',')[0]);
+                        decimal minimumPrice = Convert.ToDecimal(thisDiscount.Split(',')[0], System.Globalization.CultureInfo.InvariantCulture);
 
                         // The last tier whose minimum is at or below the price wins. Tiers must be
                         // stored in ascending minimum order for the highest qualifying tier to
@@ -104,7 +104,7 @@ namespace ConsignmentTill
                         }
                     }
 
-                    Decimal amount = (theDiscountAmount == "") ? 0 : Convert.ToDecimal(theDiscountAmount);
+                    Decimal amount = (theDiscountAmount == "") ? 0 : Convert.ToDecimal(theDiscountAmount, System.Globalization.CultureInfo.InvariantCulture);
                     Int16 percent = ((theDiscountPercent != "") ? Convert.ToInt16(theDiscountPercent) : (Int16)0);
 
                     if (amount > 0 || percent > 0)

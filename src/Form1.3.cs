@@ -248,7 +248,7 @@ namespace ConsignmentTill
                     {
                         // A malformed record, with a non-numeric start or fewer than four fields,
                         // throws here and rolls back the whole sale.
-                        Decimal priceRangeStart = Convert.ToDecimal(str.Split(',')[0]);
+                        Decimal priceRangeStart = Convert.ToDecimal(str.Split(',')[0], System.Globalization.CultureInfo.InvariantCulture);
 
                         if (itemPrice >= priceRangeStart)
                         {
@@ -271,7 +271,7 @@ namespace ConsignmentTill
 
                         if (useCurrencyFee != "")
                         {
-                            consignorShareCurrency = Convert.ToDecimal(useCurrencyFee);
+                            consignorShareCurrency = Convert.ToDecimal(useCurrencyFee, System.Globalization.CultureInfo.InvariantCulture);
                         }
 
                         if (useBuyerFee != "")
@@ -288,7 +288,7 @@ namespace ConsignmentTill
                         }
                         if (consignorShareCurrency == 0M && useCurrencyFee != "")
                         {
-                            consignorShareCurrency = Convert.ToDecimal(useCurrencyFee);
+                            consignorShareCurrency = Convert.ToDecimal(useCurrencyFee, System.Globalization.CultureInfo.InvariantCulture);
                         }
                         if (storeBuyerFeePercent == 0 && useBuyerFee != "")
                         {
@@ -330,7 +330,7 @@ namespace ConsignmentTill
 
                     foreach (string str in currencyBuyersFeeRecords)
                     {
-                        decimal startPriceRange = Convert.ToDecimal(str.Split(',')[0]);
+                        decimal startPriceRange = Convert.ToDecimal(str.Split(',')[0], System.Globalization.CultureInfo.InvariantCulture);
 
                         if (itemPrice > startPriceRange)
                         {
@@ -338,7 +338,7 @@ namespace ConsignmentTill
                         }
                     }
 
-                    decimal buyersFeeDecimal = (buyersFee == "") ? 0M : Convert.ToDecimal(buyersFee);
+                    decimal buyersFeeDecimal = (buyersFee == "") ? 0M : Convert.ToDecimal(buyersFee, System.Globalization.CultureInfo.InvariantCulture);
 
 
                     if (buyersFeeDecimal > 0)

@@ -14,6 +14,7 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Web;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Xml.Serialization;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
@@ -84,54 +85,54 @@ namespace ConsignmentTill
                     {
                         if (loopCount == 1)
                         {
-                            this.numericUpDown_Row1_PriceEqOv.Value = Convert.ToDecimal(consignFeeRow.Split(',')[0]);
+                            this.numericUpDown_Row1_PriceEqOv.Value = Convert.ToDecimal(consignFeeRow.Split(',')[0], CultureInfo.InvariantCulture);
                             this.numericUpDown_Row1_ConsignorPercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[1]);
-                            this.numericUpDown_Row1_ConsignorCurrency.Value = Convert.ToDecimal(consignFeeRow.Split(',')[2]);
+                            this.numericUpDown_Row1_ConsignorCurrency.Value = Convert.ToDecimal(consignFeeRow.Split(',')[2], CultureInfo.InvariantCulture);
                             this.numericUpDown_Row1_BuyerFeePercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[3]);
                         }
                         if (loopCount == 2)
                         {
                             this.checkBox_Row2.Checked = true;
 
-                            this.numericUpDown_Row2_PriceEqOv.Value = Convert.ToDecimal(consignFeeRow.Split(',')[0]);
+                            this.numericUpDown_Row2_PriceEqOv.Value = Convert.ToDecimal(consignFeeRow.Split(',')[0], CultureInfo.InvariantCulture);
                             this.numericUpDown_Row2_ConsignorPercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[1]);
-                            this.numericUpDown_Row2_ConsignorCurrency.Value = Convert.ToDecimal(consignFeeRow.Split(',')[2]);
+                            this.numericUpDown_Row2_ConsignorCurrency.Value = Convert.ToDecimal(consignFeeRow.Split(',')[2], CultureInfo.InvariantCulture);
                             this.numericUpDown_Row2_BuyerFeePercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[3]);
                         }
                         if (loopCount == 3)
                         {
                             this.checkBox_Row3.Checked = true;
 
-                            this.numericUpDown_Row3_PriceEqOv.Value = Convert.ToDecimal(consignFeeRow.Split(',')[0]);
+                            this.numericUpDown_Row3_PriceEqOv.Value = Convert.ToDecimal(consignFeeRow.Split(',')[0], CultureInfo.InvariantCulture);
                             this.numericUpDown_Row3_ConsignorPercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[1]);
-                            this.numericUpDown_Row3_ConsignorCurrency.Value = Convert.ToDecimal(consignFeeRow.Split(',')[2]);
+                            this.numericUpDown_Row3_ConsignorCurrency.Value = Convert.ToDecimal(consignFeeRow.Split(',')[2], CultureInfo.InvariantCulture);
                             this.numericUpDown_Row3_BuyerFeePercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[3]);
                         }
                         if (loopCount == 4)
                         {
                             this.checkBox_Row4.Checked = true;
 
-                            this.numericUpDown_Row4_PriceEqOv.Value = Convert.ToDecimal(consignFeeRow.Split(',')[0]);
+                            this.numericUpDown_Row4_PriceEqOv.Value = Convert.ToDecimal(consignFeeRow.Split(',')[0], CultureInfo.InvariantCulture);
                             this.numericUpDown_Row4_ConsignorPercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[1]);
-                            this.numericUpDown_Row4_ConsignorCurrency.Value = Convert.ToDecimal(consignFeeRow.Split(',')[2]);
+                            this.numericUpDown_Row4_ConsignorCurrency.Value = Convert.ToDecimal(consignFeeRow.Split(',')[2], CultureInfo.InvariantCulture);
                             this.numericUpDown_Row4_BuyerFeePercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[3]);
                         }
                         if (loopCount == 5)
                         {
                             this.checkBox_Row5.Checked = true;
 
-                            this.numericUpDown_Row5_PriceEqOv.Value = Convert.ToDecimal(consignFeeRow.Split(',')[0]);
+                            this.numericUpDown_Row5_PriceEqOv.Value = Convert.ToDecimal(consignFeeRow.Split(',')[0], CultureInfo.InvariantCulture);
                             this.numericUpDown_Row5_ConsignorPercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[1]);
-                            this.numericUpDown_Row5_ConsignorCurrency.Value = Convert.ToDecimal(consignFeeRow.Split(',')[2]);
+                            this.numericUpDown_Row5_ConsignorCurrency.Value = Convert.ToDecimal(consignFeeRow.Split(',')[2], CultureInfo.InvariantCulture);
                             this.numericUpDown_Row5_BuyerFeePercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[3]);
                         }
                         if (loopCount == 6)
                         {
                             this.checkBox_Row6.Checked = true;
 
-                            this.numericUpDown_Row6_PriceEqOv.Value = Convert.ToDecimal(consignFeeRow.Split(',')[0]);
+                            this.numericUpDown_Row6_PriceEqOv.Value = Convert.ToDecimal(consignFeeRow.Split(',')[0], CultureInfo.InvariantCulture);
                             this.numericUpDown_Row6_ConsignorPercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[1]);
-                            this.numericUpDown_Row6_ConsignorCurrency.Value = Convert.ToDecimal(consignFeeRow.Split(',')[2]);
+                            this.numericUpDown_Row6_ConsignorCurrency.Value = Convert.ToDecimal(consignFeeRow.Split(',')[2], CultureInfo.InvariantCulture);
                             this.numericUpDown_Row6_BuyerFeePercent.Value = Convert.ToDecimal(consignFeeRow.Split(',')[3]);
                         }
         
@@ -175,7 +176,7 @@ namespace ConsignmentTill
                                     }
                                 }
 
-                                genericConignFeesVar += numericUpDown.Value + ",";
+                                genericConignFeesVar += numericUpDown.Value.ToString(CultureInfo.InvariantCulture) + ",";
 
                             }
                         }

@@ -213,8 +213,8 @@ namespace ConsignmentTill
                 for (int i = 0; i < priceRanges.Length && i < 4; i++)
                 {
                     if (i > 0) { priceChecks[i].Checked = true; }
-                    priceRows[i, 0].Value = Convert.ToDecimal(priceRanges[i].Split(',')[0]);
-                    priceRows[i, 1].Value = Convert.ToDecimal(priceRanges[i].Split(',')[1]);
+                    priceRows[i, 0].Value = Convert.ToDecimal(priceRanges[i].Split(',')[0], System.Globalization.CultureInfo.InvariantCulture);
+                    priceRows[i, 1].Value = Convert.ToDecimal(priceRanges[i].Split(',')[1], System.Globalization.CultureInfo.InvariantCulture);
                     priceRows[i, 2].Value = Convert.ToDecimal(priceRanges[i].Split(',')[2]);
                 }
 
@@ -235,8 +235,8 @@ namespace ConsignmentTill
                 for (int i = 0; i < fees.Length && i < 4; i++)
                 {
                     if (i > 0) { feeChecks[i].Checked = true; }
-                    feeRows[i, 0].Value = Convert.ToDecimal(fees[i].Split(',')[0]);
-                    feeRows[i, 1].Value = Convert.ToDecimal(fees[i].Split(',')[1]);
+                    feeRows[i, 0].Value = Convert.ToDecimal(fees[i].Split(',')[0], System.Globalization.CultureInfo.InvariantCulture);
+                    feeRows[i, 1].Value = Convert.ToDecimal(fees[i].Split(',')[1], System.Globalization.CultureInfo.InvariantCulture);
                 }
 
                 // Remote backup: days are '|'-joined Booleans, Monday first.
@@ -433,7 +433,7 @@ namespace ConsignmentTill
             string priceRanges = "";
             for (int i = 0; i < 4 && priceRows[i, 0].Enabled; i++)
             {
-                priceRanges += (i == 0 ? "" : ":") + priceRows[i, 0].Value + "," + priceRows[i, 1].Value + "," + priceRows[i, 2].Value;
+                priceRanges += (i == 0 ? "" : ":") + priceRows[i, 0].Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + priceRows[i, 1].Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + priceRows[i, 2].Value;
             }
             p.AddWithValue("@PriceRangeDiscounts", priceRanges);
 
@@ -451,7 +451,7 @@ namespace ConsignmentTill
             string fees = "";
             for (int i = 0; i < 4 && feeRows[i, 0].Enabled; i++)
             {
-                fees += (i == 0 ? "" : ":") + feeRows[i, 0].Value + "," + feeRows[i, 1].Value;
+                fees += (i == 0 ? "" : ":") + feeRows[i, 0].Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + "," + feeRows[i, 1].Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             p.AddWithValue("@CurrencyBuyersFees", fees);
 
