@@ -445,6 +445,7 @@ namespace ConsignmentTill
             wb.setSheetName(0, "Supplier Inventory");
             wb.setSheetName(1, "SupplierID Reference");
             
+            wb.Sheet = 1;
             wb.ImportDataTable(myDT_SuppliersList, true, 0, 0, -1, -1);
             wb.setColWidth(0, 5600);
             wb.setColWidth(1, 14000);                        
@@ -504,13 +505,13 @@ namespace ConsignmentTill
                     if (!String.IsNullOrEmpty(row1[0].ToString()))
                     {
                         // Every insert opens its own connection and commits on its own. If one
-                        // fails, the catch reports it and the names already inserted stay. No
-                        // lookup is made first, so a name already in the table is inserted again.
+                        // fails, the catch reports it and the names already inserted stay. A
+                        // name already in the table is not inserted again.
                         using (SqlConnection connect = new SqlConnection(dbConnectionString))
                         {
                             connect.Open();
 
-                            SqlCommand command = new SqlCommand("INSERT INTO Categories1 (Category1Name) VALUES (@Category1Name)", connect);
+                            SqlCommand command = new SqlCommand("INSERT INTO Categories1 (Category1Name) SELECT @Category1Name WHERE NOT EXISTS (SELECT 1 FROM Categories1 WHERE Category1Name=@Category1Name)", connect);
                             // The name is trimmed, then cut to 30 characters. Example: a
                             // 35-character name keeps its first 30.
                             command.Parameters.Add("@Category1Name", SqlDbType.VarChar).Value = row1[0].ToString().Trim().Length > 30 ? row1[0].ToString().Trim().Remove(30) : row1[0].ToString().Trim();
@@ -527,7 +528,7 @@ namespace ConsignmentTill
                         {
                             connect.Open();
 
-                            SqlCommand command = new SqlCommand("INSERT INTO Categories2 (Category2Name) VALUES (@Category2Name)", connect);
+                            SqlCommand command = new SqlCommand("INSERT INTO Categories2 (Category2Name) SELECT @Category2Name WHERE NOT EXISTS (SELECT 1 FROM Categories2 WHERE Category2Name=@Category2Name)", connect);
                             command.Parameters.Add("@Category2Name", SqlDbType.VarChar).Value = row1[1].ToString().Trim().Length > 30 ? row1[1].ToString().Trim().Remove(30) : row1[1].ToString().Trim();
                             command.ExecuteNonQuery();
                         }
@@ -542,7 +543,7 @@ namespace ConsignmentTill
                         {
                             connect.Open();
 
-                            SqlCommand command = new SqlCommand("INSERT INTO Categories3 (Category3Name) VALUES (@Category3Name)", connect);
+                            SqlCommand command = new SqlCommand("INSERT INTO Categories3 (Category3Name) SELECT @Category3Name WHERE NOT EXISTS (SELECT 1 FROM Categories3 WHERE Category3Name=@Category3Name)", connect);
                             command.Parameters.Add("@Category3Name", SqlDbType.VarChar).Value = row1[2].ToString().Trim().Length > 30 ? row1[2].ToString().Trim().Remove(30) : row1[2].ToString().Trim();
                             command.ExecuteNonQuery();
                         }
@@ -717,6 +718,11 @@ namespace ConsignmentTill
             }
 
             //get everything they need from contractID that was selected in the combobox                
+            if (comboBox_Contracts.SelectedItem == null)
+            {
+                MessageBox.Show("Please select a contract.", "Import Data", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
             DataRow myrow = ((System.Data.DataRowView)comboBox_Contracts.SelectedItem).Row;            
             long contractID = Convert.ToInt64(myrow["ContractID"]);            
             // Convert.ToInt16 throws OverflowException for values outside -32,768 to 32,767.
@@ -1676,9 +1682,9 @@ namespace ConsignmentTill
                             command.Parameters.Add("@DefaultDiscountTimetableID", SqlDbType.BigInt).Value = Form1.myDT_Options.Rows[0]["DefaultDiscountTimetableID"];
 
 
-                            // The consignor number is trimmed and cut to 9 characters for this
-                            // parameter. Example: 1234567890 becomes 123456789.
-                            command.Parameters.Add("@ConsignorNumber", SqlDbType.VarChar).Value = row1["ConsignorNumber (max 10)"].ToString().Trim().Length > 9 ? row1["ConsignorNumber (max 10)"].ToString().Trim().Remove(9) : row1["ConsignorNumber (max 10)"].ToString().Trim();
+                            // The consignor number is trimmed and cut to 10 characters for this
+                            // parameter. Example: 12345678901 becomes 1234567890.
+                            command.Parameters.Add("@ConsignorNumber", SqlDbType.VarChar).Value = row1["ConsignorNumber (max 10)"].ToString().Trim().Length > 10 ? row1["ConsignorNumber (max 10)"].ToString().Trim().Remove(10) : row1["ConsignorNumber (max 10)"].ToString().Trim();
                             #endregion
 
                             command.ExecuteNonQuery();
@@ -2125,7 +2131,7 @@ namespace ConsignmentTill
                         }
                         else
                         {
-                            sku2 = row1["ItemSKU (max 20)"].ToString().Trim().Length > 16 ? row1["ItemSKU (max 20)"].ToString().Trim().Remove(16) : row1["ItemSKU (max 20)"].ToString().Trim(); 
+                            sku2 = row1["ItemSKU (max 20)"].ToString().Trim().Length > 20 ? row1["ItemSKU (max 20)"].ToString().Trim().Remove(20) : row1["ItemSKU (max 20)"].ToString().Trim(); 
                         }                        
 
                         DateTime dt = Convert.ToDateTime(row1["DateIn (yyyy-mm-dd)"]);
