@@ -367,9 +367,9 @@ namespace ConsignmentTill
 
 						Cursor = Cursors.WaitCursor;
 
-						// CurrentRow is used as the selected consignor, since exactly one row is
-						// selected here.
-						DataRow row = ((DataRowView)dataGridView1.CurrentRow.DataBoundItem).Row;
+						// The single selected row is used as the selected consignor, since exactly
+						// one row is selected here.
+						DataRow row = ((DataRowView)dataGridView1.SelectedRows[0].DataBoundItem).Row;
 						//if banked sales profit exists, ask if it should be used
 
 						Decimal bankedSalesProfit = 0;
@@ -454,11 +454,13 @@ namespace ConsignmentTill
 						}
 
 						//see if clerk name is required
-						if (Convert.ToBoolean(Form1.myDT_Options.Rows[0]["ClerkLoginForOrder"]) && Form1.clerkName == "")
+						string orderClerk = Form1.clerkName;
+						if (Convert.ToBoolean(Form1.myDT_Options.Rows[0]["ClerkLoginForOrder"]) && orderClerk == "")
 						{
 								// An empty name (cancelled, unknown code or query error) stops the
 								// charge before anything is written.
-								if (RunClerkLoginForm() == "")
+								orderClerk = RunClerkLoginForm();
+								if (orderClerk == "")
 								{
 										return; //stop function 
 								}
@@ -580,7 +582,7 @@ namespace ConsignmentTill
 												myCommand.Parameters.Add("@OrderConsignorAccount", SqlDbType.Decimal).Value = (membershipFee + membershipTax1 + membershipTax2).ToString("#,0.00");
 												myCommand.Parameters.Add("@OrderCustomerAccount", SqlDbType.Decimal).Value = 0.00m;
 												myCommand.Parameters.Add("@OrderNotes", SqlDbType.VarChar).Value = "Monthly Membership Fee on Consignor Account";
-												myCommand.Parameters.Add("@OrderClerk", SqlDbType.VarChar).Value = Form1.clerkName;
+												myCommand.Parameters.Add("@OrderClerk", SqlDbType.VarChar).Value = orderClerk;
 												myCommand.Parameters.Add("@TillName", SqlDbType.VarChar).Value = Environment.MachineName;
 												myCommand.Parameters.Add("@OnAccountBonusPercent", SqlDbType.Decimal).Value = 0;
 												myCommand.Parameters.Add("@OrderOnAccountConsignorID", SqlDbType.BigInt).Value = row["ConsignorSupplierID"];
