@@ -87,7 +87,7 @@ namespace ConsignmentTill
                     // select aliases in ORDER BY.
                     SqlCommand mycmd = new SqlCommand("SELECT " + Form1.consignorName + " AS ConsignorName, " + 
                         Form1.sortConsignorName + " AS SortConsignorName, ItemSoldDate, ItemSKU, " + 
-                        "ItemTaxable, MembershipConsignorID, MembershipYearMonth, OrderID," +
+                        "ItemTaxable, MembershipConsignorID, MembershipYearMonth, OrderID, SoldItemID," +
                         " (ItemQuantitySold * ItemPrice) AS PaymentAmount" +
                         "   FROM SoldItems, ConsignorsSuppliers " + 
                         "    WHERE    SoldItems.MembershipConsignorID=ConsignorsSuppliers.ConsignorSupplierID AND MembershipYearMonth=@YearMonth " +
@@ -172,11 +172,11 @@ namespace ConsignmentTill
                 using (SqlConnection mybooksconn = new SqlConnection(Form1.dbConnectionString))
                 {
                     mybooksconn.Open();
-                    // This unlinks every sold-item row for this member and year-month, not only
-                    // the selected order.
-                    SqlCommand mybookscmd = new SqlCommand("UPDATE SoldItems SET MembershipConsignorID=NULL WHERE MembershipYearMonth=@MembershipYearMonth AND MembershipConsignorID=@MembershipConsignorID", mybooksconn);
+                    // This unlinks only the selected payment's sold-item row.
+                    SqlCommand mybookscmd = new SqlCommand("UPDATE SoldItems SET MembershipConsignorID=NULL WHERE MembershipYearMonth=@MembershipYearMonth AND MembershipConsignorID=@MembershipConsignorID AND SoldItemID=@SoldItemID", mybooksconn);
                     mybookscmd.Parameters.Add("@MembershipYearMonth", SqlDbType.Int).Value = myDataRow["MembershipYearMonth"];
                     mybookscmd.Parameters.Add("@MembershipConsignorID", SqlDbType.BigInt).Value = myDataRow["MembershipConsignorID"];
+                    mybookscmd.Parameters.Add("@SoldItemID", SqlDbType.BigInt).Value = myDataRow["SoldItemID"];
                     mybookscmd.ExecuteNonQuery();
                 }
 
