@@ -293,7 +293,7 @@ namespace ConsignmentTill
             {
                 Cursor = Cursors.WaitCursor;
 
-                DataRow dRow = ((DataRowView)dataGridView1.CurrentRow.DataBoundItem).Row;
+                DataRow dRow = ((DataRowView)dataGridView1.SelectedRows[0].DataBoundItem).Row;
 
                 //Find out how much there is in the account
                 decimal consignorSalesProfit = 0;
@@ -364,11 +364,13 @@ namespace ConsignmentTill
             else
             {
                 //Clerk logged in?
+                string orderClerk = Form1.clerkName;
                 if (Convert.ToBoolean(Form1.myDT_Options.Rows[0]["ClerkLoginForOrder"]) && Form1.clerkName == "")
                 {
                     // Cancel, an unknown code or a database error returns an empty string, which
                     // ends the charge before anything is written.
-                    if (RunClerkLoginForm() == "")
+                    orderClerk = RunClerkLoginForm();
+                    if (orderClerk == "")
                         return;
                 }
 
@@ -474,7 +476,7 @@ namespace ConsignmentTill
                             cmd.Parameters.Add("@OrderConsignorAccount", SqlDbType.Decimal).Value = (orderSubtotal + taxAmt1 + taxAmt2).ToString("#,0.00");
                             cmd.Parameters.Add("@OrderCustomerAccount", SqlDbType.Decimal).Value = 0.00m;
                             cmd.Parameters.Add("@OrderNotes", SqlDbType.VarChar).Value = "Yearly Membership Fee on Consignor Account";
-                            cmd.Parameters.Add("@OrderClerk", SqlDbType.VarChar).Value = Form1.clerkName;
+                            cmd.Parameters.Add("@OrderClerk", SqlDbType.VarChar).Value = orderClerk;
                             cmd.Parameters.Add("@TillName", SqlDbType.VarChar).Value = Environment.MachineName;
                             cmd.Parameters.Add("@OnAccountBonusPercent", SqlDbType.Decimal).Value = 0;
                             cmd.Parameters.Add("@OrderOnAccountConsignorID", SqlDbType.BigInt).Value = dRow["ConsignorSupplierID"];
