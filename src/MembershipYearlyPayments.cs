@@ -48,7 +48,7 @@ namespace ConsignmentTill
             {
                 using (SqlConnection sqlConn = new SqlConnection(Form1.dbConnectionString))
                 {
-                    SqlCommand sqlComm = new SqlCommand(@"SELECT " + Form1.consignorName + @" AS ConsignorName, " + Form1.sortConsignorName + @" AS SortConsignorName, ItemSoldDate, ItemSKU, ItemTaxable, MembershipConsignorID, MembershipYear, OrderID, (ItemQuantitySold * ItemPrice) AS PaymentAmount 
+                    SqlCommand sqlComm = new SqlCommand(@"SELECT " + Form1.consignorName + @" AS ConsignorName, " + Form1.sortConsignorName + @" AS SortConsignorName, ItemSoldDate, ItemSKU, ItemTaxable, MembershipConsignorID, MembershipYear, OrderID, SoldItemID, (ItemQuantitySold * ItemPrice) AS PaymentAmount 
                                                           FROM SoldItems, ConsignorsSuppliers 
                                                             WHERE    SoldItems.MembershipConsignorID=ConsignorsSuppliers.ConsignorSupplierID AND MembershipYear=@Year  
                                                             ORDER BY SortConsignorName, ItemSoldDate", sqlConn);
@@ -128,12 +128,13 @@ namespace ConsignmentTill
                     using (SqlConnection sqlConn = new SqlConnection(Form1.dbConnectionString))
                     {
                         sqlConn.Open();
-                        // Clears the link on every SoldItems row with this consignor and year, not
-                        // only the selected one. The '/A.R.' suffix marks those sale rows, and the
-                        // NULL ID drops them out of the join used by Retrieve.
-                        SqlCommand sqlComm = new SqlCommand(@"UPDATE SoldItems SET ItemSKU=ItemSKU + '/A.R.', MembershipConsignorID=NULL WHERE MembershipYear=@MembershipYear AND MembershipConsignorID=@MembershipConsignorID", sqlConn);
+                        // Clears the link on the SoldItems row of the selected payment only. The
+                        // '/A.R.' suffix marks that sale row, and the
+                        // NULL ID drops it out of the join used by Retrieve.
+                        SqlCommand sqlComm = new SqlCommand(@"UPDATE SoldItems SET ItemSKU=ItemSKU + '/A.R.', MembershipConsignorID=NULL WHERE MembershipYear=@MembershipYear AND MembershipConsignorID=@MembershipConsignorID AND SoldItemID=@SoldItemID", sqlConn);
                         sqlComm.Parameters.Add("@MembershipYear", SqlDbType.Int).Value = myDR["MembershipYear"];
                         sqlComm.Parameters.Add("@MembershipConsignorID", SqlDbType.BigInt).Value = myDR["MembershipConsignorID"];
+                        sqlComm.Parameters.Add("@SoldItemID", SqlDbType.BigInt).Value = myDR["SoldItemID"];
                         sqlComm.ExecuteNonQuery();
                     }
 
