@@ -247,8 +247,11 @@ namespace ConsignmentTill
                         // Converting VARCHAR to INT fails on the server as soon as any stored
                         // consignor number holds a non-digit. The exception lands in the catch
                         // below, and the radio button is reset to alphanumeric there.
+                        SqlTransaction tran = conn.BeginTransaction();
                         SqlCommand cmd = new SqlCommand("DROP INDEX IX_ConsignorNumber ON ConsignorsSuppliers;  ALTER TABLE ConsignorsSuppliers ALTER COLUMN ConsignorNumber INT NULL;  CREATE NONCLUSTERED INDEX [IX_ConsignorNumber] ON ConsignorsSuppliers (ConsignorNumber ASC) WITH (PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, SORT_IN_TEMPDB = OFF, DROP_EXISTING = OFF, ONLINE = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON)", conn);
+                        cmd.Transaction = tran;
                         cmd.ExecuteNonQuery();
+                        tran.Commit();
                     }
                     myForm1.GetOptions(false);
                 }

@@ -394,7 +394,7 @@ namespace ConsignmentTill.Tests
             }
             finally
             {
-                // The failed conversion has dropped the index in its batch, as SQL Server leaves it.
+                // The failed conversion is rolled back with its index; the index is dropped here only if it is there.
                 ProgramFixture.Query("DELETE FROM ConsignorsSuppliers WHERE ConsignorSupplierID=@p0", id);
                 try { ProgramFixture.Query("DROP INDEX IX_ConsignorNumber ON ConsignorsSuppliers"); } catch (System.Data.SqlClient.SqlException) { }
                 ProgramFixture.Query("ALTER TABLE ConsignorsSuppliers ALTER COLUMN ConsignorNumber INT NULL; CREATE NONCLUSTERED INDEX [IX_ConsignorNumber] ON ConsignorsSuppliers (ConsignorNumber ASC)");
