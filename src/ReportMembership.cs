@@ -24,6 +24,7 @@ namespace ConsignmentTill
         public DataTable myDT_creditList;
         private int m_currentPageIndex;
         private IList<Stream> m_streams;
+        private bool m_landscape;
 
         private Label label1;
         private Label label2;
@@ -53,6 +54,7 @@ namespace ConsignmentTill
                     LocalReport x = new LocalReport();
                     x.ReportEmbeddedResource = "ConsignmentTill.Reports.CustomerCreditList.rdlc";
                     x.DataSources.Add(new ReportDataSource("CustomerCredit",myDT_creditList));
+                    m_landscape = false;
 
                     //setup the report type
                     String deviceInfo =
@@ -89,6 +91,7 @@ namespace ConsignmentTill
                     LocalReport x = new LocalReport();
                     x.ReportEmbeddedResource = "ConsignmentTill.Reports.CustomerCreditAdjustments.rdlc";
                     x.DataSources.Add(new ReportDataSource("CustomerCredit", myDT_creditAdjustments));
+                    m_landscape = true;
 
                     //setup the report type
                     String deviceInfo =
@@ -135,6 +138,7 @@ namespace ConsignmentTill
             if (myDT_creditList != null)
             {
                 reportViewer1.LocalReport.ReportEmbeddedResource = "ConsignmentTill.Reports.CustomerCreditList.rdlc";
+                reportViewer1.LocalReport.DataSources.Clear();
                 // Both reports bind to the data source name "CustomerCredit". When both tables are
                 // set, the adjustments report below replaces the list as the report shown.
                 reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("CustomerCredit", myDT_creditList));
@@ -142,8 +146,8 @@ namespace ConsignmentTill
             if (myDT_creditAdjustments != null)
             {
                 reportViewer1.LocalReport.ReportEmbeddedResource = "ConsignmentTill.Reports.CustomerCreditAdjustments.rdlc";
-                // Adding to DataSources again on a later click leaves the earlier entry in place
-                // as well.
+                // DataSources is cleared first so that no earlier entry remains in place.
+                reportViewer1.LocalReport.DataSources.Clear();
                 reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("CustomerCredit", myDT_creditAdjustments));
             }
             reportViewer1.RefreshReport();
@@ -202,8 +206,7 @@ namespace ConsignmentTill
                 printDoc.PrintPage += new PrintPageEventHandler(PrintPage);
                 m_currentPageIndex = 0;
                 //setup page orientation
-                if (myDT_creditAdjustments != null) printDoc.DefaultPageSettings.Landscape = true;
-                else printDoc.DefaultPageSettings.Landscape = false;
+                printDoc.DefaultPageSettings.Landscape = m_landscape;
 
                 // This replaces the default printer checked above with the ReportPrinter value
                 // from the first options row.
