@@ -78,9 +78,9 @@ namespace ConsignmentTill
 
             else if (radioButton_FormatB.Checked)
             {
-                // Format B renames and drops columns of myDTable itself, so the table is no longer
-                // usable for Format A afterwards. A second export from the same form would also
-                // fail, because OrderDateString already exists and the removed columns are gone.
+                // Format B renames and drops columns of a copy of myDTable, so the table itself
+                // stays usable for Format A and for a later export from the same form.
+                DataTable myDTable = this.myDTable.Copy();
                 myDTable.Columns.Add("OrderDateString", typeof(string));
 
                 foreach (DataRow row in myDTable.Rows)
@@ -153,7 +153,7 @@ namespace ConsignmentTill
 
                     this.Cursor = Cursors.Default;
                 }
-                // The dialog is disposed after one use, so it cannot be shown again on this form.
+                // The dialog is disposed after each use; a later export shows it again.
                 saveFileDialog1.Dispose();
             }
 
