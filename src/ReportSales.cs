@@ -153,8 +153,8 @@ namespace ConsignmentTill
             {
                 MessageBox.Show(ex.Message.ToString());
             }
-            // If the query throws, the message is shown and the table may have no rows, so reading
-            // Rows[0] in a caller would then throw.
+            // If the query throws, the message is shown and the table may have no rows, so the
+            // callers check Rows.Count before reading Rows[0].
             return dt;
         }
          /// <summary>
@@ -196,7 +196,7 @@ namespace ConsignmentTill
             DataTable dtOrderTotals = OrderTotals_DataTable();
             // The check must come before any report work: OrderTotals_DataTable leaves out the
             // item-count columns when there are no orders, and the parameters below read them.
-            if (Convert.ToInt16(dtOrderTotals.Rows[0]["OrderCount"]) == 0)
+            if (dtOrderTotals.Rows.Count == 0 || Convert.ToInt64(dtOrderTotals.Rows[0]["OrderCount"]) == 0)
             {
                 MessageBox.Show("Sorry, no orders found between selected dates. ", "Sales Report", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.Cursor = Cursors.Default;
@@ -257,7 +257,7 @@ namespace ConsignmentTill
         {
             this.Cursor = Cursors.WaitCursor;
             DataTable dtOrderTotals = OrderTotals_DataTable();
-            if (Convert.ToInt16(dtOrderTotals.Rows[0]["OrderCount"]) == 0)
+            if (dtOrderTotals.Rows.Count == 0 || Convert.ToInt64(dtOrderTotals.Rows[0]["OrderCount"]) == 0)
             {
                 MessageBox.Show("Sorry, no orders found between selected dates. ", "Sales Report", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.Cursor = Cursors.Default;
