@@ -224,11 +224,11 @@ namespace ConsignmentTill
                             else
                             {
                                 // The decrement is done in SQL against the stored value, not the
-                                // grid value. It matches on ItemSKU, so every Items row sharing
-                                // that SKU is reduced by the same amount.
-                                SqlCommand myCommand2 = new SqlCommand("UPDATE Items SET ItemQuantity=ItemQuantity-@QtyToDonate WHERE ItemSKU=@ItemSKU", myConnection);
+                                // grid value. It matches on ItemID, so only this exact row is
+                                // reduced.
+                                SqlCommand myCommand2 = new SqlCommand("UPDATE Items SET ItemQuantity=ItemQuantity-@QtyToDonate WHERE ItemID=@ItemID", myConnection);
                                 myCommand2.Parameters.Add("@QtyToDonate", SqlDbType.Int).Value = qtyToDonate;
-                                myCommand2.Parameters.Add("@ItemSKU", SqlDbType.VarChar).Value = row["ItemSKU"];
+                                myCommand2.Parameters.Add("@ItemID", SqlDbType.BigInt).Value = row["ItemID"];
                                 myCommand2.ExecuteNonQuery();
 
                                 // The grid value comes from the quantity read before the dialog,

@@ -133,9 +133,9 @@ namespace ConsignmentTill
                             else
                             {
                                 // Decrease the quantity available for sale by the amount returned.
-                                System.Data.SqlClient.SqlCommand cmd2 = new System.Data.SqlClient.SqlCommand("UPDATE Items SET ItemQuantity=ItemQuantity-@QtyToDonate WHERE ItemSKU=@ItemSKU", dbConnection);
+                                System.Data.SqlClient.SqlCommand cmd2 = new System.Data.SqlClient.SqlCommand("UPDATE Items SET ItemQuantity=ItemQuantity-@QtyToDonate WHERE ItemID=@ItemID", dbConnection);
                                 cmd2.Parameters.Add("@QtyToDonate", SqlDbType.Int).Value = nNewQty;
-                                cmd2.Parameters.Add("@ItemSKU", SqlDbType.VarChar).Value = dr["ItemSKU"];
+                                cmd2.Parameters.Add("@ItemID", SqlDbType.BigInt).Value = dr["ItemID"];
                                 cmd2.ExecuteNonQuery();
 
                                 // This keeps the grid in step with the database without reloading.
