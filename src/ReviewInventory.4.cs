@@ -122,10 +122,10 @@ namespace ConsignmentTill
                 MessageBox.Show("You must select an item first.  ", "Donate Item", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            // The single-row path uses CurrentRow, matching EditItem.
+            // The single-row path uses the one selected row, which need not be CurrentRow.
             if (dataGridView1.SelectedRows.Count == 1)
             {
-                DataRow row = ((DataRowView)dataGridView1.CurrentRow.DataBoundItem).Row;
+                DataRow row = ((DataRowView)dataGridView1.SelectedRows[0].DataBoundItem).Row;
                 // Convert.ToInt16 throws for quantities above 32767 or below -32768. This line is
                 // outside the try block, so that exception is not caught by this method.
                 int totalQty = Convert.ToInt16(row["ItemQuantity"]);

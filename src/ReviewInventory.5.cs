@@ -23,7 +23,7 @@ namespace ConsignmentTill
             }
             else if (dataGridView1.SelectedRows.Count == 1)
             {
-                DataRow dr = ((DataRowView)dataGridView1.CurrentRow.DataBoundItem).Row;
+                DataRow dr = ((DataRowView)dataGridView1.SelectedRows[0].DataBoundItem).Row;
 
                 // Convert.ToInt16 throws OverflowException for quantities above 32767. That
                 // happens before the try block, so no error box catches it here.

@@ -824,13 +824,13 @@ namespace ConsignmentTill
           
             NotesEdit myNotesEdit = new NotesEdit();
            
-            myNotesEdit.unsoldItemsID = Convert.ToInt64(((DataRowView)dataGridView1.CurrentRow.DataBoundItem).Row["UnsoldItemID"]);
+            myNotesEdit.unsoldItemsID = Convert.ToInt64(((DataRowView)dataGridView1.SelectedRows[0].DataBoundItem).Row["UnsoldItemID"]);
           
             // After the dialog closes, its text is copied into the bound row so the grid shows the
             // note without a reload.
             myNotesEdit.ShowDialog();
             
-            ((DataRowView)dataGridView1.CurrentRow.DataBoundItem).Row["UnsoldItemNote"] = myNotesEdit.textBox_Notes.Text;
+            ((DataRowView)dataGridView1.SelectedRows[0].DataBoundItem).Row["UnsoldItemNote"] = myNotesEdit.textBox_Notes.Text;
 
             myNotesEdit.Dispose();
         }
