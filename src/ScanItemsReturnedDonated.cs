@@ -103,6 +103,7 @@ namespace ConsignmentTill
                 DataRow dr = myDT_Items.NewRow();
 
                 bool itemFound = false;
+                int stockQuantity = 0;
 
                 try
                 {
@@ -143,6 +144,7 @@ namespace ConsignmentTill
                                 // Each list row stands for one unit, so its quantity is 1 and not
                                 // the stock count; Submit also records 1 per row.
                                 dr["ItemQuantity"] = 1;
+                                stockQuantity = Convert.ToInt32(sqlReader["ItemQuantity"]);
                                 dr["ItemReorderPoint"] = sqlReader["ItemReorderPoint"];
                                 dr["ItemReorderDate"] = sqlReader["ItemReorderDate"];
                                 dr["ItemQtyReordered"] = sqlReader["ItemQtyReordered"];
@@ -221,7 +223,7 @@ namespace ConsignmentTill
                     else
                     {
                         Boolean ItemIsSupplierItem = Convert.ToBoolean(dr["IsSupplierItem"]);
-                        int newItemQuantity = Convert.ToInt16(dr["ItemQuantity"]);
+                        int newItemQuantity = stockQuantity;
                         string NSR = dr["ItemNotSoldResult"].ToString();
 
                         // Retail items cannot be routed without a recipient. The dialog appears on
@@ -249,8 +251,8 @@ namespace ConsignmentTill
                         }
 
                         // The stock check runs before the Store Property and routing checks, so it
-                        // wins. With ItemQuantity 1 on the row, the first scan of a SKU passes (1
-                        // - 0 = 1) and any repeat scan is flagged (1 - 1 = 0).
+                        // wins. It compares the stock read from Items with the units of this SKU
+                        // already in the list.
                         if (newItemQuantity < 1 || (newItemQuantity - quantityScanned) < 1)
                         {
                             dataGridView1.Rows[0].DefaultCellStyle.BackColor = Color.Red;
