@@ -177,7 +177,7 @@ namespace ConsignmentTill
                 // The barcode image is written into the source row before the copies are imported,
                 // so every copy carries it. This test reads a button on the first tab, so it also
                 // decides barcode generation when the second tab is selected.
-                if (radioButton_30LabelsPriceNoBarcode.Checked == false)
+                if (radioButton_30LabelsPriceNoBarcode.Checked == false && myDT_SelectedItems.Rows[myCounter_SelectItems].RowState != DataRowState.Deleted)
                 {
                     //Margin must be zero to render to Image Window's Default: 20,10,20,10
                     Padding myPadding = barcodeNETWindows1.BarcodeMargins;
@@ -297,6 +297,8 @@ namespace ConsignmentTill
                 catch (Exception myError)
                 {
                     MessageBox.Show(myError.Message);
+                    this.Cursor = System.Windows.Forms.Cursors.Default;
+                    return;
                 }
             }
             else
@@ -309,6 +311,8 @@ namespace ConsignmentTill
                     "<MarginLeft>" + numericUpDown_80LabelsMarginLeft.Value + "in</MarginLeft>" +
                     "<MarginRight>" + (0.5625M - numericUpDown_80LabelsMarginLeft.Value) + "in</MarginRight>" +
                     "</DeviceInfo>";
+                try
+                {
                 if (radioButton_80LabelsPrice.Checked == true)
                 {
                     LocalReport myReport = new LocalReport();
@@ -334,6 +338,13 @@ namespace ConsignmentTill
                     foreach (Stream stream in m_streams)
                         stream.Position = 0;
                     Print();
+                }
+                }
+                catch (Exception myError)
+                {
+                    MessageBox.Show(myError.Message);
+                    this.Cursor = System.Windows.Forms.Cursors.Default;
+                    return;
                 }
             }
 
