@@ -73,14 +73,14 @@ namespace ConsignmentTill
                         extraInfoWebCatalog = WebUtility.HtmlEncode(item["ItemExtraInfo"].ToString());
                     }
 
-                    // ItemQuantity, ItemWeight and ShowInWebCatalog are inserted unquoted and must
-                    // render as a JSON number or true/false. Price also fills compare_at_price,
-                    // and the SKU also fills barcode.
+                    // ItemQuantity and ItemWeight are written as JSON values (null when empty), and
+                    // ShowInWebCatalog is inserted unquoted and must render as true/false. Price
+                    // also fills compare_at_price, and the SKU also fills barcode.
                     var jsonData = "{\"product\":{" + imageList + "\"title\":" + JsonString(item["ItemName"].ToString().Replace("\"", "&quot;")) + ",\"body_html\":" +
                         JsonString("<strong>" + extraInfoWebCatalog + "</strong>") + ",\"vendor\":" + JsonString(item["Vendor"]) +
                         ",\"variants\":[{\"price\":" + JsonString(item["ItemPrice"]) + ",\"compare_at_price\":" + JsonString(item["ItemPrice"]) +
-                        ",\"inventory_quantity\":" + item["ItemQuantity"].ToString() +
-                        ",\"inventory_management\":\"shopify\",\"sku\":" + JsonString(item["ItemSKU"]) + ",\"barcode\":" + JsonString(item["ItemSKU"]) + ",\"weight\":" + item["ItemWeight"].ToString() + "}]," +
+                        ",\"inventory_quantity\":" + JsonConvert.SerializeObject(item["ItemQuantity"]) +
+                        ",\"inventory_management\":\"shopify\",\"sku\":" + JsonString(item["ItemSKU"]) + ",\"barcode\":" + JsonString(item["ItemSKU"]) + ",\"weight\":" + JsonConvert.SerializeObject(item["ItemWeight"]) + "}]," +
                         "\"product_type\":" + JsonString(item["Category1Name"]) + ",\"published\":" + item["ShowInWebCatalog"].ToString().ToLower() +
                         "}}";
 
@@ -229,8 +229,8 @@ namespace ConsignmentTill
                                JsonString("<strong>" + extraInfoWebCatalog + "</strong>") + ",\"vendor\":" + JsonString(item["Vendor"]) +
                                ",\"variants\":[{\"id\":" + item["ShopifyProductVariantID"].ToString() +
                                ",\"price\":" + JsonString(item["ItemPrice"]) + ",\"compare_at_price\":" + JsonString(item["ItemPrice"]) +
-                               ",\"inventory_quantity\":" + item["ItemQuantity"].ToString() +
-                               ",\"inventory_management\":\"shopify\",\"sku\":" + JsonString(item["ItemSKU"]) + ",\"barcode\":" + JsonString(item["ItemSKU"]) + ",\"weight\":" + item["ItemWeight"].ToString() + "}]," +
+                               ",\"inventory_quantity\":" + JsonConvert.SerializeObject(item["ItemQuantity"]) +
+                               ",\"inventory_management\":\"shopify\",\"sku\":" + JsonString(item["ItemSKU"]) + ",\"barcode\":" + JsonString(item["ItemSKU"]) + ",\"weight\":" + JsonConvert.SerializeObject(item["ItemWeight"]) + "}]," +
                                "\"product_type\":" + JsonString(item["Category1Name"]) + ",\"published\":" + item["ShowInWebCatalog"].ToString().ToLower() +
                                "}}";
                             break;
