@@ -1452,19 +1452,19 @@ namespace ConsignmentTill
                         }
                         break;
                     case 1:
-                        drs = myDT_Consignors.Select("(FirstName Like '" + toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''") + "%') OR (LastName Like '" + toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''") + "%') ");
+                        drs = myDT_Consignors.Select("(FirstName Like '" + toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]") + "%') OR (LastName Like '" + toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]") + "%') ");
                         break;
                     case 2:
-                        drs = myDT_Consignors.Select("Email Like '%" + toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''") + "%'");
+                        drs = myDT_Consignors.Select("Email Like '%" + toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]") + "%'");
                         break;
                     case 3:
-                        drs = myDT_Consignors.Select("(Phone1 Like '%" + toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''") + "%') OR (Phone2 Like '%" + toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''") + "%') ");
+                        drs = myDT_Consignors.Select("(Phone1 Like '%" + toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]") + "%') OR (Phone2 Like '%" + toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]") + "%') ");
                         break;
                     case 4:
-                        drs = myDT_Consignors.Select("Address Like '%" + toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''") + "%'");
+                        drs = myDT_Consignors.Select("Address Like '%" + toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]") + "%'");
                         break;
                     case 5:
-                        drs = myDT_Consignors.Select("RegularNotes Like '%" + toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''") + "%'");
+                        drs = myDT_Consignors.Select("RegularNotes Like '%" + toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]") + "%'");
                         break;
                 }
 

@@ -884,8 +884,8 @@ namespace ConsignmentTill
         private void toolStripButton_Find_Click(object sender, EventArgs e)
         {
             // Single quotes are doubled so the text stays inside the filter's string literals:
-            // O'Brien becomes O''Brien.
-            string srcStr = toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''");
+            // O'Brien becomes O''Brien. [, * and % are bracketed so Like matches them literally.
+            string srcStr = toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]");
             DataRow[] foundRows; // Do not use wildcards in the beginning of the search as massive speed loss on larger databases...
             // Select filters only the rows already loaded, i.e. the active or deactivated list
             // shown, not the database. Names and birthday month match from the start, so 'mar'

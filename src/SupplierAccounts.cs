@@ -828,9 +828,10 @@ namespace ConsignmentTill
         //**********************************************************************************************************
         private void toolStripButton_Find_Click(object sender, EventArgs e)
         {
-            // Quotes are doubled for the DataTable expression literal. The search runs over the
+            // Quotes are doubled for the DataTable expression literal, and [, * and % are bracketed
+            // so Like matches them literally. The search runs over the
             // loaded table, i.e. the current active or hidden view, not the database.
-            string searchText = toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''");
+            string searchText = toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]");
 
             //search
             DataRow[] sDR = myDT_Suppliers.Select("(Company Like '%" + searchText + "%') OR (ContactName Like '%" + searchText + "%') OR (Address Like '%" + searchText + "%') OR (Phone1 Like '%" + searchText + "%') OR (Phone2 Like '%" + searchText + "%') OR (Fax Like '%" + searchText + "%') OR (Email Like '%" + searchText + "%')  OR (RegularNotes Like '%" + searchText + "%')  ");
