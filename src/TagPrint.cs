@@ -443,7 +443,7 @@ namespace ConsignmentTill
                             //if tagging is two-across
                             if (singleTable.Rows.Count == 2)
                             {
-                                rest = "LS" + (y + acrossHeight) + "," + x.ToString() + "," + intLS.ToString() + "," + intY3.ToString() + "," + intX2.ToString() + "\r\n";
+                                rest = "LS" + (y + acrossHeight) + "," + x.ToString() + "," + intLS.ToString() + "," + (intY3 + acrossHeight).ToString() + "," + intX2.ToString() + "\r\n";
                                 commands = commands + rest;
                             }
 
@@ -455,7 +455,7 @@ namespace ConsignmentTill
 
                             if (singleTable.Rows.Count == 2)
                             {
-                                rest = "X" + (y + acrossHeight) + "," + x.ToString() + "," + intLS2.ToString() + "," + intY4.ToString() + "," + intX4.ToString() + "\r\n";
+                                rest = "X" + (y + acrossHeight) + "," + x.ToString() + "," + intLS2.ToString() + "," + (intY4 + acrossHeight).ToString() + "," + intX4.ToString() + "\r\n";
                                 commands = commands + rest;
                             }
 
