@@ -531,6 +531,7 @@ namespace ConsignmentTill
                         ((DataRowView)dataGridView1.CurrentRow.DataBoundItem).Row["Category2Name"] = comboBox_Category2.SelectedIndex == 0 ? "" : comboBox_Category2.Text;
                         ((DataRowView)dataGridView1.CurrentRow.DataBoundItem).Row["Category3Name"] = comboBox_Category3.SelectedIndex == 0 ? "" : comboBox_Category3.Text;
                         ((DataRowView)dataGridView1.CurrentRow.DataBoundItem).Row["ConsignorSupplierName"] = comboBox_ConsignorsSuppliers.SelectedValue == null ? "" : comboBox_ConsignorsSuppliers.Text;
+                        ((DataRowView)dataGridView1.CurrentRow.DataBoundItem).Row["ConsignorSupplierID"] = comboBox_ConsignorsSuppliers.SelectedValue == null ? DBNull.Value : (object)comboBox_ConsignorsSuppliers.SelectedValue;
                         // This block leaves edit mode. If the update throws, none of it runs and
                         // the form stays in edit mode with the grid disabled.
                         txb_LastName.Enabled = true;
@@ -689,6 +690,7 @@ namespace ConsignmentTill
                 {
                     radioButton_ItemName.Checked = true;
                 }
+                textBox_Wish.Text = ((DataRowView)dataGridView1.CurrentRow.DataBoundItem).Row["Wish"].ToString();
             }
         }
         //*** Events ***
