@@ -91,6 +91,18 @@ namespace ConsignmentTill.Tests
             Assert.DoesNotContain(F<DataTable>(ap, "myDT_Profiles").Rows.Cast<DataRow>(), r => r.RowState == DataRowState.Deleted);
         }
 
+        [Fact] // rule of A1: Enter in the name box renames the selected profile
+        public void EnterRenamesTheSelectedProfile()
+        {
+            AccountProfiles ap = Acct.Open<AccountProfiles>(form1, "accountProfilesToolStripMenuItem_Click");
+            ListBox list = F<ListBox>(ap, "listBox_Profiles");
+            list.SelectedIndex = list.Items.Cast<DataRowView>().ToList().FindIndex(r => r["AccountProfileNameLB"].ToString() == "Tag" + u);
+            F<TextBox>(ap, "txb_Profile").Text = "Renamed" + u;
+            ProgramFixture.Call(ap, "txb_Profile_KeyDown", null, new KeyEventArgs(Keys.Enter));
+            Assert.Equal("Renamed" + u, ProgramFixture.Query("SELECT AccountProfileName FROM AccountProfiles WHERE AccountProfileName LIKE @p0", "%" + u).Rows.Cast<DataRow>().Single()[0]);
+            Assert.Equal("Renamed" + u, F<TextBox>(ap, "txb_Profile").Text);
+        }
+
         [Fact]
         public void A2_FindAccountsByWordProfileAndComingBirthday()
         {

@@ -291,6 +291,23 @@ namespace ConsignmentTill.Tests
             }, DialogResult.OK, DialogResult.Yes);
         }
 
+        [Fact] // rule of C3: opening and closing the contract list without a new pick keeps the account's own terms when it is opened again and saved
+        public void ContractListClosedUnchangedKeepsTheOwnShare()
+        {
+            long id = Acct.Consignor(Acct.Unique("Own"));
+            ProgramFixture.Query("UPDATE ConsignorsSuppliers SET ConsignorDefaultSharePercent=70 WHERE ConsignorSupplierID=@p0", id);
+            Acct.WithForm1((form1, d) =>
+            {
+                ConsignorAccounts f = OpenAccounts(form1);
+                Acct.Select(Grid(f), "ConsignorSupplierID", id);
+                Acct.Click(f, "comboBox_Contracts_DropDownClosed");
+                Grid(f).CurrentCell = Grid(f).Rows[0].Cells[0];
+                Acct.Select(Grid(f), "ConsignorSupplierID", id);
+                Acct.Click(f, "btn_AddUpdate_Click");
+                Assert.Equal(70, Convert.ToInt32(Acct.Row("ConsignorsSuppliers", "ConsignorSupplierID", id)["ConsignorDefaultSharePercent"]));
+            });
+        }
+
         [Fact] // C4
         public void C4_DeactivateAndReactivateConsignor()
         {

@@ -335,6 +335,15 @@ namespace ConsignmentTill.Tests
             Assert.NotEqual(DBNull.Value, c["ContractID"]);
         }
 
+        [Fact] // rule of K5: cancelling the wizard adds no consignor
+        public void CancelledConsignorWizardAddsNoConsignor()
+        {
+            string u = Cust.U();
+            CustomerAccounts ca = Accounts(Cust.Customer("Not" + u, "Added" + u));
+            using (Dialogs.Answer(DialogResult.Cancel)) ProgramFixture.Call(ca, "addAsConsignorToolStripMenuItem_Click", null, EventArgs.Empty);
+            Assert.Empty(ProgramFixture.Query("SELECT * FROM ConsignorsSuppliers WHERE LastName=@p0", "Added" + u).Rows);
+        }
+
         // K6: the print button sends the report to the report printer (CUPS, not run here); tested up to the report shown on screen.
         [Fact]
         public void K6_CustomerAccountInfoReport()

@@ -43,6 +43,21 @@ namespace ConsignmentTill.Tests
             });
         }
 
+        [Fact] // rule of P1: the search text is matched as typed, a * or % in it too
+        public void FindSupplierByTextWithAStar()
+        {
+            string company = Acct.Unique("Deals*");
+            long id = Supplier(company);
+            Acct.WithForm1((form1, d) =>
+            {
+                SupplierAccounts f = OpenAccounts(form1);
+                Acct.Field<ToolStripTextBox>(f, "toolStripTextBox_TextSearch").Text = company;
+                Acct.Click(f, "toolStripButton_Find_Click");
+                ComboBox results = Acct.Field<ToolStripComboBox>(f, "toolStripComboBox_SearchResults").ComboBox;
+                Assert.Equal(new object[] { 0L, id }, ((DataTable)results.DataSource).Rows.Cast<DataRow>().Select(r => r["ConsignorSupplierID"]));
+            });
+        }
+
         [Fact] // P2 and its rule: a new Days to Finalize moves the finalize dates of the supplier's items
         public void P2_AddThenEditSupplier()
         {

@@ -216,13 +216,15 @@ namespace ConsignmentTill.Tests
         }
 
         /// <summary>'Log Customer': the customer found by last name in CustomerLogging and double-clicked.</summary>
-        static void LogCustomer(Sale s, long customer)
+        static void LogCustomer(Sale s, long customer, string prize = null)
         {
             string last = ProgramFixture.Query("SELECT LastName FROM Customers WHERE CustomerID=@p0", customer).Rows[0][0].ToString();
             s.On<CustomerLogging>(f =>
             {
                 ProgramFixture.Field<TextBox>(f, "txb_FindCustomer").Text = last;
                 Sale.Do(f, "btn_LastName_Click", null, EventArgs.Empty);
+                ComboBox prizes = ProgramFixture.Field<ComboBox>(f, "comboBox_LoyaltyPrizes");
+                if (prize != null) prizes.SelectedIndex = prizes.Items.Cast<DataRowView>().ToList().FindIndex(r => r["Prize"].ToString().EndsWith(prize));
                 DataGridView g = ProgramFixture.Field<DataGridView>(f, "dataGridView_Customers");
                 g.CurrentCell = g.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                 Sale.Do(f, "dataGridView_Customers_CellMouseDoubleClick", g, new DataGridViewCellMouseEventArgs(0, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
@@ -666,6 +668,23 @@ namespace ConsignmentTill.Tests
                 s.Pay("btn_Cash");
                 Assert.Equal(DBNull.Value, Order(order)["LoyaltyPointsGiven"]);
             }
+        }
+
+        [Fact] // rule of T20: a customer holding more points than a short number takes is logged with a prize chosen
+        public void CustomerWithManyPointsIsLoggedWithAPrize()
+        {
+            string prize = "Mug" + U();
+            ProgramFixture.Query("INSERT INTO LoyaltyPrizes (Prize, Points) VALUES (@p0, 100)", prize);
+            long customer = Customer(null, 40000);
+            try
+            {
+                using (Sale s = new Sale())
+                {
+                    LogCustomer(s, customer, prize);
+                    Assert.Equal(customer, Form1.customerID);
+                }
+            }
+            finally { ProgramFixture.Query("DELETE FROM LoyaltyPrizes WHERE Prize=@p0", prize); }
         }
 
         [Fact] // T21

@@ -79,6 +79,26 @@ namespace ConsignmentTill.Tests
             }
         }
 
+        [Fact] // rule of W1: an SKU wish opened for editing keeps its SKU
+        public void EditedSkuWishKeepsItsSku()
+        {
+            string last = "W" + U();
+            long wish = Wish(Customer(last), "S" + last, true);
+            using (TillRun s = new TillRun(DialogResult.Yes))
+            {
+                WishListBuilder f = TillRun.Open<WishListBuilder>(s.Form, "buildWishListsToolStripMenuItem");
+                ProgramFixture.Field<TextBox>(f, "txb_LastName").Text = last;
+                ProgramFixture.Call(f, "button_Search_Click", null, EventArgs.Empty);
+                DataGridView grid = ProgramFixture.Field<DataGridView>(f, "dataGridView1");
+                TillRun.Select(grid, "WishListID", wish);
+                ProgramFixture.Call(f, "dataGridView_WishList_CellMouseDoubleClick", null, new DataGridViewCellMouseEventArgs(0, grid.CurrentRow.Index, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)));
+                ProgramFixture.Field<NumericUpDown>(f, "numericUpDown_WishExpiresMonths").Value = 6;
+                ProgramFixture.Call(f, "button_Update_Click", null, EventArgs.Empty);
+                DataRow r = ProgramFixture.Query("SELECT * FROM WishLists WHERE WishListID=@p0", wish).Rows[0];
+                Assert.Equal(new object[] { "S" + last, 6 }, new[] { r["Wish"], Convert.ToInt32(r["MonthExpires"]) });
+            }
+        }
+
         [Fact] // W2
         public void W2_WishesAreMatchedAgainstItemsInStock()
         {
