@@ -110,6 +110,29 @@ namespace ConsignmentTill.Tests
             }
         }
 
+        /// <summary>The one row selected, as a ctrl-click leaves it: the current row is another, no longer selected.</summary>
+        static void SelectNotCurrent(DataGridView g, long current, long chosen)
+        {
+            TillRun.Select(g, "ConsignorSupplierID", current, chosen);
+            g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt64(((DataRowView)r.DataBoundItem)["ConsignorSupplierID"]) == current).Selected = false;
+        }
+
+        [Fact] // rule of M3: the fee added is the selected consignor's, not the current row's
+        public void YearlyFeeIsAddedForTheSelectedConsignorNotTheCurrentRow()
+        {
+            DateTime reg = DateTime.Today.AddYears(-1);
+            long current = Consignor(30m, 0m, reg), chosen = Consignor(40m, 0m, reg);
+            using (TillRun s = new TillRun())
+            {
+                Form f = Retrieve<MembershipYearlyDue>(s.Form, "membershipDueToolStripMenuItem", "button_RetrieveYear_Click");
+                SelectNotCurrent(Grid(f), current, chosen);
+                ProgramFixture.Call(f, "button_AddPaymentToOrder_Click", null, EventArgs.Empty);
+                Assert.Equal(chosen, Convert.ToInt64(Form1.myDataTableTill.Rows.Cast<DataRow>().Single()["MembershipConsignorID"]));
+                Assert.True(Listed(f, current));
+                Assert.False(Listed(f, chosen));
+            }
+        }
+
         [Fact] // rule of M3/M8: banked funds below the fee pay part of it from the consignor's account
         public void BankedFundsBelowTheFeePayPartOfItFromTheConsignorAccount()
         {
@@ -177,6 +200,22 @@ namespace ConsignmentTill.Tests
             }
         }
 
+        [Fact] // rule of M5: of two payments for the year only the one reversed is unlinked
+        public void ReversingOneOfTwoYearlyPaymentsLeavesTheOtherLinked()
+        {
+            long c = Consignor(25m, 0m, DateTime.Today.AddYears(-1));
+            ProgramFixture.Query("INSERT INTO SoldItems (ItemSKU, ItemName, ItemPrice, ItemQuantitySold, ItemTaxable, MembershipConsignorID, MembershipYear, ItemSoldDate) VALUES ('y', 'fee', 25, 1, '', @p0, @p1, @p2), ('y', 'fee', 25, 1, '', @p0, @p1, @p2)",
+                c, year, DateTime.Now);
+            using (TillRun s = new TillRun(DialogResult.Yes))
+            {
+                Form f = Retrieve<MembershipYearlyPayments>(s.Form, "membershipPaymentsToolStripMenuItem", "button_Retrieve_Click");
+                TillRun.Select(Grid(f), "MembershipConsignorID", c);
+                ProgramFixture.Call(f, "button_ReverseMemPayment_Click", null, EventArgs.Empty);
+                Assert.Equal(1, ProgramFixture.Query("SELECT * FROM SoldItems WHERE MembershipConsignorID=@p0", c).Rows.Count);
+                Assert.True(Listed(f, c, "MembershipConsignorID"));
+            }
+        }
+
         static int YearMonth(int y, int m) { return Convert.ToInt32(y.ToString() + m.ToString()); }
 
         [Fact] // M6 and its rule: the month paid (year and month) and later registrations are not due
@@ -234,6 +273,22 @@ namespace ConsignmentTill.Tests
             }
         }
 
+        [Fact] // rule of M8: the fee added is the selected consignor's, not the current row's
+        public void MonthlyFeeIsAddedForTheSelectedConsignorNotTheCurrentRow()
+        {
+            DateTime reg = DateTime.Today.AddYears(-1);
+            long current = Consignor(0m, 15m, reg), chosen = Consignor(0m, 16m, reg);
+            using (TillRun s = new TillRun())
+            {
+                Form f = Retrieve<MembershipMonthlyDue>(s.Form, "monthlyMembershipDueToolStripMenuItem", "button_Retrieve_Click");
+                SelectNotCurrent(Grid(f), current, chosen);
+                ProgramFixture.Call(f, "button_AddPaymentToOrder_Click", null, EventArgs.Empty);
+                Assert.Equal(chosen, Convert.ToInt64(Form1.myDataTableTill.Rows.Cast<DataRow>().Single()["MembershipConsignorID"]));
+                Assert.True(Listed(f, current));
+                Assert.False(Listed(f, chosen));
+            }
+        }
+
         [Fact] // M9
         public void M9_ChargingAMonthlyFeePutsItOnTheConsignorsAccount()
         {
@@ -269,6 +324,22 @@ namespace ConsignmentTill.Tests
                 Assert.Equal(9m, Convert.ToDecimal(refund["ItemPrice"]));
                 Assert.EndsWith("(" + year + "/" + month + ")", refund["ItemName"].ToString());
                 Assert.False(Listed(f, c, "MembershipConsignorID"));
+            }
+        }
+
+        [Fact] // rule of M10: of two payments for the month only the one reversed is unlinked
+        public void ReversingOneOfTwoMonthlyPaymentsLeavesTheOtherLinked()
+        {
+            long c = Consignor(0m, 9m, DateTime.Today.AddYears(-1));
+            ProgramFixture.Query("INSERT INTO SoldItems (ItemSKU, ItemName, ItemPrice, ItemQuantitySold, ItemTaxable, MembershipConsignorID, MembershipYearMonth, ItemSoldDate) VALUES ('m', 'fee', 9, 1, '', @p0, @p1, @p2), ('m', 'fee', 9, 1, '', @p0, @p1, @p2)",
+                c, YearMonth(year, month), DateTime.Now);
+            using (TillRun s = new TillRun(DialogResult.Yes))
+            {
+                Form f = Retrieve<MembershipMonthlyPayments>(s.Form, "monthlyMembershipPaymentsToolStripMenuItem", "button_Retrieve_Click");
+                TillRun.Select(Grid(f), "MembershipConsignorID", c);
+                ProgramFixture.Call(f, "button_ReversePayment_Click", null, EventArgs.Empty);
+                Assert.Equal(1, ProgramFixture.Query("SELECT * FROM SoldItems WHERE MembershipConsignorID=@p0", c).Rows.Count);
+                Assert.True(Listed(f, c, "MembershipConsignorID"));
             }
         }
 
