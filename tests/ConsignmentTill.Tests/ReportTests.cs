@@ -98,6 +98,38 @@ namespace ConsignmentTill.Tests
             }
         }
 
+        [Fact] // rule of R1: after a cancelled save the export can be tried again, and the view still has its data
+        public void OrdersReportExportCanBeTriedAgainAfterACancelledSave()
+        {
+            long order = Order(Month().AddHours(10), 20m, 1m, 21m);
+            using (TillRun s = new TillRun(DialogResult.Cancel))
+            using (Timer cancel = new Timer { Interval = 50 })
+            {
+                // The save dialog comes back as the same window, which TillRun answers only once.
+                cancel.Tick += delegate { foreach (Form d in Application.OpenForms.Cast<Form>().Where(d => d.Modal && d.Visible && d.GetType().Assembly != typeof(Form1).Assembly).ToList()) d.DialogResult = DialogResult.Cancel; };
+                cancel.Start();
+                ReviewOrders f = TillRun.Open<ReviewOrders>(s.Form, "reviewOrdersToolStripMenuItem");
+                f.comboBox_FieldToSearch.SelectedIndex = 1;
+                f.txb_OrderSearch.Text = order.ToString();
+                ProgramFixture.Field<CheckBox>(f, "checkBox_WithinDates").Checked = false;
+                ProgramFixture.Call(f, "btn_Search_Click", null, EventArgs.Empty);
+                TillRun.Select(ProgramFixture.Field<DataGridView>(f, "dataGridView_Orders"), "OrderID", order);
+                ProgramFixture.Call(f, "btn_OrdersReport_Click", null, EventArgs.Empty);
+                ReportOrders report = Application.OpenForms.OfType<ReportOrders>().Single();
+                ProgramFixture.Field<RadioButton>(report, "radioButton_FormatB").Checked = true;
+                string custom = Form1.customPaymentTypeName;
+                Form1.customPaymentTypeName = "Voucher"; // the export heads a column with it
+                try
+                {
+                    ProgramFixture.Call(report, "btn_ViewExport_Click", null, EventArgs.Empty);
+                    ProgramFixture.Call(report, "btn_ViewExport_Click", null, EventArgs.Empty);
+                }
+                finally { Form1.customPaymentTypeName = custom; }
+                ProgramFixture.Field<RadioButton>(report, "radioButton_FormatA").Checked = true;
+                Assert.Equal(21m, Dec(Data(View(report), "Orders").Rows.Cast<DataRow>().Single()["OrderFinalTotal"]));
+            }
+        }
+
         [Fact] // R2
         public void R2_ReviewSoldItemsChangesTheConsignorShareOfAnUnsettledItem()
         {
