@@ -695,9 +695,12 @@ namespace ConsignmentTill.Tests
         /// <summary>
         /// Behind the demo check (set off in this call only), an Import Data item's screen as a user works it: the
         /// template made, these rows written under its headers with the program's own spreadsheet library, then
-        /// Import Data with the warning answered Yes and the file chosen. The contract, when given, is chosen first.
+        /// Import Data with the warning answered Yes and the file chosen. The contract, when given, is chosen first,
+        /// and the SKU column ticked when asked.
         /// </summary>
-        static Replies Import(Form1 form1, string menu, long contract, params string[][] rows)
+        static Replies Import(Form1 form1, string menu, long contract, params string[][] rows) { return Import(form1, menu, contract, false, rows); }
+
+        static Replies Import(Form1 form1, string menu, long contract, bool skuColumn, params string[][] rows)
         {
             string file = Path.Combine(Path.GetTempPath(), Acct.Unique("import") + ".xls");
             bool demo = Form1.demo;
@@ -708,6 +711,7 @@ namespace ConsignmentTill.Tests
                 using (Till.WhenOpen<ImportExcelData>(f =>
                 {
                     if (contract != 0) F<ComboBox>(f, "comboBox_Contracts").SelectedValue = contract;
+                    F<CheckBox>(f, "checkBox_IncludeSKUColumn").Checked = skuColumn;
                     Till.Click(f, "button_CreateExcelTemplate_Click");
                     SmartXLS.WorkBook wb = new SmartXLS.WorkBook();
                     wb.read(file);
@@ -757,6 +761,32 @@ namespace ConsignmentTill.Tests
                 Assert.Equal(new object[] { sku + 2 + ".", new DateTime(2024, 3, 2).AddDays((short)supplier["DaysToFinalizeItems"]), 3m, 8m, (short)5, (byte)0, supplier["ConsignorSupplierID"], "Cups" + u, DBNull.Value, "Blue" + u }, items.Rows[1].ItemArray);
                 Assert.Equal(sku + 2, Convert.ToInt64(Till.Options()["AutoSKU"]));
             });
+        }
+
+        [Fact] // O16: inventory imports keep a ten-character consignor number and a 20-character SKU whole
+        public void InventoryImportKeepsWholeConsignorNumbersAndSkus()
+        {
+            string u = Acct.Unique(""), sku = "LONGSKU-" + u + "-20";
+            long number = 1000000000 + new Random().Next(100000000);
+            long consignor = Acct.Account("INSERT INTO ConsignorsSuppliers(IsSupplier, Active, ConsignorNumber, LastName, ConsignorDefaultSharePercent, DaysToFinalizeItems, ItemsNotSoldResult) " +
+                "VALUES (0,0,@p0,@p1,50,60,'Return Item')", number, "Ten" + u);
+            long supplier = Acct.Account("INSERT INTO ConsignorsSuppliers(IsSupplier, Active, Company, DaysToFinalizeItems) VALUES (1,0,@p0,30)", "Long" + u);
+            try
+            {
+                ProgramFixture.WithForm1(form1 =>
+                {
+                    Import(form1, "importConsignorInventoryToolStripMenuItem", 0, new[] { number.ToString(), "Hat" + u, "2024-03-01", "Hats" + u, "", "", "", "", "", "5.00", "1" });
+                    Import(form1, "supplierInventoryToolStripMenuItem", 0, true, new[] { supplier.ToString(), sku, "Jug" + u, "2024-03-02", "Cups" + u, "", "", "", "", "", "3.00", "8.00", "5" });
+                });
+                Assert.Equal((object)consignor, Acct.Scalar("SELECT ConsignorSupplierID FROM Items WHERE ItemName=@p0", "Hat" + u));
+                Assert.Equal(sku, Acct.Scalar("SELECT ItemSKU FROM Items WHERE ItemName=@p0", "Jug" + u));
+            }
+            finally
+            {
+                // The long number would otherwise become the highest, and the next account's number after it.
+                ProgramFixture.Query("DELETE FROM Items WHERE ItemName IN (@p0,@p1)", "Hat" + u, "Jug" + u);
+                ProgramFixture.Query("DELETE FROM ConsignorsSuppliers WHERE ConsignorSupplierID=@p0", consignor);
+            }
         }
 
         [Fact] // O16: a bad row stops the import with its row number, and nothing from that file is saved
