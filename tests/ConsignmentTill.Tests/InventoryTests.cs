@@ -668,6 +668,26 @@ namespace ConsignmentTill.Tests
             Assert.Equal(2, Convert.ToInt32(Unsold(r2).Rows[0]["ItemQuantity"]));
         }
 
+        [Fact] // with one row selected after a Ctrl-click took another off the selection, that one row is donated
+        public void DonateTakesTheSelectedRowNotTheCurrentOne()
+        {
+            long consignor = Account();
+            string a = Sku(), b = Sku();
+            long ia = Item(consignor, a, qty: 5), ib = Item(consignor, b, qty: 5);
+            using (InvUi ui = new InvUi(f =>
+            {
+                if (f is ChangingForm) F<NumericUpDown>(f, "numericUpDown_QtyToDonate").Value = 2;
+                return null;
+            }))
+            {
+                ReviewInventory f = Review(a, b);
+                F<DataGridView>(f, "dataGridView1").CurrentRow.Selected = false;
+                Click(f, "button_DonateItems_Click");
+            }
+            Assert.Equal(new[] { 5, 3 }, new[] { Qty(ia), Qty(ib) });
+            Assert.Empty(Unsold(a).Rows);
+        }
+
         [Fact] // a supplier's item is not returned to a consignor
         public void SupplierItemIsNotReturned()
         {
