@@ -1034,6 +1034,22 @@ namespace ConsignmentTill.Tests
             Assert.Empty(Unsold(k).Rows);
         }
 
+        [Fact] // each scan of a SKU is one unit: the units in stock pass, a scan beyond them is out of stock
+        public void ScannedUnitsOfASkuPassUpToItsStock()
+        {
+            string sku = Sku();
+            long item = Item(Account(), sku, qty: 2);
+            using (InvUi ui = new InvUi())
+            {
+                ScanItemsReturnedDonated f = Open<ScanItemsReturnedDonated>("scanStockOutReturnedDonatedToolStripMenuItem_Click");
+                for (int i = 0; i < 3; i++) { F<TextBox>(f, "textBox_SKU").Text = sku; Enter(f, "textBox_SKU_KeyDown"); }
+                Assert.Equal(new[] { "OUT-OF-STOCK", "Return to Consignor", "Return to Consignor" }, Rows(F<DataGridView>(f, "dataGridView1")).Select(x => x["ItemGoesTo"].ToString()));
+                Click(f, "button_Submit_Click");
+            }
+            Assert.Null(ItemRow(item));
+            Assert.Equal(2, Unsold(sku).Rows.Count);
+        }
+
         void UnsoldRecord(long account, string sku)
         {
             Q("INSERT INTO UnsoldItems (ItemLeftDate, Outcome, ItemSKU, ItemName, ItemAddedDate, ItemFinalizeDate, ItemTaxable, ItemPrice, ItemQuantity, ItemNotSoldResult, ConsignorSharePercent, IsSupplierItem, ConsignorSupplierID) " +
