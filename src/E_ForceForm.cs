@@ -477,15 +477,15 @@ namespace ConsignmentTill
                     string alignCenter = "\x1B" + "a" + "\x01";     // Center align text command
                     string boldOn = "\x1b" + "E" + "\x01";          // Turn bold on command
                     string boldOff = "\x1b" + "E" + "\x00";         // Turn bold off command
-                    string fabella = "\x1b" + "M" + "\x00";         // FontA Command
-                    string dejavu = "\x1b" + "M" + "\x01";          // FontB Command
+                    string fontA = "\x1b" + "M" + "\x00";           // FontA Command
+                    string fontB = "\x1b" + "M" + "\x01";           // FontB Command
 
                     // Character Font Selection String
-                    string charFontSelect1 = fabella;
+                    string charFontSelect1 = fontA;
                     // Impact TM-U200 printer doesn't support FontA, load fontB only
                     if (Form1.myDT_Options.Rows[0]["POSReceiptPrinter"].ToString() == "ImpactTM-U200")
                     {
-                        charFontSelect1 = dejavu;
+                        charFontSelect1 = fontB;
                     }
 
                     String completePosReceipt = "" +
