@@ -786,16 +786,16 @@ namespace ConsignmentTill
                 {
                     try
                     {
-                        SmartXLS.WorkBook voch = new SmartXLS.WorkBook();
-                        voch.ImportDataTable(myDT_Email, true, 0, 0, -1, -1);
-                        SmartXLS.RangeStyle r = voch.getRangeStyle();
+                        SmartXLS.WorkBook wb = new SmartXLS.WorkBook();
+                        wb.ImportDataTable(myDT_Email, true, 0, 0, -1, -1);
+                        SmartXLS.RangeStyle r = wb.getRangeStyle();
                         // Selects the whole first row up to the last used column, and the style
                         // below bolds it.
-                        voch.setSelection(0, 0, 0, voch.LastCol);
+                        wb.setSelection(0, 0, 0, wb.LastCol);
                         r.FontBold = true;
-                        voch.setRangeStyle(r);
+                        wb.setRangeStyle(r);
 
-                        voch.write(saveFileDialog1.FileName);
+                        wb.write(saveFileDialog1.FileName);
 
                         MessageBox.Show("Export complete. ", "Excel Export", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
