@@ -417,15 +417,15 @@ namespace ConsignmentTill
 
 						Decimal monthlyMembershipFee = Convert.ToDecimal(row["MonthlyMembershipFee"]);
 						//Make note if credit on account is less than memship fee
-						Decimal diffBankedFluffandPurch = bankedSalesProfit - purchasesOnAccount;
+						Decimal diffBankedAndPurch = bankedSalesProfit - purchasesOnAccount;
 
 						Decimal idealPayment = 0;
-						if ((diffBankedFluffandPurch > 0) && (diffBankedFluffandPurch < monthlyMembershipFee))
+						if ((diffBankedAndPurch > 0) && (diffBankedAndPurch < monthlyMembershipFee))
 						{
-								DialogResult dr = MessageBox.Show("Use banked funds (" + diffBankedFluffandPurch.ToString("c") + ") for parcial payment?", "Banked Funds", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+								DialogResult dr = MessageBox.Show("Use banked funds (" + diffBankedAndPurch.ToString("c") + ") for parcial payment?", "Banked Funds", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 								if (dr == DialogResult.Yes)
 								{
-										idealPayment = diffBankedFluffandPurch;
+										idealPayment = diffBankedAndPurch;
 								}
 						}
 
