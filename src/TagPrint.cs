@@ -759,14 +759,14 @@ namespace ConsignmentTill
                     {
                         //each text field for item disc
                         decimal originalPrice = Convert.ToDecimal(singleTable.Rows[0]["ItemPrice"]);
-                        string[] discountTett_triplets = singleTable.Rows[0]["DiscountTimetable"].ToString().Split(':');
+                        string[] discountTimetable_triplets = singleTable.Rows[0]["DiscountTimetable"].ToString().Split(':');
 
                         string last_perc = "";
 
                         //create an array of strings to print
                         List<string> discountMessages = new List<string>();
 
-                        foreach (string triplet in discountTett_triplets)
+                        foreach (string triplet in discountTimetable_triplets)
                         {
                             // Entries with 0 percent are skipped, and so are entries whose percent
                             // matches the last printed one, compared as text.
@@ -846,13 +846,13 @@ namespace ConsignmentTill
                         {
                             //each text field for item disc
                             decimal originalPrice = Convert.ToDecimal(singleTable.Rows[1]["ItemPrice"]);
-                            string[] discountTett_triplets = singleTable.Rows[1]["DiscountTimetable"].ToString().Split(':');
+                            string[] discountTimetable_triplets = singleTable.Rows[1]["DiscountTimetable"].ToString().Split(':');
 
                             string last_perc = "";
                             //create an array of strings to print
                             List<string> discountMessages2 = new List<string>();
 
-                            foreach (string triplet in discountTett_triplets)
+                            foreach (string triplet in discountTimetable_triplets)
                             {
                                 if (triplet.Split(',')[1] != "0" && triplet.Split(',')[1] != last_perc) //ignore entries that do not place into a larger window of time
                                 {
@@ -1635,13 +1635,13 @@ namespace ConsignmentTill
                     {
                         //each text field for item disc
                         decimal originalPrice = Convert.ToDecimal(singleTable.Rows[0]["ItemPrice"]);
-                        string[] discountTett_triplets = singleTable.Rows[0]["DiscountTimetable"].ToString().Split(':');
+                        string[] discountTimetable_triplets = singleTable.Rows[0]["DiscountTimetable"].ToString().Split(':');
 
                         string last_perc = "";
                         //create an array of strings to print
                         List<string> discountMessages = new List<string>();
 
-                        foreach (string triplet in discountTett_triplets)
+                        foreach (string triplet in discountTimetable_triplets)
                         {
                             if (triplet.Split(',')[1] != "0" && triplet.Split(',')[1] != last_perc) //ignore entries that do not place into a larger window of time
                             {
@@ -1696,13 +1696,13 @@ namespace ConsignmentTill
                         {
                             //each text field for item disc
                             decimal originalPrice = Convert.ToDecimal(singleTable.Rows[1]["ItemPrice"]);
-                            string[] discountTett_triplets = singleTable.Rows[1]["DiscountTimetable"].ToString().Split(':');
+                            string[] discountTimetable_triplets = singleTable.Rows[1]["DiscountTimetable"].ToString().Split(':');
 
                             string last_perc = "";
                             //create an array of strings to print
                             List<string> discountMessages2 = new List<string>();
 
-                            foreach (string triplet in discountTett_triplets)
+                            foreach (string triplet in discountTimetable_triplets)
                             {
                                 if (triplet.Split(',')[1] != "0" && triplet.Split(',')[1] != last_perc) //ignore entries that do not place into a larger window of time
                                 {
