@@ -1460,10 +1460,10 @@ namespace ConsignmentTill
                     this.WindowState = FormWindowState.Maximized;
                 else
                 {
-                    this.Left = (System.Int16)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowAccountSalesTotals"].ToString().Split(',')[1]);
-                    this.Top = (System.Int16)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowAccountSalesTotals"].ToString().Split(',')[2]);
-                    this.Width = (System.Int16)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowAccountSalesTotals"].ToString().Split(',')[3]);
-                    this.Height = (System.Int16)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowAccountSalesTotals"].ToString().Split(',')[4]);
+                    this.Left = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowAccountSalesTotals"].ToString().Split(',')[1]);
+                    this.Top = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowAccountSalesTotals"].ToString().Split(',')[2]);
+                    this.Width = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowAccountSalesTotals"].ToString().Split(',')[3]);
+                    this.Height = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowAccountSalesTotals"].ToString().Split(',')[4]);
                 }
                 #endregion
 
@@ -1490,8 +1490,8 @@ namespace ConsignmentTill
                             if (dataGridView_Consignors.Columns[ix].Name == s.Split(',')[0])
                             {
                                 classCDICV_Consignor.columnIndexes[Convert.ToInt32(s.Split(',')[1])] = dataGridView_Consignors.Columns[ix].Index;
-                                dataGridView_Consignors.Columns[ix].DisplayIndex = (System.Int16)Convert.ToInt16(s.Split(',')[1]);
-                                dataGridView_Consignors.Columns[ix].Width= (System.Int16)Convert.ToInt16(s.Split(',')[2]);  //2013.07.16
+                                dataGridView_Consignors.Columns[ix].DisplayIndex = Convert.ToInt16(s.Split(',')[1]);
+                                dataGridView_Consignors.Columns[ix].Width= Convert.ToInt16(s.Split(',')[2]);  //2013.07.16
                                 break;
                             }
                         }
@@ -1510,8 +1510,8 @@ namespace ConsignmentTill
                             if (dataGridView_Suppliers.Columns[ix].Name == s.Split(',')[0])
                             {
                                 classCDICV_Supplier.columnIndexes[Convert.ToInt32(s.Split(',')[1])] = dataGridView_Suppliers.Columns[ix].Index;
-                                dataGridView_Suppliers.Columns[ix].DisplayIndex = (System.Int16)Convert.ToInt16(s.Split(',')[1]);
-                                dataGridView_Suppliers.Columns[ix].Width = (System.Int16)Convert.ToInt16(s.Split(',')[2]);  //2013.07.16
+                                dataGridView_Suppliers.Columns[ix].DisplayIndex = Convert.ToInt16(s.Split(',')[1]);
+                                dataGridView_Suppliers.Columns[ix].Width = Convert.ToInt16(s.Split(',')[2]);  //2013.07.16
                                 break;
                             }
                         }
@@ -1530,8 +1530,8 @@ namespace ConsignmentTill
                             if (dataGridView_Customers.Columns[ix].Name == s.Split(',')[0])
                             {
                                 classCDICV_Customer.columnIndexes[Convert.ToInt32(s.Split(',')[1])] = dataGridView_Customers.Columns[ix].Index;
-                                dataGridView_Customers.Columns[ix].DisplayIndex = (System.Int16)Convert.ToInt16(s.Split(',')[1]);
-                                dataGridView_Customers.Columns[ix].Width = (System.Int16)Convert.ToInt16(s.Split(',')[2]);  //2013.07.16
+                                dataGridView_Customers.Columns[ix].DisplayIndex = Convert.ToInt16(s.Split(',')[1]);
+                                dataGridView_Customers.Columns[ix].Width = Convert.ToInt16(s.Split(',')[2]);  //2013.07.16
                                 break;
                             }
                         }

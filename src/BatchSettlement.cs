@@ -1098,7 +1098,7 @@ namespace ConsignmentTill
                 // The page index is reset so each print job starts from the first rendered page.
                 m_currentPageIndex = 0;
                 printDoc.PrinterSettings.PrinterName = printer;
-                printDoc.PrinterSettings.Copies = (short)1;
+                printDoc.PrinterSettings.Copies = 1;
                 printDoc.Print();
             }
         }

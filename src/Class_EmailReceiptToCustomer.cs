@@ -139,7 +139,7 @@ namespace ConsignmentTill
                 decimal itemSavingsEach = Convert.ToDecimal(myDataRowItems["OriginalItemPrice"]) - Convert.ToDecimal(myDataRowItems["ItemPrice"]);
                 // The quantity passes through Int16 here. A fractional quantity is rounded (halves
                 // to even), and a quantity above 32767 throws OverflowException.
-                orderSubtotalSavings += (itemSavingsEach * (Int16)Convert.ToInt16(myDataRowItems["ItemQuantitySold"]));
+                orderSubtotalSavings += (itemSavingsEach * Convert.ToInt16(myDataRowItems["ItemQuantitySold"]));
 
 
             }
@@ -284,7 +284,7 @@ namespace ConsignmentTill
                 // contain a comma.
                 emailServer = Form1.myDT_Options.Rows[0]["EmailServer"].ToString().Split(',');
                 // The port goes through Int16, so a value above 32767 throws OverflowException.
-                SmtpClient emailClient = new SmtpClient(emailServer[0], (int)Convert.ToInt16(emailServer[3]));
+                SmtpClient emailClient = new SmtpClient(emailServer[0], Convert.ToInt16(emailServer[3]));
                 emailClient.Credentials = new System.Net.NetworkCredential(emailServer[1], emailServer[2]);
                 // The fifth field must be true or false.
                 emailClient.EnableSsl = Convert.ToBoolean(emailServer[4]);

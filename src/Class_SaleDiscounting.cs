@@ -153,7 +153,7 @@ namespace ConsignmentTill
                         // step in place. The adjustment stays 0 when no step with a positive value
                         // has been reached.
                         if (consignorPercent > 0)
-                            _timeTableConsignorPercentAdjust = (int)consignorPercent;
+                            _timeTableConsignorPercentAdjust = consignorPercent;
                     }
                 }
             }

@@ -601,7 +601,7 @@ namespace ConsignmentTill
             // 150 and "0 pts" gives 0. Every item wired to this handler needs text that starts
             // with a whole number no larger than 32767, followed by a space. Without a space,
             // Remove is given -1 and throws.
-            richTextBoxPrintCtrl1.SelectionIndent = (int)(Convert.ToInt16(item.Text.Remove(item.Text.IndexOf(' '))));
+            richTextBoxPrintCtrl1.SelectionIndent = Convert.ToInt16(item.Text.Remove(item.Text.IndexOf(' ')));
         }
 
         private void alignLeftToolStripMenuItem_Click(object sender, EventArgs e)

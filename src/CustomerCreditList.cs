@@ -170,10 +170,10 @@ namespace ConsignmentTill
                 }
                 else
                 {
-                    this.Left = (int)Convert.ToInt16((Form1.myDT_Options.Rows[0]["WindowCustomerCreditList"].ToString()).Split(',')[1]);
-                    this.Top = (int)Convert.ToInt16((Form1.myDT_Options.Rows[0]["WindowCustomerCreditList"].ToString()).Split(',')[2]);
-                    this.Width = (int)Convert.ToInt16((Form1.myDT_Options.Rows[0]["WindowCustomerCreditList"].ToString()).Split(',')[3]);
-                    this.Height = (int)Convert.ToInt16((Form1.myDT_Options.Rows[0]["WindowCustomerCreditList"].ToString()).Split(',')[4]);
+                    this.Left = Convert.ToInt16((Form1.myDT_Options.Rows[0]["WindowCustomerCreditList"].ToString()).Split(',')[1]);
+                    this.Top = Convert.ToInt16((Form1.myDT_Options.Rows[0]["WindowCustomerCreditList"].ToString()).Split(',')[2]);
+                    this.Width = Convert.ToInt16((Form1.myDT_Options.Rows[0]["WindowCustomerCreditList"].ToString()).Split(',')[3]);
+                    this.Height = Convert.ToInt16((Form1.myDT_Options.Rows[0]["WindowCustomerCreditList"].ToString()).Split(',')[4]);
                 }
 
                 // ##### Format the Grid ##### 
@@ -195,8 +195,8 @@ namespace ConsignmentTill
                                 // index outside 0 to column count minus 1 throws, and the empty
                                 // catch then leaves the remaining columns as designed.
                                 classCDICE.columnIndexes[(Convert.ToInt32((colName).Split(',')[1]))] = dataGridView1.Columns[n].Index;
-                                dataGridView1.Columns[n].DisplayIndex = (int)Convert.ToInt16((colName).Split(',')[1]);
-                                dataGridView1.Columns[n].Width = (int)Convert.ToInt16((colName).Split(',')[2]);
+                                dataGridView1.Columns[n].DisplayIndex = Convert.ToInt16((colName).Split(',')[1]);
+                                dataGridView1.Columns[n].Width = Convert.ToInt16((colName).Split(',')[2]);
                                 break;
                             }
                         }

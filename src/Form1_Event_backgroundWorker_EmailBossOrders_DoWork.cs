@@ -70,7 +70,7 @@ namespace ConsignmentTill
                 // Savings are original price minus sold price, times quantity. For example, 20.00
                 // marked down to 15.00 with quantity 2 adds 10.00. Quantity passes through Int16,
                 // so it must fit between -32768 and 32767.
-                totalSaved = totalSaved + (singleItemSaved * (decimal)Convert.ToInt16(dr["ItemQuantitySold"]));
+                totalSaved = totalSaved + (singleItemSaved * Convert.ToInt16(dr["ItemQuantitySold"]));
             }
 
             bodyDraft += "<TR><TD COLSPAN='2'></TD><TD Align='Right'><b>Subtotal </b></TD><TD Align='Right'>" + dtOrders.Rows[0]["OrderSubtotal"].ToString() + "</TD></TR>";

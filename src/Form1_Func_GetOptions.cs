@@ -76,7 +76,7 @@ namespace ConsignmentTill
                 }
 
                 myDT.Columns.Add("ConsignorNumberDataType", consignorNumberType);
-                myDT.Rows[0]["ConsignorNumberDataType"] = (consignorNumberType == typeof(string)) ? (object)"" : Convert.ChangeType(0, consignorNumberType);
+                myDT.Rows[0]["ConsignorNumberDataType"] = (consignorNumberType == typeof(string)) ? "" : Convert.ChangeType(0, consignorNumberType);
 
                 myDT_Options = myDT;
                 DataRow r = myDT.Rows[0];

@@ -134,7 +134,7 @@ namespace ConsignmentTill
             if (emailServerOption.Contains(","))
             {
                 string[] emailServer = emailServerOption.Split(',');
-                SmtpClient emailClient = new SmtpClient(emailServer[0], (int)Convert.ToInt16(emailServer[3]));
+                SmtpClient emailClient = new SmtpClient(emailServer[0], Convert.ToInt16(emailServer[3]));
                 emailClient.Credentials = new System.Net.NetworkCredential(emailServer[1], emailServer[2]);
                 emailClient.EnableSsl = Convert.ToBoolean(emailServer[4]);
                 return emailClient;

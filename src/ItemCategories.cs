@@ -296,7 +296,7 @@ namespace ConsignmentTill
 						myCommand.Parameters.Add("@Category1BuyerFeePercent", SqlDbType.Int).Value = (numericUpDown_BuyerFeePercent.Value == 0 ? (Object)DBNull.Value : numericUpDown_BuyerFeePercent.Value.ToString());
 						// Index 0 is the ">Select" placeholder, whose ID is 0. It is stored as
 						// NULL rather than as a timetable ID.
-						myCommand.Parameters.Add("@Category1DiscountTimetableID", SqlDbType.BigInt).Value = (comboBox_DiscountTimetable.SelectedIndex == 0 ? (Object)DBNull.Value : comboBox_DiscountTimetable.SelectedValue);
+						myCommand.Parameters.Add("@Category1DiscountTimetableID", SqlDbType.BigInt).Value = (comboBox_DiscountTimetable.SelectedIndex == 0 ? DBNull.Value : comboBox_DiscountTimetable.SelectedValue);
 						myCommand.Parameters.Add("@Category1NoTax1", SqlDbType.Bit).Value = checkBox_NoTax1.Checked;
                         myCommand.Parameters.Add("@Category1NoTax2", SqlDbType.Bit).Value = checkBox_NoTax2.Checked;
 
@@ -440,7 +440,7 @@ namespace ConsignmentTill
 							myCommand.Parameters.Add("@Category1ID", SqlDbType.BigInt).Value = myDR["Category1ID"];
 							myCommand.Parameters.Add("@Category1ConsignorSharePercent", SqlDbType.Int).Value = (numericUpDown_ConsignorSharePercent.Value == 0 ? (Object)DBNull.Value : numericUpDown_ConsignorSharePercent.Value.ToString());
 							myCommand.Parameters.Add("@Category1BuyerFeePercent", SqlDbType.Int).Value = (numericUpDown_BuyerFeePercent.Value == 0 ? (Object)DBNull.Value : numericUpDown_BuyerFeePercent.Value.ToString());
-							myCommand.Parameters.Add("@Category1DiscountTimetableID", SqlDbType.BigInt).Value = (comboBox_DiscountTimetable.SelectedIndex == 0 ? (Object)DBNull.Value : comboBox_DiscountTimetable.SelectedValue);
+							myCommand.Parameters.Add("@Category1DiscountTimetableID", SqlDbType.BigInt).Value = (comboBox_DiscountTimetable.SelectedIndex == 0 ? DBNull.Value : comboBox_DiscountTimetable.SelectedValue);
 							myCommand.Parameters.Add("@Category1NoTax1", SqlDbType.Bit).Value = checkBox_NoTax1.Checked;
                             myCommand.Parameters.Add("@Category1NoTax2", SqlDbType.Bit).Value = checkBox_NoTax2.Checked;
                             

@@ -775,10 +775,10 @@ namespace ConsignmentTill
 								}
 								else
 								{
-										Left = (Int16)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowMonthlyMembershipDue"].ToString().Split(',')[1]);
-										Top = (Int16)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowMonthlyMembershipDue"].ToString().Split(',')[2]);
-										Width = (Int16)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowMonthlyMembershipDue"].ToString().Split(',')[3]);
-										Height = (Int16)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowMonthlyMembershipDue"].ToString().Split(',')[4]);
+										Left = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowMonthlyMembershipDue"].ToString().Split(',')[1]);
+										Top = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowMonthlyMembershipDue"].ToString().Split(',')[2]);
+										Width = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowMonthlyMembershipDue"].ToString().Split(',')[3]);
+										Height = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowMonthlyMembershipDue"].ToString().Split(',')[4]);
 								}
 
 								//GRID SIZE/LAYOUT
@@ -804,8 +804,8 @@ namespace ConsignmentTill
 																//store their actual index at time of moving to re-index for options save
 																classCDICE.columnIndexes[Convert.ToInt32(item.Split(',')[1])] = dataGridView1.Columns[index].Index;
 
-																dataGridView1.Columns[index].DisplayIndex = (Int16)Convert.ToInt16(item.Split(',')[1]);
-																dataGridView1.Columns[index].Width = (Int16)Convert.ToInt16(item.Split(',')[2]);
+																dataGridView1.Columns[index].DisplayIndex = Convert.ToInt16(item.Split(',')[1]);
+																dataGridView1.Columns[index].Width = Convert.ToInt16(item.Split(',')[2]);
 																break;
 														}
 												}

@@ -664,10 +664,10 @@ namespace ConsignmentTill
                     WindowState = FormWindowState.Maximized;
                 else
                 {
-                    Left = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowYearlyMembershipDue"].ToString().Split(',')[1]);
-                    Top = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowYearlyMembershipDue"].ToString().Split(',')[2]);
-                    Width = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowYearlyMembershipDue"].ToString().Split(',')[3]);
-                    Height = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowYearlyMembershipDue"].ToString().Split(',')[4]);
+                    Left = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowYearlyMembershipDue"].ToString().Split(',')[1]);
+                    Top = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowYearlyMembershipDue"].ToString().Split(',')[2]);
+                    Width = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowYearlyMembershipDue"].ToString().Split(',')[3]);
+                    Height = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowYearlyMembershipDue"].ToString().Split(',')[4]);
                 }
 
                 //Format grid columns...
@@ -688,8 +688,8 @@ namespace ConsignmentTill
                                 // classCDICE to track reorder events.
                                 classCDICE.columnIndexes[Convert.ToInt32(column.Split(',')[1])] = dataGridView1.Columns[i].Index;
 
-                                dataGridView1.Columns[i].DisplayIndex = (int)Convert.ToInt16(column.Split(',')[1]);
-                                dataGridView1.Columns[i].Width = (int)Convert.ToInt16(column.Split(',')[2]);
+                                dataGridView1.Columns[i].DisplayIndex = Convert.ToInt16(column.Split(',')[1]);
+                                dataGridView1.Columns[i].Width = Convert.ToInt16(column.Split(',')[2]);
                                 break;
                             }
                     }

@@ -205,10 +205,10 @@ namespace ConsignmentTill
                 }
                 else
                 {
-                    this.Left = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowYearlyMembershipPayments"].ToString().Split(',')[1]);
-                    this.Top = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowYearlyMembershipPayments"].ToString().Split(',')[2]);
-                    this.Width = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowYearlyMembershipPayments"].ToString().Split(',')[3]);
-                    this.Height = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowYearlyMembershipPayments"].ToString().Split(',')[4]);
+                    this.Left = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowYearlyMembershipPayments"].ToString().Split(',')[1]);
+                    this.Top = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowYearlyMembershipPayments"].ToString().Split(',')[2]);
+                    this.Width = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowYearlyMembershipPayments"].ToString().Split(',')[3]);
+                    this.Height = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowYearlyMembershipPayments"].ToString().Split(',')[4]);
                 }
 
                 string strColumnInfo = Form1.myDT_Options.Rows[0]["GridYearlyMembershipPayments"].ToString();
@@ -228,8 +228,8 @@ namespace ConsignmentTill
                                 // display index beyond the column count throws and stops the
                                 // remaining settings.
                                 classCDICE.columnIndexes[Convert.ToInt32(colSetting.Split(',')[1])] = dataGridView1.Columns[colIndex].Index;
-                                dataGridView1.Columns[colIndex].DisplayIndex = (int)Convert.ToInt16(colSetting.Split(',')[1]);
-                                dataGridView1.Columns[colIndex].Width = (int)Convert.ToInt16(colSetting.Split(',')[2]);
+                                dataGridView1.Columns[colIndex].DisplayIndex = Convert.ToInt16(colSetting.Split(',')[1]);
+                                dataGridView1.Columns[colIndex].Width = Convert.ToInt16(colSetting.Split(',')[2]);
                                 break;
                             }
                         }

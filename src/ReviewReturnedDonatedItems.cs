@@ -681,10 +681,10 @@ namespace ConsignmentTill
                 }
                 else
                 {
-                    Left = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowReviewReturnedDonatedItems"].ToString().Split(',')[1]);
-                    Top = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowReviewReturnedDonatedItems"].ToString().Split(',')[2]);
-                    Width = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowReviewReturnedDonatedItems"].ToString().Split(',')[3]);
-                    Height = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowReviewReturnedDonatedItems"].ToString().Split(',')[4]);
+                    Left = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowReviewReturnedDonatedItems"].ToString().Split(',')[1]);
+                    Top = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowReviewReturnedDonatedItems"].ToString().Split(',')[2]);
+                    Width = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowReviewReturnedDonatedItems"].ToString().Split(',')[3]);
+                    Height = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowReviewReturnedDonatedItems"].ToString().Split(',')[4]);
                 }
 
                 // The saved layout holds "name,displayIndex,width" for each column, joined by
@@ -708,8 +708,8 @@ namespace ConsignmentTill
                                 //---- set array, to help with checking the index sequence
                                 classCDICE.columnIndexes[Convert.ToInt32(str3.Split(',')[1])] = dataGridView1.Columns[i].Index;
                                 //----
-                                dataGridView1.Columns[i].DisplayIndex = (int)Convert.ToInt16(str3.Split(',')[1]);
-                                dataGridView1.Columns[i].Width = (int)Convert.ToInt16(str3.Split(',')[2]);
+                                dataGridView1.Columns[i].DisplayIndex = Convert.ToInt16(str3.Split(',')[1]);
+                                dataGridView1.Columns[i].Width = Convert.ToInt16(str3.Split(',')[2]);
                                 break;
                             }
                         }

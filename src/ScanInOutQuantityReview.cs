@@ -78,11 +78,11 @@ namespace ConsignmentTill
                         @"LEFT JOIN Items ON (ScanInOutStock.ScanItemID=Items.ItemID) " +
                         @"WHERE ScanDate>=@StartDate AND ScanDate<=@EndDate";
                     SqlCommand mySqlCommand1 = new SqlCommand(TextString, myConnection1);
-                    mySqlCommand1.Parameters.Add("@StartDate", SqlDbType.DateTime).Value = (DateTime)dateTimePicker_ConsignorStartDate.Value.Date;
+                    mySqlCommand1.Parameters.Add("@StartDate", SqlDbType.DateTime).Value = dateTimePicker_ConsignorStartDate.Value.Date;
                     // Widened to the last second of the end day, so a 5 March end date queries up
                     // to 5 March 23:59:59 and includes that day's scans. The start date is taken
                     // from midnight.
-                    mySqlCommand1.Parameters.Add("@EndDate", SqlDbType.DateTime).Value = (DateTime)dateTimePicker_ConsignorEndDate.Value.Date.AddDays(1).AddSeconds(-1);
+                    mySqlCommand1.Parameters.Add("@EndDate", SqlDbType.DateTime).Value = dateTimePicker_ConsignorEndDate.Value.Date.AddDays(1).AddSeconds(-1);
                     SqlDataAdapter mySqlDataAdapter1 = new SqlDataAdapter();
                     mySqlDataAdapter1.SelectCommand = mySqlCommand1;
                     mySqlDataAdapter1.Fill(tempDataTable1);
@@ -171,10 +171,10 @@ namespace ConsignmentTill
                 }
                 else
                 {
-                    Left = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowScanInOutQuantityReview"].ToString().Split(',')[1]);
-                    Top = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowScanInOutQuantityReview"].ToString().Split(',')[2]);
-                    Width = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowScanInOutQuantityReview"].ToString().Split(',')[3]);
-                    Height = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowScanInOutQuantityReview"].ToString().Split(',')[4]);
+                    Left = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowScanInOutQuantityReview"].ToString().Split(',')[1]);
+                    Top = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowScanInOutQuantityReview"].ToString().Split(',')[2]);
+                    Width = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowScanInOutQuantityReview"].ToString().Split(',')[3]);
+                    Height = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowScanInOutQuantityReview"].ToString().Split(',')[4]);
                 }
 
                 string[] dgvMainColumnsNamePositionWidth = Form1.myDT_Options.Rows[0]["GridScanInOutQuantityReview"].ToString().ToString().Split(':');
@@ -191,8 +191,8 @@ namespace ConsignmentTill
                             {
                                 classCDICE.columnIndexes[Convert.ToInt32(dgvColumnNamePositionWidth.Split(',')[1])] = dataGridView1.Columns[i].Index;
 
-                                dataGridView1.Columns[i].DisplayIndex = (int)Convert.ToInt16(dgvColumnNamePositionWidth.Split(',')[1]);
-                                dataGridView1.Columns[i].Width = (int)Convert.ToInt16(dgvColumnNamePositionWidth.Split(',')[2]);
+                                dataGridView1.Columns[i].DisplayIndex = Convert.ToInt16(dgvColumnNamePositionWidth.Split(',')[1]);
+                                dataGridView1.Columns[i].Width = Convert.ToInt16(dgvColumnNamePositionWidth.Split(',')[2]);
                                 break;
                             }
                         }

@@ -516,10 +516,10 @@ namespace ConsignmentTill
                 {
                     // Each value is parsed as Int16. A parse or index error goes to the empty
                     // catch below, which skips every later setting, grid columns included.
-                    this.Left = (Int16)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowScanItemsReturnedDonated"].ToString().Split(',')[1]);
-                    this.Top = (Int16)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowScanItemsReturnedDonated"].ToString().Split(',')[2]);
-                    this.Width = (Int16)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowScanItemsReturnedDonated"].ToString().Split(',')[3]);
-                    this.Height = (Int16)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowScanItemsReturnedDonated"].ToString().Split(',')[4]);
+                    this.Left = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowScanItemsReturnedDonated"].ToString().Split(',')[1]);
+                    this.Top = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowScanItemsReturnedDonated"].ToString().Split(',')[2]);
+                    this.Width = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowScanItemsReturnedDonated"].ToString().Split(',')[3]);
+                    this.Height = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowScanItemsReturnedDonated"].ToString().Split(',')[4]);
                 }
 
                 // The format is "Name,DisplayIndex,Width" entries joined by ':', for example
@@ -543,8 +543,8 @@ namespace ConsignmentTill
                             if (dataGridView1.Columns[i].Name == Item.Split(',')[0])
                             {
                                 classCDICE.columnIndexes[Convert.ToInt32(Item.Split(',')[1])] = dataGridView1.Columns[i].Index;
-                                dataGridView1.Columns[i].DisplayIndex = (Int16)Convert.ToInt16(Item.Split(',')[1]);
-                                dataGridView1.Columns[i].Width = (Int16)Convert.ToInt16(Item.Split(',')[2]);
+                                dataGridView1.Columns[i].DisplayIndex = Convert.ToInt16(Item.Split(',')[1]);
+                                dataGridView1.Columns[i].Width = Convert.ToInt16(Item.Split(',')[2]);
                                 break;
                             }
                         }

@@ -426,10 +426,10 @@ namespace ConsignmentTill
                 }
                 else
                 {
-                    this.Left = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowStockCheck"].ToString().Split(',')[1]);
-                    this.Top = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowStockCheck"].ToString().Split(',')[2]);
-                    this.Width = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowStockCheck"].ToString().Split(',')[3]);
-                    this.Height = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowStockCheck"].ToString().Split(',')[4]);
+                    this.Left = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowStockCheck"].ToString().Split(',')[1]);
+                    this.Top = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowStockCheck"].ToString().Split(',')[2]);
+                    this.Width = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowStockCheck"].ToString().Split(',')[3]);
+                    this.Height = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowStockCheck"].ToString().Split(',')[4]);
                 }
 
                 #region GridStockCheck
@@ -450,8 +450,8 @@ namespace ConsignmentTill
                                 // columnIndexes maps a display position to a column index. For the
                                 // example above, display position 1 maps to column 2, dgv_ItemSKU.
                                 classCDICE.columnIndexes[Convert.ToInt32(colvalue.Split(',')[1])] = dataGridView1.Columns[i].Index;
-                                dataGridView1.Columns[i].DisplayIndex = (int)Convert.ToInt16(colvalue.Split(',')[1]);
-                                dataGridView1.Columns[i].Width = (int)Convert.ToInt16(colvalue.Split(',')[2]);
+                                dataGridView1.Columns[i].DisplayIndex = Convert.ToInt16(colvalue.Split(',')[1]);
+                                dataGridView1.Columns[i].Width = Convert.ToInt16(colvalue.Split(',')[2]);
                                 break;
                             }
                         }

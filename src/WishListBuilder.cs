@@ -110,10 +110,10 @@ namespace ConsignmentTill
                 }
                 else
                 {
-                    Left = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowWishListBuilder"].ToString().Split(',')[1]);
-                    Top = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowWishListBuilder"].ToString().Split(',')[2]);
-                    Width = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowWishListBuilder"].ToString().Split(',')[3]);
-                    Height = (int)Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowWishListBuilder"].ToString().Split(',')[4]);
+                    Left = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowWishListBuilder"].ToString().Split(',')[1]);
+                    Top = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowWishListBuilder"].ToString().Split(',')[2]);
+                    Width = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowWishListBuilder"].ToString().Split(',')[3]);
+                    Height = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowWishListBuilder"].ToString().Split(',')[4]);
                 }
                 // The grid settings are "name,displayIndex,width" entries joined by ':', for
                 // example "dgv_Wish,0,200:dgv_Notes,1,100". Names that match no column are
@@ -133,8 +133,8 @@ namespace ConsignmentTill
                                 // columnIndexes maps each display index to the column's Index, and
                                 // classCDICE keeps it for its own use.
                                 classCDICE.columnIndexes[Convert.ToInt32(s.Split(',')[1])] = dataGridView1.Columns[i].Index;
-                                dataGridView1.Columns[i].DisplayIndex = (int)Convert.ToInt16(s.Split(',')[1]);
-                                dataGridView1.Columns[i].Width = (int)Convert.ToInt16(s.Split(',')[2]);
+                                dataGridView1.Columns[i].DisplayIndex = Convert.ToInt16(s.Split(',')[1]);
+                                dataGridView1.Columns[i].Width = Convert.ToInt16(s.Split(',')[2]);
                                 break;
                             }
                         }
