@@ -177,7 +177,7 @@ namespace ConsignmentTill
                     Height = Convert.ToInt16(Form1.myDT_Options.Rows[0]["WindowScanInOutQuantityReview"].ToString().Split(',')[4]);
                 }
 
-                string[] dgvMainColumnsNamePositionWidth = Form1.myDT_Options.Rows[0]["GridScanInOutQuantityReview"].ToString().ToString().Split(':');
+                string[] dgvMainColumnsNamePositionWidth = Form1.myDT_Options.Rows[0]["GridScanInOutQuantityReview"].ToString().Split(':');
                 if (Form1.myDT_Options.Rows[0]["GridScanInOutQuantityReview"].ToString() != "")
                 {
                     // Filled with the column index for each stored display position.
