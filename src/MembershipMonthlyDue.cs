@@ -722,7 +722,7 @@ namespace ConsignmentTill
 				{
 						ChangingForm changingForm = new ChangingForm();
 						changingForm.formType = "ClerkLogIn";
-						string streamerName = "";
+						string logInClerk = "";
 
 						if (changingForm.ShowDialog() == DialogResult.OK)
 						{
@@ -746,7 +746,7 @@ namespace ConsignmentTill
 														else
 														{
 																dr.Read();
-																streamerName = dr.GetString(0);
+																logInClerk = dr.GetString(0);
 														}
 												}
 										}
@@ -755,9 +755,9 @@ namespace ConsignmentTill
 								{
 										MessageBox.Show(ex.Message, "Error!");
 								}
-								return streamerName;
+								return logInClerk;
 						}
-						return streamerName;
+						return logInClerk;
 				}
 
 				void FormatWindowAndGrid()
