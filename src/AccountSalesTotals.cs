@@ -46,9 +46,9 @@ namespace ConsignmentTill
         private System.Windows.Forms.ToolStripMenuItem sortByLastNameToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem sortByIDNumberToolStripMenuItem;
 
-        private Class_ColumnDisplayIndexChangedEvent classCDICV_Consignor = new Class_ColumnDisplayIndexChangedEvent();
-        private Class_ColumnDisplayIndexChangedEvent classCDICV_Supplier = new Class_ColumnDisplayIndexChangedEvent();
-        private Class_ColumnDisplayIndexChangedEvent classCDICV_Customer = new Class_ColumnDisplayIndexChangedEvent();
+        private Class_ColumnDisplayIndexChangedEvent classCDICE_Consignor = new Class_ColumnDisplayIndexChangedEvent();
+        private Class_ColumnDisplayIndexChangedEvent classCDICE_Supplier = new Class_ColumnDisplayIndexChangedEvent();
+        private Class_ColumnDisplayIndexChangedEvent classCDICE_Customer = new Class_ColumnDisplayIndexChangedEvent();
         private System.Data.DataTable myDT_Customers = new System.Data.DataTable();
         private System.Windows.Forms.TabPage tabPage_Customers;
         private System.Windows.Forms.Button button_CustomerRetrieve;
@@ -1478,7 +1478,7 @@ namespace ConsignmentTill
                     // position N. The size is the column count, so a saved display index at or
                     // beyond that count throws, and the empty catch below drops the rest of the
                     // layout.
-                    classCDICV_Consignor.columnIndexes = new int[dataGridView_Consignors.Columns.Count];
+                    classCDICE_Consignor.columnIndexes = new int[dataGridView_Consignors.Columns.Count];
 
                     // The saved grid layout is a list of "Name,DisplayIndex,Width" entries joined
                     // by ':'. Names that no longer match a column are skipped.
@@ -1489,7 +1489,7 @@ namespace ConsignmentTill
                         {
                             if (dataGridView_Consignors.Columns[ix].Name == s.Split(',')[0])
                             {
-                                classCDICV_Consignor.columnIndexes[Convert.ToInt32(s.Split(',')[1])] = dataGridView_Consignors.Columns[ix].Index;
+                                classCDICE_Consignor.columnIndexes[Convert.ToInt32(s.Split(',')[1])] = dataGridView_Consignors.Columns[ix].Index;
                                 dataGridView_Consignors.Columns[ix].DisplayIndex = Convert.ToInt16(s.Split(',')[1]);
                                 dataGridView_Consignors.Columns[ix].Width= Convert.ToInt16(s.Split(',')[2]);  //2013.07.16
                                 break;
@@ -1500,7 +1500,7 @@ namespace ConsignmentTill
 
                 if (columnPositionWidthDGV_Suppliers != "")
                 {
-                    classCDICV_Supplier.columnIndexes = new int[dataGridView_Suppliers.Columns.Count];
+                    classCDICE_Supplier.columnIndexes = new int[dataGridView_Suppliers.Columns.Count];
 
                     string[] lines = columnPositionWidthDGV_Suppliers.Split(':');
                     foreach (string s in lines)
@@ -1509,7 +1509,7 @@ namespace ConsignmentTill
                         {
                             if (dataGridView_Suppliers.Columns[ix].Name == s.Split(',')[0])
                             {
-                                classCDICV_Supplier.columnIndexes[Convert.ToInt32(s.Split(',')[1])] = dataGridView_Suppliers.Columns[ix].Index;
+                                classCDICE_Supplier.columnIndexes[Convert.ToInt32(s.Split(',')[1])] = dataGridView_Suppliers.Columns[ix].Index;
                                 dataGridView_Suppliers.Columns[ix].DisplayIndex = Convert.ToInt16(s.Split(',')[1]);
                                 dataGridView_Suppliers.Columns[ix].Width = Convert.ToInt16(s.Split(',')[2]);  //2013.07.16
                                 break;
@@ -1520,7 +1520,7 @@ namespace ConsignmentTill
 
                 if (columnPositionWidthDGV_Customers != "")
                 {
-                    classCDICV_Customer.columnIndexes = new int[dataGridView_Customers.Columns.Count];
+                    classCDICE_Customer.columnIndexes = new int[dataGridView_Customers.Columns.Count];
 
                     string[] lines = columnPositionWidthDGV_Customers.Split(':');
                     foreach (string s in lines)
@@ -1529,7 +1529,7 @@ namespace ConsignmentTill
                         {
                             if (dataGridView_Customers.Columns[ix].Name == s.Split(',')[0])
                             {
-                                classCDICV_Customer.columnIndexes[Convert.ToInt32(s.Split(',')[1])] = dataGridView_Customers.Columns[ix].Index;
+                                classCDICE_Customer.columnIndexes[Convert.ToInt32(s.Split(',')[1])] = dataGridView_Customers.Columns[ix].Index;
                                 dataGridView_Customers.Columns[ix].DisplayIndex = Convert.ToInt16(s.Split(',')[1]);
                                 dataGridView_Customers.Columns[ix].Width = Convert.ToInt16(s.Split(',')[2]);  //2013.07.16
                                 break;
@@ -1565,7 +1565,7 @@ namespace ConsignmentTill
         {
             // Moving one column fires this event for every column that shifts. The layout is saved
             // only once the whole sequence has finished, not once per event.
-            if (classCDICV_Consignor.EventSequenceFinished(dataGridView_Consignors.Columns.Count, e.Column.Index, e.Column.DisplayIndex))
+            if (classCDICE_Consignor.EventSequenceFinished(dataGridView_Consignors.Columns.Count, e.Column.Index, e.Column.DisplayIndex))
             {
                 SaveDGVConsignorsColumnPositionWidth();
             }
@@ -1609,7 +1609,7 @@ namespace ConsignmentTill
 
         private void dataGridView_Suppliers_ColumnDisplayIndexChanged(object sender, System.Windows.Forms.DataGridViewColumnEventArgs e)
         {
-            if (classCDICV_Supplier.EventSequenceFinished(dataGridView_Suppliers.Columns.Count, e.Column.Index, e.Column.DisplayIndex))
+            if (classCDICE_Supplier.EventSequenceFinished(dataGridView_Suppliers.Columns.Count, e.Column.Index, e.Column.DisplayIndex))
             {
                 SaveDGVSuppliersColumnPositionWidth();
             }
@@ -1648,7 +1648,7 @@ namespace ConsignmentTill
 
         private void dataGridView_Customers_ColumnDisplayIndexChanged(object sender, System.Windows.Forms.DataGridViewColumnEventArgs e)
         {
-            if (classCDICV_Customer.EventSequenceFinished(dataGridView_Customers.Columns.Count, e.Column.Index, e.Column.DisplayIndex))
+            if (classCDICE_Customer.EventSequenceFinished(dataGridView_Customers.Columns.Count, e.Column.Index, e.Column.DisplayIndex))
             {
                 SaveDGVCustomersColumnPositionWidth();
             }
