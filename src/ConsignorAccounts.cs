@@ -1434,6 +1434,8 @@ namespace ConsignmentTill
                     else consignorNumberSearch = "";
                 }
 
+                // Quotes are doubled and [, * and % bracketed so Like matches the text literally.
+                string searchText = toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]");
                 DataRow[] drs = null;
                 // Only the list currently loaded (active or deactivated) is searched. Name search
                 // matches the start of the first or last name. The other fields match anywhere in
@@ -1452,19 +1454,19 @@ namespace ConsignmentTill
                         }
                         break;
                     case 1:
-                        drs = myDT_Consignors.Select("(FirstName Like '" + toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]") + "%') OR (LastName Like '" + toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]") + "%') ");
+                        drs = myDT_Consignors.Select("(FirstName Like '" + searchText + "%') OR (LastName Like '" + searchText + "%') ");
                         break;
                     case 2:
-                        drs = myDT_Consignors.Select("Email Like '%" + toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]") + "%'");
+                        drs = myDT_Consignors.Select("Email Like '%" + searchText + "%'");
                         break;
                     case 3:
-                        drs = myDT_Consignors.Select("(Phone1 Like '%" + toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]") + "%') OR (Phone2 Like '%" + toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]") + "%') ");
+                        drs = myDT_Consignors.Select("(Phone1 Like '%" + searchText + "%') OR (Phone2 Like '%" + searchText + "%') ");
                         break;
                     case 4:
-                        drs = myDT_Consignors.Select("Address Like '%" + toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]") + "%'");
+                        drs = myDT_Consignors.Select("Address Like '%" + searchText + "%'");
                         break;
                     case 5:
-                        drs = myDT_Consignors.Select("RegularNotes Like '%" + toolStripTextBox_TextSearch.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]") + "%'");
+                        drs = myDT_Consignors.Select("RegularNotes Like '%" + searchText + "%'");
                         break;
                 }
 
