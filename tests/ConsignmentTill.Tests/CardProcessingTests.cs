@@ -139,25 +139,19 @@ namespace ConsignmentTill.Tests
         [Fact] // T18 and T37 on a till whose culture writes 1.234,50
         public void CardSaleAndReturnSendTheAmountWithADecimalPointUnderACommaCulture()
         {
-            CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
-            WithProcessor(s =>
+            WithProcessor(s => ProgramFixture.InCulture(new CultureInfo("de-DE"), () =>
             {
-                System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
-                try
+                string sale = Charge(s, 1234.50m);
+                s.On<E_ReturnForm>(r =>
                 {
-                    string sale = Charge(s, 1234.50m);
-                    s.On<E_ReturnForm>(r =>
-                    {
-                        F<TextBox>(r, "textBox_TransactionID").Text = sale;
-                        F<TextBox>(r, "textBox_OrderNumber").Text = "41";
-                        Sale.Do(r, "button_Refund_Click", null, EventArgs.Empty);
-                    });
-                    Sale.Do(s.Form, "CardTransaction", -1234.50m);
-                    string refund = TransactionID(Form1.processorResponceData);
-                    Assert.Equal(new[] { "1234.50", "1234.50" }, new[] { Held(sale)["TransactionAmount"].InnerText, Held(refund)["TransactionAmount"].InnerText });
-                }
-                finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
-            });
+                    F<TextBox>(r, "textBox_TransactionID").Text = sale;
+                    F<TextBox>(r, "textBox_OrderNumber").Text = "41";
+                    Sale.Do(r, "button_Refund_Click", null, EventArgs.Empty);
+                });
+                Sale.Do(s.Form, "CardTransaction", -1234.50m);
+                string refund = TransactionID(Form1.processorResponceData);
+                Assert.Equal(new[] { "1234.50", "1234.50" }, new[] { Held(sale)["TransactionAmount"].InnerText, Held(refund)["TransactionAmount"].InnerText });
+            }));
         }
 
         [Fact] // T38

@@ -140,11 +140,9 @@ namespace ConsignmentTill.Tests
                 long timetable = Acct.Insert("INSERT INTO DiscountTimetables(DiscountTimetableName, DiscountTimetable) VALUES (@p0, '30,25,0')", Acct.Unique("Night "));
                 ProgramFixture.Query("UPDATE Items SET DiscountTimetableID=@p0, ItemAddedDate=@p1 WHERE ItemSKU=@p2", timetable, DateTime.Today.AddDays(-40), sku);
                 // The tick reads the time as the culture's short time, which this culture writes as 2:00 AM.
-                CultureInfo culture = Thread.CurrentThread.CurrentCulture, twoAm = (CultureInfo)culture.Clone();
+                CultureInfo twoAm = (CultureInfo)Thread.CurrentThread.CurrentCulture.Clone();
                 twoAm.DateTimeFormat.ShortTimePattern = "'2:00 AM'";
-                Thread.CurrentThread.CurrentCulture = twoAm;
-                try { ProgramFixture.Call(form1, "Timer1_Tick", null, EventArgs.Empty); }
-                finally { Thread.CurrentThread.CurrentCulture = culture; }
+                ProgramFixture.InCulture(twoAm, () => ProgramFixture.Call(form1, "Timer1_Tick", null, EventArgs.Empty));
                 Assert.Equal(15m, Price(variant));
                 Assert.Equal(20m, Acct.Scalar("SELECT ItemPrice FROM Items WHERE ItemSKU=@p0", sku));
             });

@@ -305,13 +305,10 @@ namespace ConsignmentTill.Tests
         [Fact] // O3: the price-range and buyer's fee tables keep their fractions when saved under a decimal-comma culture
         public void PriceRangeAndBuyersFeeTablesSavedUnderADecimalCommaCulture()
         {
-            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
             Till.KeepingOptions(() => Till.Run((form1, r) =>
             {
                 ProgramFixture.Query("UPDATE Options SET PriceRangeDiscounts='10.00,1.00,0:20.50,0.00,5', CurrencyBuyersFees='0.00,1.00:50.00,2.50'");
-                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
-                try { Till.Click(AllTills(form1), "btn_SaveClose_Click"); }
-                finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+                ProgramFixture.InCulture(new System.Globalization.CultureInfo("de-DE"), () => Till.Click(AllTills(form1), "btn_SaveClose_Click"));
                 Assert.Equal(new[] { "10,1,0:20.5,0,5", "0,1:50,2.5" }, new[] { Till.Numbers(Till.Options()["PriceRangeDiscounts"]), Till.Numbers(Till.Options()["CurrencyBuyersFees"]) });
             }));
         }
@@ -475,13 +472,11 @@ namespace ConsignmentTill.Tests
         [Fact] // O8: under a decimal-comma culture the table keeps its fractions, saved and read back
         public void GenericConsignmentFeeTableUnderADecimalCommaCulture()
         {
-            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
             decimal[] reread = null;
             Till.KeepingOptions(() => Till.Run((form1, r) =>
             {
                 OptionsAllTills f = AllTills(form1);
-                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
-                try
+                ProgramFixture.InCulture(new System.Globalization.CultureInfo("de-DE"), () =>
                 {
                     using (Till.WhenOpen<GenericConsignmentFees>(g =>
                     {
@@ -493,8 +488,7 @@ namespace ConsignmentTill.Tests
                         Till.Click(f, "button_GenericConsignmentFeesForm_Click");
                     using (Till.WhenOpen<GenericConsignmentFees>(g => reread = new[] { F<NumericUpDown>(g, "numericUpDown_Row1_ConsignorCurrency").Value, F<NumericUpDown>(g, "numericUpDown_Row2_PriceEqOv").Value }))
                         Till.Click(f, "button_GenericConsignmentFeesForm_Click");
-                }
-                finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+                });
 
                 string[] rows = Till.Numbers(Till.Options()["GenericConsignmentFees"]).Split(':');
                 Assert.Equal(new[] { "2.5", "100.25" }, new[] { rows[0].Split(',')[2], rows[1].Split(',')[0] });

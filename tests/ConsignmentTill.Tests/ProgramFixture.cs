@@ -74,6 +74,15 @@ namespace ConsignmentTill.Tests
             form1.Dispose();
         }
 
+        /// <summary>The body run with the thread's culture set to the one given, the old culture put back after.</summary>
+        public static void InCulture(System.Globalization.CultureInfo culture, Action body)
+        {
+            System.Globalization.CultureInfo old = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            try { body(); }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = old; }
+        }
+
         public static DataTable Query(string sql, params object[] args)
         {
             using (SqlConnection cn = new SqlConnection(Form1.dbConnectionString))
