@@ -24,7 +24,6 @@ namespace ConsignmentTill
         public DataTable myDT_creditList;
         private int m_currentPageIndex;
         private IList<Stream> m_streams;
-        private bool m_landscape;
 
         private Label label1;
         private Label label2;
@@ -54,7 +53,6 @@ namespace ConsignmentTill
                     LocalReport x = new LocalReport();
                     x.ReportEmbeddedResource = "ConsignmentTill.Reports.CustomerCreditList.rdlc";
                     x.DataSources.Add(new ReportDataSource("CustomerCredit",myDT_creditList));
-                    m_landscape = false;
 
                     //setup the report type
                     String deviceInfo =
@@ -74,7 +72,7 @@ namespace ConsignmentTill
                         stream.Position = 0;
 
                     // Print Report
-                    Print();
+                    Print(false);
                 }
                 catch (Exception Ex)
                 {
@@ -91,7 +89,6 @@ namespace ConsignmentTill
                     LocalReport x = new LocalReport();
                     x.ReportEmbeddedResource = "ConsignmentTill.Reports.CustomerCreditAdjustments.rdlc";
                     x.DataSources.Add(new ReportDataSource("CustomerCredit", myDT_creditAdjustments));
-                    m_landscape = true;
 
                     //setup the report type
                     String deviceInfo =
@@ -109,7 +106,7 @@ namespace ConsignmentTill
                         stream.Position = 0;
 
                     // Print Report
-                    Print();
+                    Print(true);
                 }
                 catch (Exception Ex)
                 {
@@ -190,7 +187,7 @@ namespace ConsignmentTill
             // from reading past m_streams.
             ev.HasMorePages = (m_currentPageIndex < m_streams.Count);
         }
-        private void Print()
+        private void Print(bool landscape)
         {
             // If Render produced no page, this throws, and the surrounding catch shows the
             // message.
@@ -206,7 +203,7 @@ namespace ConsignmentTill
                 printDoc.PrintPage += new PrintPageEventHandler(PrintPage);
                 m_currentPageIndex = 0;
                 //setup page orientation
-                printDoc.DefaultPageSettings.Landscape = m_landscape;
+                printDoc.DefaultPageSettings.Landscape = landscape;
 
                 // This replaces the default printer checked above with the ReportPrinter value
                 // from the first options row.
