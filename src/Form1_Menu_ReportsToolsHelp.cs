@@ -341,7 +341,7 @@ namespace ConsignmentTill
                         cmd.ExecuteNonQuery();
                     }
 
-                    File.Copy(_myFile, _myFileSelected);
+                    File.Copy(_myFile, _myFileSelected, true);
                 }
                 catch (Exception ex)
                 {

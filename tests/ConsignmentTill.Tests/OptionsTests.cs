@@ -806,6 +806,14 @@ namespace ConsignmentTill.Tests
                 Assert.True(new FileInfo(backup).Length > 0);
                 Assert.Contains(r.Seen, s => s.Contains("defragmentation complete"));
             }, DialogResult.Yes, DialogResult.OK, backup);
+            // Again to the same file name, its replacement taken as confirmed (the dialog asks inside its own Save click,
+            // where the replies can't reach): the earlier backup is overwritten.
+            Till.Run((form1, r) =>
+            {
+                Till.F<SaveFileDialog>(form1, "saveFileDialog1").OverwritePrompt = false;
+                Till.Click(form1, "defragDatabaseToolStripMenuItem_Click");
+                Assert.Contains(r.Seen, s => s.Contains("defragmentation complete"));
+            }, DialogResult.Yes, DialogResult.OK, backup);
         }
 
         [Fact] // O17: the defrag is refused while an order is on the till
