@@ -239,7 +239,7 @@ namespace ConsignmentTill
                 localReport.ReportEmbeddedResource = "ConsignmentTill.Reports.NetProfit.rdlc";
                 // Each parameter name must match one declared in the report definition, or
                 // SetParameters throws.
-                ReportParameter[] parameters = new ReportParameter[9];
+                ReportParameter[] parameters = new ReportParameter[10];
                 parameters[0] = new ReportParameter("DatesUsed", dateTimePickerStart.Text + "  to  " + dateTimePickerEnd.Text);
                 parameters[1] = new ReportParameter("StoreConsignProfit", txb_StoreConsignProfit.Text);
                 parameters[2] = new ReportParameter("StoreRetailProfit", txb_StoreRetailProfit.Text);
@@ -249,6 +249,7 @@ namespace ConsignmentTill
                 parameters[6] = new ReportParameter("CustomerCredit", txb_CustmerCredit.Text);
                 parameters[7] = new ReportParameter("RetailDonations", txb_RetailDonations.Text);
                 parameters[8] = new ReportParameter("NetProfit", txb_NetProfit.Text);
+                parameters[9] = new ReportParameter("OnAccountConsignorBonus", textBox_OnAccountConsignorBonus.Text);
                 localReport.SetParameters(parameters);
 
                 // EMF output gives one metafile per page, which PrintPage can draw straight onto

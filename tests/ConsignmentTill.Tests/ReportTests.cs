@@ -269,21 +269,35 @@ namespace ConsignmentTill.Tests
             return File.ReadAllText(spool.GetFiles("d*").Single(f => !before.Contains(f.Name)).FullName);
         }
 
-        /// <summary>How far across and how far down a landscape A4 sheet (841 x 595 points, y from the top) the ink
-        /// of the printed PostScript reaches, as fractions of the sheet: the furthest point of a path not drawn in white.</summary>
-        internal static double[] Ink(string ps)
+        /// <summary>The points of the paths that the printed PostScript draws in a colour other than white, in points from the
+        /// sheet's top left corner.</summary>
+        static IEnumerable<double[]> InkPoints(string ps)
         {
-            double x = 0, y = 0, n;
+            double n;
             bool white = false;
             List<double> numbers = new List<double>();
             foreach (string t in ps.Substring(ps.IndexOf("%%EndPageSetup")).Split((char[])null, StringSplitOptions.RemoveEmptyEntries))
             {
                 if (double.TryParse(t, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out n)) { numbers.Add(n); continue; }
                 if (t == "g") white = numbers.Last() == 1;
-                if ((t == "m" || t == "l") && !white) { x = Math.Max(x, numbers[0]); y = Math.Max(y, numbers[1]); }
+                if ((t == "m" || t == "l") && !white) yield return new[] { numbers[0], numbers[1] };
                 numbers.Clear();
             }
-            return new[] { x / 841, y / 595 };
+        }
+
+        /// <summary>How far across and how far down a landscape A4 sheet (841 x 595 points, y from the top) the ink
+        /// of the printed PostScript reaches, as fractions of the sheet: the furthest point of a path not drawn in white.</summary>
+        internal static double[] Ink(string ps)
+        {
+            List<double[]> points = InkPoints(ps).ToList();
+            return new[] { points.Select(p => p[0]).DefaultIfEmpty().Max() / 841, points.Select(p => p[1]).DefaultIfEmpty().Max() / 595 };
+        }
+
+        /// <summary>How many lines the ink of the printed PostScript makes down the sheet, a gap of more than 3 points parting two.</summary>
+        static int InkLines(string ps)
+        {
+            List<double> ys = InkPoints(ps).Select(p => p[1]).OrderBy(y => y).ToList();
+            return ys.Where((y, i) => i == 0 || y - ys[i - 1] > 3).Count();
         }
 
         [Fact] // rule of R5: a sale paid at the till is in that day's end-of-day report with the till's totals
@@ -602,6 +616,8 @@ namespace ConsignmentTill.Tests
                 Assert.Equal("-15.00", Text(f, "txb_CustmerCredit"));
                 Assert.Equal("-8.00", Text(f, "txb_RetailDonations"));
                 Assert.Equal("15.00", Text(f, "txb_NetProfit"));
+                // Printed, it has a line for each of the nine figures, between the title and dates and the footer.
+                Assert.Equal(12, InkLines(Printed(() => ProgramFixture.Call(f, "btn_Print_Click", null, EventArgs.Empty))));
             }
         }
 
