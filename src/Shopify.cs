@@ -252,8 +252,8 @@ namespace ConsignmentTill
                         //check HTTP response success
                         if (!response.IsSuccessStatusCode)
                         {
-                            // A failed update is skipped without any message, and the next row is
-                            // still sent.
+                            // A failed update is shown, and the next row is still sent.
+                            MessageBox.Show("HTTP response was not successful.", "HTTP Response", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             continue;
                         }
 

@@ -130,6 +130,26 @@ namespace ConsignmentTill.Tests
             });
         }
 
+        [Fact] // rule of H4: a price change that the store refuses, the product having been removed there, is shown
+        public void PriceChangeOfAProductRemovedFromTheStoreIsShownAsFailed()
+        {
+            Online((form1, r) =>
+            {
+                string sku = Acct.Unique("W");
+                long variant = Listed(sku, 10m);
+                JObject store = JObject.Parse(File.ReadAllText(Path.Combine(Data, "products.json")));
+                store["products"].Single(p => p["variants"].Any(v => (long)v["id"] == variant)).Remove();
+                File.WriteAllText(Path.Combine(Data, "products.json"), store.ToString());
+                using (Till.WhenOpen<InventoryPriceAdjust>(p =>
+                {
+                    F<NumericUpDown>(p, "numericUpDown_DollarAmount").Value = 7.5m;
+                    Till.Click(p, "button_DollarAdjust_Click");
+                }))
+                    Till.Click(TagLabelTests.Found(form1, sku), "button_InventoryPriceAdjust_Click");
+                Assert.True(r.Saw("HTTP response was not successful."), string.Join(" | ", r.Seen));
+            });
+        }
+
         [Fact] // H1: at 2:00 AM the prices reached on the items' discount timetables are sent, the stored ones kept
         public void H1_TheTwoAmTickSendsTheTimetablePrices()
         {
