@@ -82,67 +82,75 @@ namespace ConsignmentTill
             // "s" carries no offset, so the local offset of the end date is appended, giving a
             // value such as "...T23:59:59+01:00".
             string endDateTime = dateTimePicker_EndDate.Value.Date.AddDays(1).AddSeconds(-1).ToString("s") + dateTimePicker_EndDate.Value.Date.ToString("zzz");
-            string url = Form1.myDT_Options.Rows[0]["ShopifyStoreURL"].ToString() + "/admin/orders.json?created_at_min=" + startDateTime + "&created_at_max=" + endDateTime;
+            string url = Form1.myDT_Options.Rows[0]["ShopifyStoreURL"].ToString() + "/admin/orders.json?created_at_min=" + Uri.EscapeDataString(startDateTime) + "&created_at_max=" + Uri.EscapeDataString(endDateTime);
 
             this.Cursor = Cursors.WaitCursor;
 
-            using (var client = new HttpClient())
+            try
             {
-                var request = new HttpRequestMessage(HttpMethod.Get, new Uri(url));
-                request.Headers.Add("X-Shopify-Access-Token", password);
-                request.Headers.Add("Cache-Control", "no-cache");
-
-                var response = client.SendAsync(request);
-                response.Wait(30000);
-
-                var httpResponse = response.Result;
-
-                if (!httpResponse.IsSuccessStatusCode)
+                using (var client = new HttpClient())
                 {
+                    var request = new HttpRequestMessage(HttpMethod.Get, new Uri(url));
+                    request.Headers.Add("X-Shopify-Access-Token", password);
+                    request.Headers.Add("Cache-Control", "no-cache");
+
+                    var response = client.SendAsync(request);
+                    response.Wait(30000);
+
+                    var httpResponse = response.Result;
+
+                    if (!httpResponse.IsSuccessStatusCode)
+                    {
+                        this.Cursor = Cursors.Default;
+                        MessageBox.Show("HTTP response was not successful.", "HTTP Response", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
+
+                    var content = httpResponse.Content.ReadAsStringAsync();
+                    content.Wait(30000);
+
+                    var stringResult = content.Result;
+
+                    if (string.IsNullOrEmpty(stringResult))
+                    {
+                        this.Cursor = Cursors.Default;
+                        MessageBox.Show("Unable to retrieve response from server.", "Server Response", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
+
+                    var result = JObject.Parse(stringResult);
+
+                    foreach (JToken order in result["orders"])
+                    {
+                        DataRow newRow = myDT_Orders.NewRow();
+
+                        newRow["OrderNumber"] = order["order_number"];
+                        newRow["OrderDate"] = order["created_at"];
+                        newRow["OrderNote"] = order["note"];
+                        newRow["OrderSubtotal"] = order["subtotal_price"];
+                        newRow["TotalTax"] = order["total_tax"];
+                        newRow["OrderTotal"] = order["total_price"]; 
+                        newRow["FinancialStatus"] = order["financial_status"];
+                        // The array is wrapped in an object so that SelectionChanged can parse it with
+                        // JObject.Parse and read "line_items". It is stored as text in a column the
+                        // grid never shows.
+                        newRow["SoldItemsData"] = "{\"line_items\": " + order["line_items"].ToString() + "}";
+
+                        myDT_Orders.Rows.Add(newRow);
+                    }
+
+                    // Mono makes no row of the bound grid current and sizes its columns before the values are in (leaving
+                    // out any cell padding), so the first order is made current, showing its lines, and the columns sized here.
+                    if (dataGridView_Orders.Rows.Count > 0) dataGridView_Orders.CurrentCell = dataGridView_Orders.Rows[0].Cells[0];
+                    dataGridView_Orders.AutoResizeColumns();
+
                     this.Cursor = Cursors.Default;
-                    MessageBox.Show("HTTP response was not successful.", "HTTP Response", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
                 }
-
-                var content = httpResponse.Content.ReadAsStringAsync();
-                content.Wait(30000);
-
-                var stringResult = content.Result;
-
-                if (string.IsNullOrEmpty(stringResult))
-                {
-                    this.Cursor = Cursors.Default;
-                    MessageBox.Show("Unable to retrieve response from server.", "Server Response", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
-                }
-
-                var result = JObject.Parse(stringResult);
-
-                foreach (JToken order in result["orders"])
-                {
-                    DataRow newRow = myDT_Orders.NewRow();
-
-                    newRow["OrderNumber"] = order["order_number"];
-                    newRow["OrderDate"] = order["created_at"];
-                    newRow["OrderNote"] = order["note"];
-                    newRow["OrderSubtotal"] = order["subtotal_price"];
-                    newRow["TotalTax"] = order["total_tax"];
-                    newRow["OrderTotal"] = order["total_price"]; 
-                    newRow["FinancialStatus"] = order["financial_status"];
-                    // The array is wrapped in an object so that SelectionChanged can parse it with
-                    // JObject.Parse and read "line_items". It is stored as text in a column the
-                    // grid never shows.
-                    newRow["SoldItemsData"] = "{\"line_items\": " + order["line_items"].ToString() + "}";
-
-                    myDT_Orders.Rows.Add(newRow);
-                }
-
-                // Mono makes no row of the bound grid current and sizes its columns before the values are in (leaving
-                // out any cell padding), so the first order is made current, showing its lines, and the columns sized here.
-                if (dataGridView_Orders.Rows.Count > 0) dataGridView_Orders.CurrentCell = dataGridView_Orders.Rows[0].Cells[0];
-                dataGridView_Orders.AutoResizeColumns();
-
+            }
+            catch (Exception ex)
+            {
                 this.Cursor = Cursors.Default;
+                MessageBox.Show(ex.Message, "Error");
             }
         }
         

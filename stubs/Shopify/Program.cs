@@ -112,9 +112,9 @@ JsonArray Orders(Dictionary<string, string> q)
     return orders;
 }
 
-// The query as sent: a '+' in a date's offset stays a '+'.
+// The query decoded as a web server decodes a form: a '+' is a space, so a '+' in a date's offset must come as %2B.
 static Dictionary<string, string> Query(string query) => query.TrimStart('?').Split('&', StringSplitOptions.RemoveEmptyEntries)
-    .Select(kv => kv.Split('=', 2)).ToDictionary(kv => Uri.UnescapeDataString(kv[0]), kv => kv.Length > 1 ? Uri.UnescapeDataString(kv[1]) : "");
+    .Select(kv => kv.Split('=', 2)).ToDictionary(kv => WebUtility.UrlDecode(kv[0]), kv => kv.Length > 1 ? WebUtility.UrlDecode(kv[1]) : "");
 
 static decimal Money(JsonNode v) => v == null ? 0 : decimal.Parse(v.ToString(), CultureInfo.InvariantCulture);
 

@@ -181,6 +181,19 @@ namespace ConsignmentTill.Tests
             }, DialogResult.Yes);
         }
 
+        [Fact] // rule of H3: orders asked of a store that can't be reached show the error, and the form stays open for another try
+        public void ShopifyOrdersFromAStoreThatCannotBeReachedShowTheError()
+        {
+            Online((form1, r) =>
+            {
+                Form1.myDT_Options.Rows[0]["ShopifyStoreURL"] = "http://127.0.0.1:8811";
+                Shopify_Orders f = Till.Open<Shopify_Orders>(form1, "shopifyOrdersToolStripMenuItem_Click");
+                Assert.True(r.Saw("Error: "), string.Join(" | ", r.Seen));
+                Assert.True(f.Visible);
+                Assert.Equal(Cursors.Default, f.Cursor);
+            });
+        }
+
         /// <summary>An order placed online, as the web shop hands it to the stand-in: two of each SKU at 12.50.</summary>
         static void Order(int number, DateTimeOffset at, params string[] skus)
         {
