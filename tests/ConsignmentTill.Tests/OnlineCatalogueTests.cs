@@ -113,6 +113,17 @@ namespace ConsignmentTill.Tests
             });
         }
 
+        /// <summary>The item found in Review Inventory and its price set to 7.50 through Price Adjust's dollar amount.</summary>
+        static void PriceTo7_50(Form1 form1, string sku)
+        {
+            using (Till.WhenOpen<InventoryPriceAdjust>(p =>
+            {
+                F<NumericUpDown>(p, "numericUpDown_DollarAmount").Value = 7.5m;
+                Till.Click(p, "button_DollarAdjust_Click");
+            }))
+                Till.Click(TagLabelTests.Found(form1, sku), "button_InventoryPriceAdjust_Click");
+        }
+
         [Fact] // H4
         public void H4_ReviewInventoryPriceAdjustChangesTheStoredPrice()
         {
@@ -120,12 +131,7 @@ namespace ConsignmentTill.Tests
             {
                 string sku = Acct.Unique("W");
                 long variant = Listed(sku, 10m);
-                using (Till.WhenOpen<InventoryPriceAdjust>(p =>
-                {
-                    F<NumericUpDown>(p, "numericUpDown_DollarAmount").Value = 7.5m;
-                    Till.Click(p, "button_DollarAdjust_Click");
-                }))
-                    Till.Click(TagLabelTests.Found(form1, sku), "button_InventoryPriceAdjust_Click");
+                PriceTo7_50(form1, sku);
                 Assert.Equal(7.5m, Price(variant));
             });
         }
@@ -140,12 +146,7 @@ namespace ConsignmentTill.Tests
                 JObject store = JObject.Parse(File.ReadAllText(Path.Combine(Data, "products.json")));
                 store["products"].Single(p => p["variants"].Any(v => (long)v["id"] == variant)).Remove();
                 File.WriteAllText(Path.Combine(Data, "products.json"), store.ToString());
-                using (Till.WhenOpen<InventoryPriceAdjust>(p =>
-                {
-                    F<NumericUpDown>(p, "numericUpDown_DollarAmount").Value = 7.5m;
-                    Till.Click(p, "button_DollarAdjust_Click");
-                }))
-                    Till.Click(TagLabelTests.Found(form1, sku), "button_InventoryPriceAdjust_Click");
+                PriceTo7_50(form1, sku);
                 Assert.True(r.Saw("HTTP response was not successful."), string.Join(" | ", r.Seen));
             });
         }
